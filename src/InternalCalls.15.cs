@@ -1,10 +1,7 @@
-using Windows.UI.Core;
 using WinRTBridge;
 using System;
 using UnityEngine;
 using WinRTBridge;
-using Windows.System;
-using Windows.Foundation;
 
 namespace UnityEngineProxy
 {

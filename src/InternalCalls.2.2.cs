@@ -3,9 +3,6 @@ namespace UnityEngineProxy
     using System;
     using System.Runtime.CompilerServices;
     using UnityEngine;
-    using UnityEngine.Rendering;
-    using UnityEngine.Scripting;
-    using UnityEngine.Bindings;
     using WinRTBridge;
 
     /// <summary>

@@ -1,7 +1,6 @@
 using System;
 using WinRTBridge;
 
-using Windows.Storage;
 using System.Runtime.InteropServices.WindowsRuntime;
 using System.Runtime.CompilerServices;
 

@@ -3,7 +3,6 @@
 using System;
 using UnityEngine;
 using WinRTBridge;
-using AOT;
 
 namespace UnityEngineProxy {
     public static partial class InternalCalls

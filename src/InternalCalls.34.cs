@@ -1,8 +1,5 @@
 using System;
 using System.Runtime.CompilerServices;
-using UnityEngine.SceneManagement;
-using UnityEngine.Scripting;
-using UnityEngine.Scripting.APIUpdating;
 using WinRTBridge;
 
 namespace UnityEngineProxy

@@ -1,7 +1,6 @@
 using System;
 using System.Dynamic;
 using WinRTBridge;
-using Windows.Storage.Streams;
 
 #pragma warning disable 0067, 0108, 0114, 0219, 0162, 0164, 0168, 0169, 0414, 1591
 

@@ -4,17 +4,6 @@ using System.Security;
 using System.Runtime;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices.WindowsRuntime;
-using Windows.Foundation;
-using Windows.Globalization;
-using Windows.System;
-using Windows.UI.Core;
-using Windows.UI.Xaml;
-using Windows.UI.Xaml.Controls;
-using Windows.UI.Xaml.Interop;
-using Windows.UI.Xaml.Media;
-using Windows.UI.Xaml.Data;
-using Windows.UI.Text;
-using Windows.Storage;
 using WinRTBridge;
 
 namespace UnityEngineProxy

@@ -3,8 +3,6 @@ using System.Runtime.CompilerServices;
 using Object = UnityEngine.Object;
 using UnityEngine;
 using WinRTBridge;
-using UnityEngine.SceneManagement;
-using UnityEngine.Networking;
 
 namespace UnityEngineProxy
 {

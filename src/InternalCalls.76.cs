@@ -2,7 +2,6 @@ using System;
 using System.Runtime.CompilerServices;
 using System.Runtime;
 using UnityEngine;
-using UnityEngine.Scripting;
 using WinRTBridge;
 
 namespace UnityEngineProxy

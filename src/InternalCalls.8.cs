@@ -1,18 +1,6 @@
 using System;
 using UnityEngine;
-using UnityEngineInternal;
 using WinRTBridge;
-using UWP = global::Windows.UI.Xaml;
-using UWPControls = global::Windows.UI.Xaml.Controls;
-using UWPDocuments = Windows.UI.Xaml.Documents;
-using UnityEngine.Rendering;
-using Windows.UI.Xaml.Data;
-using UnityEngine.Scripting;
-using UnityEngine.Playables;
-using UnityEngine.Audio;
-using UnityEngine.SceneManagement;
-using UnityEngine.Sprites;
-using UnityEngine.Networking.PlayerConnection;
 
 namespace UnityEngineProxy
 {

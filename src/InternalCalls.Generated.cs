@@ -1,6 +1,5 @@
 using System;
 using UnityEngine;
-using UnityEngineInternal;
 using Object = UnityEngine.Object;
 using System.Runtime.CompilerServices;
 

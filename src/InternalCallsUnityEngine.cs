@@ -1,6 +1,5 @@
 using System.Runtime.CompilerServices;
 using UnityEngine;
-using UnityEngine.Scripting;
 using System;
 using WinRTBridge;
 
