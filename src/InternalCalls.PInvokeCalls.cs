@@ -38,7 +38,7 @@ namespace UnityEngineProxy
             [DllImport(Library, CharSet = CharSet.Unicode)]
             internal static extern byte AndroidJNI_CUSTOM_CallByteMethod(IntPtr @obj, IntPtr @methodID, long @args, out long @exception);
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            internal static extern ushort AndroidJNI_CUSTOM_CallCharMethod(IntPtr @obj, IntPtr @methodID, long @args, out long @exception);
+            internal static extern char AndroidJNI_CUSTOM_CallCharMethod(IntPtr @obj, IntPtr @methodID, long @args, out long @exception);
             [DllImport(Library, CharSet = CharSet.Unicode)]
             internal static extern double AndroidJNI_CUSTOM_CallDoubleMethod(IntPtr @obj, IntPtr @methodID, long @args, out long @exception);
             [DllImport(Library, CharSet = CharSet.Unicode)]
@@ -54,7 +54,7 @@ namespace UnityEngineProxy
             [DllImport(Library, CharSet = CharSet.Unicode)]
             internal static extern byte AndroidJNI_CUSTOM_CallStaticByteMethod(IntPtr @clazz, IntPtr @methodID, long @args, out long @exception);
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            internal static extern ushort AndroidJNI_CUSTOM_CallStaticCharMethod(IntPtr @clazz, IntPtr @methodID, long @args, out long @exception);
+            internal static extern char AndroidJNI_CUSTOM_CallStaticCharMethod(IntPtr @clazz, IntPtr @methodID, long @args, out long @exception);
             [DllImport(Library, CharSet = CharSet.Unicode)]
             internal static extern double AndroidJNI_CUSTOM_CallStaticDoubleMethod(IntPtr @clazz, IntPtr @methodID, long @args, out long @exception);
             [DllImport(Library, CharSet = CharSet.Unicode)]
@@ -108,7 +108,7 @@ namespace UnityEngineProxy
             [DllImport(Library, CharSet = CharSet.Unicode)]
             internal static extern byte AndroidJNI_CUSTOM_GetByteField(IntPtr @obj, IntPtr @fieldID, out long @exception);
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            internal static extern ushort AndroidJNI_CUSTOM_GetCharField(IntPtr @obj, IntPtr @fieldID, out long @exception);
+            internal static extern char AndroidJNI_CUSTOM_GetCharField(IntPtr @obj, IntPtr @fieldID, out long @exception);
             [DllImport(Library, CharSet = CharSet.Unicode)]
             internal static extern double AndroidJNI_CUSTOM_GetDoubleArrayElement(IntPtr @array, int @index, out long @exception);
             [DllImport(Library, CharSet = CharSet.Unicode)]
@@ -124,7 +124,7 @@ namespace UnityEngineProxy
             [DllImport(Library, CharSet = CharSet.Unicode)]
             internal static extern byte AndroidJNI_CUSTOM_GetStaticByteField(IntPtr @clazz, IntPtr @fieldID, out long @exception);
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            internal static extern ushort AndroidJNI_CUSTOM_GetStaticCharField(IntPtr @clazz, IntPtr @fieldID, out long @exception);
+            internal static extern char AndroidJNI_CUSTOM_GetStaticCharField(IntPtr @clazz, IntPtr @fieldID, out long @exception);
             [DllImport(Library, CharSet = CharSet.Unicode)]
             internal static extern double AndroidJNI_CUSTOM_GetStaticDoubleField(IntPtr @clazz, IntPtr @fieldID, out long @exception);
             [DllImport(Library, CharSet = CharSet.Unicode)]
@@ -2870,7 +2870,7 @@ namespace UnityEngineProxy
             [DllImport(Library, CharSet = CharSet.Unicode)]
             internal static extern int Event_Get_Custom_PropButton(long @self, out long @exception);
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            internal static extern ushort Event_Get_Custom_PropCharacter(long @self, out long @exception);
+            internal static extern char Event_Get_Custom_PropCharacter(long @self, out long @exception);
             [DllImport(Library, CharSet = CharSet.Unicode)]
             internal static extern int Event_Get_Custom_PropClickCount(long @self, out long @exception);
             [DllImport(Library, CharSet = CharSet.Unicode)]
