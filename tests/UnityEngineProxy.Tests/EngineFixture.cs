@@ -13,6 +13,26 @@ namespace UnityEngineProxy.Tests
 
         /// <summary>An engine object with its own non-zero native address, as the engine makes one.</summary>
         public static UnityEngine.Object NewObject() => new UnityEngine.Object { m_CachedPtr = new IntPtr(Interlocked.Increment(ref lastPtr)) };
+
+        /// <summary>
+        /// Sets a value on one of two new objects: that one reads it back, the other reads what was
+        /// never set. makeObject gives an engine object, or a plain one where self crosses as a handle.
+        /// </summary>
+        public static void AssertPerObject<T>(Action<object, T> set, Func<object, T> get, T value, T unset, Func<object> makeObject = null)
+        {
+            makeObject ??= NewObject;
+            object first = makeObject(), second = makeObject();
+            set(first, value);
+            Assert.Equal(value, get(first));
+            Assert.Equal(unset, get(second));
+        }
+
+        /// <summary>A call on a null object throws a NullReferenceException that names its entry point.</summary>
+        public static void AssertNullObject(string entryPoint, Action call)
+        {
+            var e = Assert.Throws<NullReferenceException>(call);
+            Assert.StartsWith(entryPoint + " ", e.Message);
+        }
     }
 
     [CollectionDefinition("engine")]
