@@ -51,10 +51,10 @@ namespace UnityEngineProxy
         }
 
         /// <summary>
-        /// The texture mode arrives as a float and is forwarded exactly as received. No conversion
-        /// to an enum or integer happens here.
+        /// The texture mode is an integer, as GetTextureMode returns it, and is forwarded exactly as
+        /// received.
         /// </summary>
-        public static void ParticleSystem_TrailModule_CUSTOM_SetTextureMode(object system, float paramValue)
+        public static void ParticleSystem_TrailModule_CUSTOM_SetTextureMode(object system, int paramValue)
         {
             long exception = 0;
             PInvokeCalls.ParticleSystem_TrailModule_CUSTOM_SetTextureMode(system != null ? ((UnityEngine.Object)system).m_CachedPtr : IntPtr.Zero, paramValue, out exception);

@@ -6138,7 +6138,7 @@ namespace UnityEngineProxy
             [DllImport(Library, CharSet = CharSet.Unicode)]
             internal static extern void ParticleSystem_TrailModule_CUSTOM_SetSizeAffectsWidth(IntPtr @system, bool @paramValue, out long @exception);
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            internal static extern void ParticleSystem_TrailModule_CUSTOM_SetTextureMode(IntPtr @system, float @paramValue, out long @exception);
+            internal static extern void ParticleSystem_TrailModule_CUSTOM_SetTextureMode(IntPtr @system, int @paramValue, out long @exception);
             [DllImport(Library, CharSet = CharSet.Unicode)]
             internal static extern void ParticleSystem_TrailModule_CUSTOM_SetWidthOverTrail(IntPtr @system, IntPtr @curve, out long @exception);
             [DllImport(Library, CharSet = CharSet.Unicode)]

@@ -61,6 +61,7 @@ namespace UnityEngineProxy.Tests
             AssertPerObject(ParticleSystem_Set_Custom_PropPlaybackSpeed, ParticleSystem_Get_Custom_PropPlaybackSpeed, 1.5f, 0f);
             AssertPerObject(ParticleSystem_Set_Custom_PropMaxParticles, ParticleSystem_Get_Custom_PropMaxParticles, 1000, 0);
             AssertPerObject(ParticleSystem_MainModule_CUSTOM_SetDuration, ParticleSystem_MainModule_CUSTOM_GetDuration, 4f, 0f);
+            AssertPerObject(ParticleSystem_TrailModule_CUSTOM_SetTextureMode, ParticleSystem_TrailModule_CUSTOM_GetTextureMode, 2, 0);
             AssertNullObject("ParticleSystem_Get_Custom_PropMaxParticles", () => ParticleSystem_Get_Custom_PropMaxParticles(null));
         }
 
