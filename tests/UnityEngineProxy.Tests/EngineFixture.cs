@@ -1,5 +1,6 @@
 using System;
 using System.Threading;
+using WinRTBridge;
 using Xunit;
 
 namespace UnityEngineProxy.Tests
@@ -27,11 +28,18 @@ namespace UnityEngineProxy.Tests
             Assert.Equal(unset, get(second));
         }
 
-        /// <summary>A call on a null object throws a NullReferenceException that names its entry point.</summary>
+        /// <summary>
+        /// A call on a null object throws the engine's NullReferenceException, which names its entry
+        /// point, and frees the engine's retain of it once: after one more retain and free, nothing
+        /// holds it.
+        /// </summary>
         public static void AssertNullObject(string entryPoint, Action call)
         {
             var e = Assert.Throws<NullReferenceException>(call);
             Assert.StartsWith(entryPoint + " ", e.Message);
+            long handle = GCHandledObjects.ObjectToGCHandleRetain(e);
+            GCHandledObjects.FreeRetainedGCHandledObject(handle);
+            Assert.Null(GCHandledObjects.GCHandleToObject(handle));
         }
     }
 

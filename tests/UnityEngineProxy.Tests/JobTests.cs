@@ -1,5 +1,4 @@
 using System;
-using WinRTBridge;
 using Xunit;
 using static UnityEngineProxy.InternalCalls;
 using static UnityEngineProxy.Tests.EngineFixture;
@@ -180,12 +179,7 @@ namespace UnityEngineProxy.Tests
         [Fact]
         public void Job18_EngineErrorsBecomeManagedExceptions()
         {
-            var e = Assert.Throws<NullReferenceException>(() => Light_Set_Custom_PropIntensity(null, 1f));
-            Assert.StartsWith("Light_Set_Custom_PropIntensity ", e.Message);
-            // The engine's retain was freed once: after one more retain and free, nothing holds it.
-            long handle = GCHandledObjects.ObjectToGCHandleRetain(e);
-            GCHandledObjects.FreeRetainedGCHandledObject(handle);
-            Assert.Null(GCHandledObjects.GCHandleToObject(handle));
+            AssertNullObject("Light_Set_Custom_PropIntensity", () => Light_Set_Custom_PropIntensity(null, 1f));
             Assert.Throws<InvalidCastException>(() => Light_Set_Custom_PropIntensity("not an engine object", 1f));
         }
 

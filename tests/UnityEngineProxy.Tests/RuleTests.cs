@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using WinRTBridge;
 using Xunit;
 using static UnityEngineProxy.InternalCalls;
 using static UnityEngineProxy.Tests.EngineFixture;
@@ -26,11 +25,7 @@ namespace UnityEngineProxy.Tests
         [MemberData(nameof(FailingCalls))]
         public void EngineErrorIsThrownAsTheEnginesExceptionAndFreedOnce(string entryPoint, Action call)
         {
-            var e = Assert.Throws<NullReferenceException>(call);
-            Assert.StartsWith(entryPoint + " ", e.Message);
-            long handle = GCHandledObjects.ObjectToGCHandleRetain(e);
-            GCHandledObjects.FreeRetainedGCHandledObject(handle);
-            Assert.Null(GCHandledObjects.GCHandleToObject(handle));
+            AssertNullObject(entryPoint, call);
         }
 
         [Fact]
