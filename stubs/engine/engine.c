@@ -1,28 +1,38 @@
 /* Stand-in for the native engine, which is not rebuilt here. The host starts it with the bridge's
-   way to make an exception handle; setters store values that their getters hand back, per object
-   and per leading arguments; every other entry point does nothing. */
+   way to make an exception handle and to bind a managed object to a native one; creation entry
+   points make native objects; setters store values that their getters hand back, per object and
+   per leading arguments; every other entry point does nothing. */
 #include <pthread.h>
 #include <stdio.h>
 #include <stdlib.h>
 #include "engine.h"
 
 typedef int64_t (*engine_raise_fn)(const char *entry_point);
+typedef int64_t (*engine_bind_fn)(int64_t handle, uint64_t address);
 
 static engine_raise_fn raise_null_reference;
+static engine_bind_fn bind_object;
 
-/* The host's start: before any script runs, it hands over how to raise a managed exception. */
-void Engine_Start(engine_raise_fn raise)
+/* The host's start: before any script runs, it hands over how to raise a managed exception and
+   how to bind a managed object to the native one made for it. */
+void Engine_Start(engine_raise_fn raise, engine_bind_fn bind)
 {
     raise_null_reference = raise;
+    bind_object = bind;
+}
+
+static void require_start(const char *entry_point, const char *what)
+{
+    if (!raise_null_reference)
+    {
+        fprintf(stderr, "engine stand-in: %s %s before the engine was started\n", entry_point, what);
+        abort();
+    }
 }
 
 int64_t engine_null_self(const char *entry_point)
 {
-    if (!raise_null_reference)
-    {
-        fprintf(stderr, "engine stand-in: %s was called on a null object before the engine was started\n", entry_point);
-        abort();
-    }
+    require_start(entry_point, "was called on a null object");
     return raise_null_reference(entry_point);
 }
 
@@ -81,6 +91,25 @@ uint64_t engine_get(int slot, const uint64_t *key, int count)
     return value;
 }
 
+/* The slot that keeps, per address the engine made, its own handle to the managed object; it is
+   never freed. Entry points' slots start at 1. */
+#define OBJECTS 0
+
+uint64_t engine_create(int64_t handle, const char *entry_point)
+{
+    require_start(entry_point, "made an object");
+    uint64_t address = (uint64_t)(uintptr_t)calloc(1, 16);
+    if (!address)
+        abort();
+    engine_set(OBJECTS, &address, 1, (uint64_t)bind_object(handle, address));
+    return address;
+}
+
+int64_t engine_handle_of(uint64_t address)
+{
+    return (int64_t)engine_get(OBJECTS, &address, 1);
+}
+
 /* A fresh copy of UTF-16 text, or NULL for NULL; the caller owns it. */
 static uint16_t *copy_text(const uint16_t *text)
 {
@@ -114,4 +143,41 @@ uint16_t *engine_get_text(int slot, const uint64_t *key, int count)
     uint16_t *copy = copy_text(e ? e->text : NULL);
     pthread_mutex_unlock(&lock);
     return copy;
+}
+
+/* Texts that key values, one copy of each, kept for the engine's life. */
+typedef struct interned
+{
+    struct interned *next;
+    size_t size;
+    uint16_t text[];
+} interned;
+
+static interned *texts[BUCKETS];
+
+uint64_t engine_intern(const uint16_t *text)
+{
+    if (!text)
+        return 0;
+    size_t length = 0;
+    uint64_t hash = 0xCBF29CE484222325u;
+    for (; text[length]; length++)
+        hash = (hash ^ text[length]) * 0x100000001B3u;
+    size_t size = (length + 1) * sizeof *text;
+    pthread_mutex_lock(&lock);
+    interned **bucket = &texts[hash % BUCKETS], *e = *bucket;
+    while (e && (e->size != size || memcmp(e->text, text, size) != 0))
+        e = e->next;
+    if (!e)
+    {
+        e = malloc(sizeof *e + size);
+        if (!e)
+            abort();
+        e->size = size;
+        memcpy(e->text, text, size);
+        e->next = *bucket;
+        *bucket = e;
+    }
+    pthread_mutex_unlock(&lock);
+    return (uint64_t)(uintptr_t)e->text;
 }

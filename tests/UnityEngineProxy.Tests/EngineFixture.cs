@@ -1,5 +1,4 @@
 using System;
-using System.Threading;
 using WinRTBridge;
 using Xunit;
 
@@ -8,12 +7,15 @@ namespace UnityEngineProxy.Tests
     /// <summary>Plays the host: starts the engine stand-in once, before any test calls a wrapper.</summary>
     public sealed class EngineFixture
     {
-        private static long lastPtr;
-
         public EngineFixture() => EngineStandIn.Engine.Start();
 
-        /// <summary>An engine object with its own non-zero native address, as the engine makes one.</summary>
-        public static UnityEngine.Object NewObject() => new UnityEngine.Object { m_CachedPtr = new IntPtr(Interlocked.Increment(ref lastPtr)) };
+        /// <summary>An engine object, made through a creation wrapper as the managed API makes one.</summary>
+        public static UnityEngine.Object NewObject()
+        {
+            var obj = new UnityEngine.Object();
+            InternalCalls.Mesh_CUSTOM_Internal_Create(obj);
+            return obj;
+        }
 
         /// <summary>
         /// Sets a value on one of two new objects: that one reads it back, the other reads what was

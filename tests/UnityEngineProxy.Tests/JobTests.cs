@@ -12,6 +12,10 @@ namespace UnityEngineProxy.Tests
         [Fact]
         public void Job01_CoreObjectsScenesTimeAndAppSettings()
         {
+            var player = new UnityEngine.Object();
+            GameObject_CUSTOM_Internal_CreateGameObject(player, "Player");
+            Assert.NotEqual(IntPtr.Zero, player.m_CachedPtr);
+            Assert.Equal("Player", Object_Get_Custom_PropName(player));
             AssertPerObject(Object_Set_Custom_PropName, Object_Get_Custom_PropName, "Cube", "");
             AssertPerObject(GameObject_Set_Custom_PropTag, GameObject_Get_Custom_PropTag, "Player", "");
             Time_Set_Custom_PropTimeScale(0.5f);
@@ -27,6 +31,7 @@ namespace UnityEngineProxy.Tests
             AssertPerObject(Light_Set_Custom_PropIntensity, Light_Get_Custom_PropIntensity, 2.5f, 0f);
             AssertPerObject(Camera_Set_Custom_PropFieldOfView, Camera_Get_Custom_PropFieldOfView, 60f, 0f);
             AssertPerObject(Mesh_Set_Custom_PropSubMeshCount, Mesh_Get_Custom_PropSubMeshCount, 3, 0);
+            AssertPerObject<object>(Light_Set_Custom_PropCookie, Light_Get_Custom_PropCookie, NewObject(), null);
             QualitySettings_Set_Custom_PropPixelLightCount(4);
             Assert.Equal(4, QualitySettings_Get_Custom_PropPixelLightCount());
             RenderSettings_Set_Custom_PropFogMode(2);
@@ -62,6 +67,8 @@ namespace UnityEngineProxy.Tests
             AssertPerObject(ParticleSystem_MainModule_CUSTOM_SetDuration, ParticleSystem_MainModule_CUSTOM_GetDuration, 4f, 0f);
             AssertPerObject(ParticleSystem_TrailModule_CUSTOM_SetTextureMode, ParticleSystem_TrailModule_CUSTOM_GetTextureMode, 2, 0);
             AssertNullObject("ParticleSystem_Get_Custom_PropMaxParticles", () => ParticleSystem_Get_Custom_PropMaxParticles(null));
+            AssertNullObject("ParticleSystem_EmissionModule_CUSTOM_GetRateOverTimeMultiplier",
+                () => ParticleSystem_EmissionModule_CUSTOM_GetRateOverTimeMultiplier(null));
         }
 
         [Fact]
@@ -78,6 +85,10 @@ namespace UnityEngineProxy.Tests
         public void Job07_AnimationAndPlayables()
         {
             AssertPerObject(Animator_Set_Custom_PropSpeed, Animator_Get_Custom_PropSpeed, 2f, 0f);
+            var animator = NewObject();
+            Animator_CUSTOM_SetFloatString(animator, "Speed", 2.25f);
+            Assert.Equal(2.25f, Animator_CUSTOM_GetFloatString(animator, new string("Speed".ToCharArray())));
+            Assert.Equal(0f, Animator_CUSTOM_GetFloatString(animator, "Jump"));
             AssertPerObject(AnimationState_Set_Custom_PropName, AnimationState_Get_Custom_PropName, "Run", "", () => new object());
             AssertNullObject("Animator_Get_Custom_PropSpeed", () => Animator_Get_Custom_PropSpeed(null));
         }

@@ -1,7 +1,8 @@
 // Part of the stand-in for the native engine: writes the C source of every entry point that
 // InternalCalls.PInvokeCalls declares, read from the compiled declarations. One rule serves them
-// all: a null self raises a NullReferenceException, a setter stores its value for its getter, the
-// licence and store checks answer no, and every other call returns zero.
+// all: a null self (or system) raises a NullReferenceException, a creation makes a native object
+// for its managed one, a setter stores its value for its getter, the licence and store checks
+// answer no, and every other call returns zero.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -14,6 +15,16 @@ namespace EngineStandIn
 {
     public static class Generator
     {
+        // What a pair's value is: a plain value, text, or an engine object (its address goes in,
+        // the engine's handle to it comes out).
+        private enum Kind { Value, Text, Object }
+
+        // Creation entry points; the INTERNAL_CALL_ ones hand back a pointer of their own.
+        private const string Creation = "_CUSTOM_Internal_Create";
+
+        // The getter that reads the name an object is given at its creation.
+        private const string NameGetter = "Object_Get_Custom_PropName";
+
         // Licence and store checks keep these answers; nothing pairs them with a setter.
         private static readonly Dictionary<string, string> Fixed = new Dictionary<string, string>
         {
@@ -31,6 +42,8 @@ namespace EngineStandIn
             "extern", "float", "for", "goto", "if", "inline", "int", "long", "register", "restrict", "return",
             "short", "signed", "sizeof", "static", "struct", "switch", "typedef", "union", "unsigned", "void",
             "volatile", "while", "bool", "true", "false",
+            // and the locals of the generated code
+            "key", "address",
         };
 
         public static int Main(string[] args)
@@ -41,8 +54,8 @@ namespace EngineStandIn
                 .OrderBy(m => m.Name, StringComparer.Ordinal)
                 .ToDictionary(m => m.Name);
 
-            // slot of each getter and setter that form a pair, whether their value is text, and which sets
-            var slots = new Dictionary<string, (int Slot, bool Text, bool Sets)>();
+            // slot of each getter and setter that form a pair, the kind of their value, and which sets
+            var slots = new Dictionary<string, (int Slot, Kind Kind, bool Sets)>();
             int pairs = 0;
             foreach (var getter in declarations.Values)
             {
@@ -53,9 +66,11 @@ namespace EngineStandIn
                     string name = getter.Name.Substring(0, at) + "Set" + getter.Name.Substring(at + 3);
                     if (declarations.TryGetValue(name, out var setter) && !Fixed.ContainsKey(name) && IsPair(getter, setter))
                     {
-                        bool isText = getter.ReturnType == typeof(string);
-                        slots[getter.Name] = (++pairs, isText, false);
-                        slots[setter.Name] = (pairs, isText, true);
+                        var kind = getter.ReturnType == typeof(string) ? Kind.Text
+                            : getter.ReturnType == typeof(long) && setter.GetParameters()[^2].ParameterType == typeof(IntPtr) ? Kind.Object
+                            : Kind.Value;
+                        slots[getter.Name] = (++pairs, kind, false);
+                        slots[setter.Name] = (pairs, kind, true);
                         break;
                     }
                 }
@@ -66,7 +81,7 @@ namespace EngineStandIn
             source.AppendLine("#include \"engine.h\"");
             foreach (var method in declarations.Values)
             {
-                Write(source, method, slots.GetValueOrDefault(method.Name));
+                Write(source, method, slots.GetValueOrDefault(method.Name), slots[NameGetter].Slot);
                 source.AppendLine("}");
             }
 
@@ -80,7 +95,8 @@ namespace EngineStandIn
             return 0;
         }
 
-        // The setter takes the getter's arguments and then the value; text goes in as a pointer.
+        // The setter takes the getter's arguments and then the value; text, and an engine object
+        // that the getter hands back as a handle, go in as a pointer.
         private static bool IsPair(MethodInfo getter, MethodInfo setter)
         {
             var get = getter.GetParameters();
@@ -91,7 +107,7 @@ namespace EngineStandIn
                 if (get[i].ParameterType != set[i].ParameterType)
                     return false;
             var value = set[set.Length - 2].ParameterType;
-            return value == getter.ReturnType || (getter.ReturnType == typeof(string) && value == typeof(IntPtr));
+            return value == getter.ReturnType || (value == typeof(IntPtr) && (getter.ReturnType == typeof(string) || getter.ReturnType == typeof(long)));
         }
 
         private static string CType(Type type)
@@ -125,19 +141,45 @@ namespace EngineStandIn
 
         private static string CName(string name) => CKeywords.Contains(name) ? name + "_" : name;
 
+        // Whether the wrapper of an entry point takes the argument at index as text.
+        private static bool IsText(MethodInfo method, int index) =>
+            typeof(InternalCalls).GetMethod(method.Name, BindingFlags.Public | BindingFlags.Static).GetParameters()[index].ParameterType == typeof(string);
+
+        // A key argument: text by the engine's one copy of it, anything else by its bits.
+        private static string Key(MethodInfo method, int index, string name) =>
+            IsText(method, index) ? $"engine_intern((const uint16_t *){name})" : ToBits(method.GetParameters()[index].ParameterType, name);
+
         // Writes an entry point, all but its closing brace.
-        private static void Write(StringBuilder source, MethodInfo method, (int Slot, bool Text, bool Sets) pair)
+        private static void Write(StringBuilder source, MethodInfo method, (int Slot, Kind Kind, bool Sets) pair, int nameSlot)
         {
             var parameters = method.GetParameters();
             var names = parameters.Select(p => CName(p.Name)).ToArray();
             string error = names[names.Length - 1];
             string zero = method.ReturnType == typeof(void) ? "" : " 0";
+            // a creation binds the managed object behind its first handle; it is the one that must not be null
+            bool creates = method.Name.Contains(Creation, StringComparison.Ordinal);
+            string target = creates
+                ? names[Array.FindIndex(parameters, p => p.ParameterType == typeof(long))]
+                : names.FirstOrDefault(n => n == "self" || n == "system");
             source.AppendLine();
             source.AppendLine($"{CType(method.ReturnType)} {method.Name}({string.Join(", ", parameters.Select((p, i) => CType(p.ParameterType) + " " + names[i]))})");
             source.AppendLine("{");
-            if (names.Contains("self"))
-                source.AppendLine($"    if (!self) {{ *{error} = engine_null_self(\"{method.Name}\"); return{zero}; }}");
+            if (target != null)
+                source.AppendLine($"    if (!{target}) {{ *{error} = engine_null_self(\"{method.Name}\"); return{zero}; }}");
             source.AppendLine($"    *{error} = 0;");
+            if (creates)
+            {
+                string create = $"engine_create({target}, \"{method.Name}\")";
+                int name = Array.IndexOf(names, "name");
+                if (name >= 0 && IsText(method, name))
+                {
+                    // the name given at creation is the object's name
+                    source.AppendLine($"    const uint64_t address = {create};");
+                    source.AppendLine($"    engine_set_text({nameSlot}, &address, 1, (const uint16_t *)name);");
+                }
+                else
+                    source.AppendLine($"    {create};");
+            }
             if (Fixed.TryGetValue(method.Name, out string answer))
             {
                 source.AppendLine($"    return {answer};");
@@ -148,14 +190,16 @@ namespace EngineStandIn
                 // the key is every argument before the value and the error slot
                 int count = parameters.Length - (pair.Sets ? 2 : 1);
                 if (count > 0)
-                    source.AppendLine($"    const uint64_t key[] = {{ {string.Join(", ", Enumerable.Range(0, count).Select(i => ToBits(parameters[i].ParameterType, names[i])))} }};");
+                    source.AppendLine($"    const uint64_t key[] = {{ {string.Join(", ", Enumerable.Range(0, count).Select(i => Key(method, i, names[i])))} }};");
                 string at = $"{pair.Slot}, {(count > 0 ? "key" : "NULL")}, {count}";
                 if (!pair.Sets)
                 {
-                    source.AppendLine(pair.Text ? $"    return engine_get_text({at});" : $"    return {FromBits(method.ReturnType, $"engine_get({at})")};");
+                    source.AppendLine(pair.Kind == Kind.Text ? $"    return engine_get_text({at});"
+                        : pair.Kind == Kind.Object ? $"    return engine_handle_of(engine_get({at}));"
+                        : $"    return {FromBits(method.ReturnType, $"engine_get({at})")};");
                     return;
                 }
-                source.AppendLine(pair.Text
+                source.AppendLine(pair.Kind == Kind.Text
                     ? $"    engine_set_text({at}, (const uint16_t *){names[count]});"
                     : $"    engine_set({at}, {ToBits(parameters[count].ParameterType, names[count])});");
             }
