@@ -64,11 +64,8 @@ namespace EngineStandIn
                 for (int at = getter.Name.IndexOf("Get", StringComparison.Ordinal); at >= 0; at = getter.Name.IndexOf("Get", at + 1, StringComparison.Ordinal))
                 {
                     string name = getter.Name.Substring(0, at) + "Set" + getter.Name.Substring(at + 3);
-                    if (declarations.TryGetValue(name, out var setter) && !Fixed.ContainsKey(name) && IsPair(getter, setter))
+                    if (declarations.TryGetValue(name, out var setter) && !Fixed.ContainsKey(name) && PairKind(getter, setter) is Kind kind)
                     {
-                        var kind = getter.ReturnType == typeof(string) ? Kind.Text
-                            : getter.ReturnType == typeof(long) && setter.GetParameters()[^2].ParameterType == typeof(IntPtr) ? Kind.Object
-                            : Kind.Value;
                         slots[getter.Name] = (++pairs, kind, false);
                         slots[setter.Name] = (pairs, kind, true);
                         break;
@@ -95,19 +92,24 @@ namespace EngineStandIn
             return 0;
         }
 
-        // The setter takes the getter's arguments and then the value; text, and an engine object
-        // that the getter hands back as a handle, go in as a pointer.
-        private static bool IsPair(MethodInfo getter, MethodInfo setter)
+        // The kind of value a getter and setter share, or null when they are no pair. The setter
+        // takes the getter's arguments and then the value; text, and an engine object that the
+        // getter hands back as a handle, go in as a pointer.
+        private static Kind? PairKind(MethodInfo getter, MethodInfo setter)
         {
             var get = getter.GetParameters();
             var set = setter.GetParameters();
             if (set.Length != get.Length + 1)
-                return false;
+                return null;
             for (int i = 0; i < get.Length - 1; i++)
                 if (get[i].ParameterType != set[i].ParameterType)
-                    return false;
+                    return null;
             var value = set[set.Length - 2].ParameterType;
-            return value == getter.ReturnType || (value == typeof(IntPtr) && (getter.ReturnType == typeof(string) || getter.ReturnType == typeof(long)));
+            if (getter.ReturnType == typeof(string))
+                return value == typeof(string) || value == typeof(IntPtr) ? Kind.Text : null;
+            if (value == typeof(IntPtr) && getter.ReturnType == typeof(long))
+                return Kind.Object;
+            return value == getter.ReturnType ? Kind.Value : null;
         }
 
         private static string CType(Type type)
