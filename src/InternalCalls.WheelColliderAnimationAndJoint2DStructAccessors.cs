@@ -1,7 +1,6 @@
 using WinRTBridge;
 using System;
 using UnityEngine;
-using WinRTBridge;
 
 namespace UnityEngineProxy
 {
