@@ -23,11 +23,11 @@ namespace UnityEngineProxy
                 // native side. Resolve it to the object before freeing the handle, because once it
                 // is freed the handle can no longer be resolved. The throw comes last so the
                 // handle is already released when control leaves this method.
-                var pthr = (Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(ex);
+                var exception = (Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(ex);
                 // Every retained exception handle must be freed exactly once, here. Throwing
                 // before this line would leak the handle.
                 global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(ex);
-                throw pthr;
+                throw exception;
             }
         }
         public static void Rigidbody_CUSTOM_INTERNAL_CALL_AddTorque(object self, IntPtr torque, int mode)
@@ -36,9 +36,9 @@ namespace UnityEngineProxy
             PInvokeCalls.Rigidbody_CUSTOM_INTERNAL_CALL_AddTorque(self is null ? IntPtr.Zero : ((global::UnityEngine.Object)self).m_CachedPtr, torque, mode, out ex);
             if (ex != 0)
             {
-                var pthr = (Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(ex);
+                var exception = (Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(ex);
                 global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(ex);
-                throw pthr;
+                throw exception;
             }
         }
         public static void Rigidbody_CUSTOM_INTERNAL_CALL_AddRelativeTorque(object self, IntPtr torque, int mode)
@@ -47,9 +47,9 @@ namespace UnityEngineProxy
             PInvokeCalls.Rigidbody_CUSTOM_INTERNAL_CALL_AddRelativeTorque(self is null ? IntPtr.Zero : ((global::UnityEngine.Object)self).m_CachedPtr, torque, mode, out ex);
             if (ex != 0)
             {
-                var pthr = (Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(ex);
+                var exception = (Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(ex);
                 global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(ex);
-                throw pthr;
+                throw exception;
             }
         }
         public static void Rigidbody2D_CUSTOM_INTERNAL_CALL_AddForce(object self, IntPtr force, int mode)
@@ -58,9 +58,9 @@ namespace UnityEngineProxy
             PInvokeCalls.Rigidbody2D_CUSTOM_INTERNAL_CALL_AddForce(self is null ? IntPtr.Zero : ((global::UnityEngine.Object)self).m_CachedPtr, force, mode, out ex);
             if (ex != 0)
             {
-                var pthr = (Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(ex);
+                var exception = (Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(ex);
                 global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(ex);
-                throw pthr;
+                throw exception;
             }
         }
         public static void Rigidbody2D_CUSTOM_INTERNAL_CALL_AddRelativeForce(object self, IntPtr relativeForce, int mode)
@@ -69,9 +69,9 @@ namespace UnityEngineProxy
             PInvokeCalls.Rigidbody2D_CUSTOM_INTERNAL_CALL_AddRelativeForce(self is null ? IntPtr.Zero : ((global::UnityEngine.Object)self).m_CachedPtr, relativeForce, mode, out ex);
             if (ex != 0)
             {
-                var pthr = (Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(ex);
+                var exception = (Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(ex);
                 global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(ex);
-                throw pthr;
+                throw exception;
             }
         }
         public static unsafe void Animator_CUSTOM_SetIntegerString(object self, string name, int paramValue)
@@ -86,9 +86,9 @@ namespace UnityEngineProxy
                 PInvokeCalls.Animator_CUSTOM_SetIntegerString(self is null ? IntPtr.Zero : ((global::UnityEngine.Object)self).m_CachedPtr, (IntPtr)name_, paramValue, out ex);
                 if (ex != 0)
                 {
-                    var pthr = (Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(ex);
+                    var exception = (Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(ex);
                     global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(ex);
-                    throw pthr;
+                    throw exception;
                 }
             }
         }
@@ -100,9 +100,9 @@ namespace UnityEngineProxy
             PInvokeCalls.CanvasRenderer_CUSTOM_SetMaterial(self is null ? IntPtr.Zero : ((global::UnityEngine.Object)self).m_CachedPtr, material is null ? IntPtr.Zero : ((global::UnityEngine.Object)material).m_CachedPtr, index, out ex);
             if (ex != 0)
             {
-                var pthr = (Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(ex);
+                var exception = (Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(ex);
                 global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(ex);
-                throw pthr;
+                throw exception;
             }
         }
         public static void CanvasRenderer_CUSTOM_SetPopMaterial(object self, object material, int index)
@@ -111,9 +111,9 @@ namespace UnityEngineProxy
             PInvokeCalls.CanvasRenderer_CUSTOM_SetPopMaterial(self is null ? IntPtr.Zero : ((global::UnityEngine.Object)self).m_CachedPtr, material is null ? IntPtr.Zero : ((global::UnityEngine.Object)material).m_CachedPtr, index, out ex);
             if (ex != 0)
             {
-                var pthr = (Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(ex);
+                var exception = (Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(ex);
                 global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(ex);
-                throw pthr;
+                throw exception;
             }
         }
         public static void UnsafeUtility_CUSTOM_MemCpy(IntPtr destination, IntPtr source, int size)
@@ -124,9 +124,9 @@ namespace UnityEngineProxy
             PInvokeCalls.UnsafeUtility_CUSTOM_MemCpy(destination, source, size, out ex);
             if (ex != 0)
             {
-                var pthr = (Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(ex);
+                var exception = (Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(ex);
                 global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(ex);
-                throw pthr;
+                throw exception;
             }
         }
         public static unsafe void UnsafeUtility_CUSTOM_LogError(string msg, string filename, int linenumber)
@@ -140,9 +140,9 @@ namespace UnityEngineProxy
                     PInvokeCalls.UnsafeUtility_CUSTOM_LogError((IntPtr)msg_, (IntPtr)filename_, linenumber, out ex);
                     if (ex != 0)
                     {
-                        var pthr = (Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(ex);
+                        var exception = (Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(ex);
                         global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(ex);
-                        throw pthr;
+                        throw exception;
                     }
                 }
         }
@@ -156,9 +156,9 @@ namespace UnityEngineProxy
             PInvokeCalls.PlayableGraph_CUSTOM_INTERNAL_CALL_DisconnectInternal(graph, playable, inputPort, out ex);
             if (ex != 0)
             {
-                var pthr = (Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(ex);
+                var exception = (Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(ex);
                 global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(ex);
-                throw pthr;
+                throw exception;
             }
         }
         public static unsafe void AnimatorControllerPlayable_CUSTOM_INTERNAL_CALL_SetIntegerString(IntPtr handle, string name, int paramValue)
@@ -169,9 +169,9 @@ namespace UnityEngineProxy
                 PInvokeCalls.AnimatorControllerPlayable_CUSTOM_INTERNAL_CALL_SetIntegerString(handle, (IntPtr)name_, paramValue, out ex);
                 if (ex != 0)
                 {
-                    var pthr = (Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(ex);
+                    var exception = (Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(ex);
                     global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(ex);
-                    throw pthr;
+                    throw exception;
                 }
             }
         }
@@ -185,9 +185,9 @@ namespace UnityEngineProxy
             PInvokeCalls.AndroidJNI_CUSTOM_SetLongField(obj, fieldID, val, out ex);
             if (ex != 0)
             {
-                var pthr = (Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(ex);
+                var exception = (Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(ex);
                 global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(ex);
-                throw pthr;
+                throw exception;
             }
         }
         public static void AndroidJNI_CUSTOM_SetStaticLongField(IntPtr clazz, IntPtr fieldID, long val)
@@ -196,9 +196,9 @@ namespace UnityEngineProxy
             PInvokeCalls.AndroidJNI_CUSTOM_SetStaticLongField(clazz, fieldID, val, out ex);
             if (ex != 0)
             {
-                var pthr = (Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(ex);
+                var exception = (Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(ex);
                 global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(ex);
-                throw pthr;
+                throw exception;
             }
         }
         public static void AndroidJNI_CUSTOM_SetFloatField(IntPtr obj, IntPtr fieldID, float val)
@@ -207,9 +207,9 @@ namespace UnityEngineProxy
             PInvokeCalls.AndroidJNI_CUSTOM_SetFloatField(obj, fieldID, val, out ex);
             if (ex != 0)
             {
-                var pthr = (Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(ex);
+                var exception = (Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(ex);
                 global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(ex);
-                throw pthr;
+                throw exception;
             }
         }
         public static void AndroidJNI_CUSTOM_SetStaticFloatField(IntPtr clazz, IntPtr fieldID, float val)
@@ -218,9 +218,9 @@ namespace UnityEngineProxy
             PInvokeCalls.AndroidJNI_CUSTOM_SetStaticFloatField(clazz, fieldID, val, out ex);
             if (ex != 0)
             {
-                var pthr = (Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(ex);
+                var exception = (Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(ex);
                 global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(ex);
-                throw pthr;
+                throw exception;
             }
         }
         public static unsafe void MonoBehaviour_CUSTOM_Invoke(object self, string methodName, float time)
@@ -231,9 +231,9 @@ namespace UnityEngineProxy
                 PInvokeCalls.MonoBehaviour_CUSTOM_Invoke(self is null ? IntPtr.Zero : ((global::UnityEngine.Object)self).m_CachedPtr, (IntPtr)methodName_, time, out ex);
                 if (ex != 0)
                 {
-                    var pthr = (Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(ex);
+                    var exception = (Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(ex);
                     global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(ex);
-                    throw pthr;
+                    throw exception;
                 }
             }
         }
@@ -245,9 +245,9 @@ namespace UnityEngineProxy
                 PInvokeCalls.ProceduralMaterial_CUSTOM_SetProceduralFloat(self is null ? IntPtr.Zero : ((global::UnityEngine.Object)self).m_CachedPtr, (IntPtr)inputName_, paramValue, out ex);
                 if (ex != 0)
                 {
-                    var pthr = (Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(ex);
+                    var exception = (Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(ex);
                     global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(ex);
-                    throw pthr;
+                    throw exception;
                 }
             }
         }
@@ -260,9 +260,9 @@ namespace UnityEngineProxy
             PInvokeCalls.Transform_CUSTOM_INTERNAL_CALL_RotateAroundInternal(self is null ? IntPtr.Zero : ((global::UnityEngine.Object)self).m_CachedPtr, axis, angle, out ex);
             if (ex != 0)
             {
-                var pthr = (Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(ex);
+                var exception = (Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(ex);
                 global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(ex);
-                throw pthr;
+                throw exception;
             }
         }
         public static void Transform_CUSTOM_INTERNAL_CALL_RotateAround(object self, IntPtr axis, float angle)
@@ -271,9 +271,9 @@ namespace UnityEngineProxy
             PInvokeCalls.Transform_CUSTOM_INTERNAL_CALL_RotateAround(self is null ? IntPtr.Zero : ((global::UnityEngine.Object)self).m_CachedPtr, axis, angle, out ex);
             if (ex != 0)
             {
-                var pthr = (Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(ex);
+                var exception = (Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(ex);
                 global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(ex);
-                throw pthr;
+                throw exception;
             }
         }
         public static void Transform_CUSTOM_INTERNAL_CALL_RotateAroundLocal(object self, IntPtr axis, float angle)
@@ -282,9 +282,9 @@ namespace UnityEngineProxy
             PInvokeCalls.Transform_CUSTOM_INTERNAL_CALL_RotateAroundLocal(self is null ? IntPtr.Zero : ((global::UnityEngine.Object)self).m_CachedPtr, axis, angle, out ex);
             if (ex != 0)
             {
-                var pthr = (Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(ex);
+                var exception = (Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(ex);
                 global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(ex);
-                throw pthr;
+                throw exception;
             }
         }
         public static void AudioSource_CUSTOM_PlayOneShot(object self, object clip, float volumeScale)
@@ -295,9 +295,9 @@ namespace UnityEngineProxy
             PInvokeCalls.AudioSource_CUSTOM_PlayOneShot(self is null ? IntPtr.Zero : ((global::UnityEngine.Object)self).m_CachedPtr, clip is null ? IntPtr.Zero : ((global::UnityEngine.Object)clip).m_CachedPtr, volumeScale, out ex);
             if (ex != 0)
             {
-                var pthr = (Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(ex);
+                var exception = (Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(ex);
                 global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(ex);
-                throw pthr;
+                throw exception;
             }
         }
         public static void AnimationClip_CUSTOM_SampleAnimation(object self, object go, float time)
@@ -308,9 +308,9 @@ namespace UnityEngineProxy
             PInvokeCalls.AnimationClip_CUSTOM_SampleAnimation(self is null ? IntPtr.Zero : ((global::UnityEngine.Object)self).m_CachedPtr, go is null ? IntPtr.Zero : ((global::UnityEngine.Object)go).m_CachedPtr, time, out ex);
             if (ex != 0)
             {
-                var pthr = (Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(ex);
+                var exception = (Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(ex);
                 global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(ex);
-                throw pthr;
+                throw exception;
             }
         }
         public static unsafe void Animator_CUSTOM_SetFloatString(object self, string name, float paramValue)
@@ -321,9 +321,9 @@ namespace UnityEngineProxy
                 PInvokeCalls.Animator_CUSTOM_SetFloatString(self is null ? IntPtr.Zero : ((global::UnityEngine.Object)self).m_CachedPtr, (IntPtr)name_, paramValue, out ex);
                 if (ex != 0)
                 {
-                    var pthr = (Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(ex);
+                    var exception = (Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(ex);
                     global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(ex);
-                    throw pthr;
+                    throw exception;
                 }
             }
         }
@@ -338,9 +338,9 @@ namespace UnityEngineProxy
                     PInvokeCalls.Tile_CUSTOM_PeriodicUpdate((IntPtr)tileId_, (IntPtr)uri_, interval, out ex);
                     if (ex != 0)
                     {
-                        var pthr = (Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(ex);
+                        var exception = (Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(ex);
                         global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(ex);
-                        throw pthr;
+                        throw exception;
                     }
                 }
         }
@@ -353,9 +353,9 @@ namespace UnityEngineProxy
                     PInvokeCalls.Tile_CUSTOM_PeriodicBadgeUpdate((IntPtr)tileId_, (IntPtr)uri_, interval, out ex);
                     if (ex != 0)
                     {
-                        var pthr = (Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(ex);
+                        var exception = (Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(ex);
                         global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(ex);
-                        throw pthr;
+                        throw exception;
                     }
                 }
         }
@@ -365,9 +365,9 @@ namespace UnityEngineProxy
             PInvokeCalls.PlayableHandle_CUSTOM_INTERNAL_CALL_SetInputWeightInternal(playable, input, weight, out ex);
             if (ex != 0)
             {
-                var pthr = (Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(ex);
+                var exception = (Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(ex);
                 global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(ex);
-                throw pthr;
+                throw exception;
             }
         }
         public static unsafe void AnimatorControllerPlayable_CUSTOM_INTERNAL_CALL_SetFloatString(IntPtr handle, string name, float paramValue)
@@ -378,9 +378,9 @@ namespace UnityEngineProxy
                 PInvokeCalls.AnimatorControllerPlayable_CUSTOM_INTERNAL_CALL_SetFloatString(handle, (IntPtr)name_, paramValue, out ex);
                 if (ex != 0)
                 {
-                    var pthr = (Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(ex);
+                    var exception = (Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(ex);
                     global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(ex);
-                    throw pthr;
+                    throw exception;
                 }
             }
         }
@@ -390,9 +390,9 @@ namespace UnityEngineProxy
             PInvokeCalls.AndroidJNI_CUSTOM_SetDoubleField(obj, fieldID, val, out ex);
             if (ex != 0)
             {
-                var pthr = (Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(ex);
+                var exception = (Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(ex);
                 global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(ex);
-                throw pthr;
+                throw exception;
             }
         }
         public static void AndroidJNI_CUSTOM_SetStaticDoubleField(IntPtr clazz, IntPtr fieldID, double val)
@@ -401,9 +401,9 @@ namespace UnityEngineProxy
             PInvokeCalls.AndroidJNI_CUSTOM_SetStaticDoubleField(clazz, fieldID, val, out ex);
             if (ex != 0)
             {
-                var pthr = (Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(ex);
+                var exception = (Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(ex);
                 global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(ex);
-                throw pthr;
+                throw exception;
             }
         }
         public static void AndroidJNI_CUSTOM_INTERNAL_CALL_ToObjectArray(object array, IntPtr arrayClass, IntPtr paramValue)
@@ -414,9 +414,9 @@ namespace UnityEngineProxy
             PInvokeCalls.AndroidJNI_CUSTOM_INTERNAL_CALL_ToObjectArray(global::WinRTBridge.GCHandledObjects.ArrayToGCHandle(array), arrayClass, paramValue, out ex);
             if (ex != 0)
             {
-                var pthr = (Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(ex);
+                var exception = (Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(ex);
                 global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(ex);
-                throw pthr;
+                throw exception;
             }
         }
         public static void GeometryUtility_CUSTOM_INTERNAL_CALL_Internal_CalculateBounds(object positions, IntPtr transform, IntPtr paramValue)
@@ -427,9 +427,9 @@ namespace UnityEngineProxy
             PInvokeCalls.GeometryUtility_CUSTOM_INTERNAL_CALL_Internal_CalculateBounds(global::WinRTBridge.GCHandledObjects.ArrayToGCHandle(positions), transform, paramValue, out ex);
             if (ex != 0)
             {
-                var pthr = (Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(ex);
+                var exception = (Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(ex);
                 global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(ex);
-                throw pthr;
+                throw exception;
             }
         }
         public static void RectOffset_CUSTOM_INTERNAL_CALL_Add(object self, IntPtr rect, IntPtr paramValue)
@@ -442,12 +442,12 @@ namespace UnityEngineProxy
             PInvokeCalls.RectOffset_CUSTOM_INTERNAL_CALL_Add(self_, rect, paramValue, out ex);
             if (ex != 0)
             {
-                var pthr = (Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(ex);
+                var exception = (Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(ex);
                 global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(ex);
                 // Free the retained self handle before throwing, because the success-path free
                 // below is never reached once the exception is thrown.
                 global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(self_);
-                throw pthr;
+                throw exception;
             }
             // On success, release the handle taken at the top. Skipping this would keep self alive
             // indefinitely.
@@ -460,10 +460,10 @@ namespace UnityEngineProxy
             PInvokeCalls.RectOffset_CUSTOM_INTERNAL_CALL_Remove(self_, rect, paramValue, out ex);
             if (ex != 0)
             {
-                var pthr = (Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(ex);
+                var exception = (Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(ex);
                 global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(ex);
                 global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(self_);
-                throw pthr;
+                throw exception;
             }
             global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(self_);
         }
@@ -478,10 +478,10 @@ namespace UnityEngineProxy
             PInvokeCalls.TouchScreenKeyboard_CUSTOM_GetSelectionInternal(self_, start, length, out ex);
             if (ex != 0)
             {
-                var pthr = (Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(ex);
+                var exception = (Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(ex);
                 global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(ex);
                 global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(self_);
-                throw pthr;
+                throw exception;
             }
             global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(self_);
         }
@@ -492,10 +492,10 @@ namespace UnityEngineProxy
             PInvokeCalls.Collider_CUSTOM_INTERNAL_CALL_ClosestPointOnBounds(self_, position, paramValue, out ex);
             if (ex != 0)
             {
-                var pthr = (Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(ex);
+                var exception = (Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(ex);
                 global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(ex);
                 global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(self_);
-                throw pthr;
+                throw exception;
             }
             global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(self_);
         }
@@ -506,10 +506,10 @@ namespace UnityEngineProxy
             PInvokeCalls.Collider_CUSTOM_INTERNAL_CALL_ClosestPoint(self_, position, paramValue, out ex);
             if (ex != 0)
             {
-                var pthr = (Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(ex);
+                var exception = (Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(ex);
                 global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(ex);
                 global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(self_);
-                throw pthr;
+                throw exception;
             }
             global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(self_);
         }
@@ -522,10 +522,10 @@ namespace UnityEngineProxy
             PInvokeCalls.HumanPoseHandler_CUSTOM_Internal_HumanPoseHandler(self_, avatar is null ? IntPtr.Zero : ((global::UnityEngine.Object)avatar).m_CachedPtr, root is null ? IntPtr.Zero : ((global::UnityEngine.Object)root).m_CachedPtr, out ex);
             if (ex != 0)
             {
-                var pthr = (Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(ex);
+                var exception = (Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(ex);
                 global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(ex);
                 global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(self_);
-                throw pthr;
+                throw exception;
             }
             global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(self_);
         }
@@ -542,12 +542,12 @@ namespace UnityEngineProxy
                     PInvokeCalls.UnityWebRequest_CUSTOM_InternalSetRequestHeader(self_, (IntPtr)name_, (IntPtr)paramValue_, out ex);
                     if (ex != 0)
                     {
-                        var pthr = (Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(ex);
+                        var exception = (Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(ex);
                         global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(ex);
                         // Release self before throwing. The exception handle was already freed on
                         // the line above, so nothing retained outlives this call.
                         global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(self_);
-                        throw pthr;
+                        throw exception;
                     }
                     global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(self_);
                 }
@@ -559,10 +559,10 @@ namespace UnityEngineProxy
             PInvokeCalls.CommandBuffer_CUSTOM_INTERNAL_CALL_SetViewProjectionMatrices(self_, view, proj, out ex);
             if (ex != 0)
             {
-                var pthr = (Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(ex);
+                var exception = (Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(ex);
                 global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(ex);
                 global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(self_);
-                throw pthr;
+                throw exception;
             }
             global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(self_);
         }
@@ -575,9 +575,9 @@ namespace UnityEngineProxy
             object ret;
             if (ex != 0)
             {
-                var pthr = (Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(ex);
+                var exception = (Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(ex);
                 global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(ex);
-                throw pthr;
+                throw exception;
             }
             // The returned handle refers to a pinned managed array, and it is resolved to an
             // object only after the error check has passed.
@@ -591,9 +591,9 @@ namespace UnityEngineProxy
             object ret;
             if (ex != 0)
             {
-                var pthr = (Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(ex);
+                var exception = (Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(ex);
                 global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(ex);
-                throw pthr;
+                throw exception;
             }
             ret = global::WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(retVal);
             return ret;
@@ -605,9 +605,9 @@ namespace UnityEngineProxy
             object ret;
             if (ex != 0)
             {
-                var pthr = (Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(ex);
+                var exception = (Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(ex);
                 global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(ex);
-                throw pthr;
+                throw exception;
             }
             ret = global::WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(retVal);
             return ret;
@@ -619,9 +619,9 @@ namespace UnityEngineProxy
             object ret;
             if (ex != 0)
             {
-                var pthr = (Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(ex);
+                var exception = (Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(ex);
                 global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(ex);
-                throw pthr;
+                throw exception;
             }
             ret = global::WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(retVal);
             return ret;
@@ -633,9 +633,9 @@ namespace UnityEngineProxy
             object ret;
             if (ex != 0)
             {
-                var pthr = (Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(ex);
+                var exception = (Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(ex);
                 global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(ex);
-                throw pthr;
+                throw exception;
             }
             ret = global::WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(retVal);
             return ret;
@@ -647,9 +647,9 @@ namespace UnityEngineProxy
             object ret;
             if (ex != 0)
             {
-                var pthr = (Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(ex);
+                var exception = (Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(ex);
                 global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(ex);
-                throw pthr;
+                throw exception;
             }
             ret = global::WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(retVal);
             return ret;
@@ -661,9 +661,9 @@ namespace UnityEngineProxy
             object ret;
             if (ex != 0)
             {
-                var pthr = (Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(ex);
+                var exception = (Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(ex);
                 global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(ex);
-                throw pthr;
+                throw exception;
             }
             ret = global::WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(retVal);
             return ret;
@@ -675,9 +675,9 @@ namespace UnityEngineProxy
             object ret;
             if (ex != 0)
             {
-                var pthr = (Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(ex);
+                var exception = (Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(ex);
                 global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(ex);
-                throw pthr;
+                throw exception;
             }
             ret = global::WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(retVal);
             return ret;

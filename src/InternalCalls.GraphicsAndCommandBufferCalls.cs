@@ -26,13 +26,13 @@ namespace UnityEngineProxy
             if(exceptionGCH != 0L) {
                 // The handle is turned into the exception object before it is freed. Freeing it
                 // first would leave nothing to throw.
-                System.Exception __ex_result_or_null = (System.Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionGCH);
+                System.Exception __exception = (System.Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionGCH);
                 global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionGCH);
                 // self is released before the throw, so a failed call leaks no retained handle.
                 global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(selfGCH);
                 // The exception object is rethrown as it is, so managed callers see the native
                 // failure as an ordinary exception.
-                throw __ex_result_or_null;
+                throw __exception;
             }
             // On the success path self is released here, after the native side has finished with
             // it.
@@ -52,10 +52,10 @@ namespace UnityEngineProxy
             // for the duration of the call.
             InternalCalls.PInvokeCalls.GUIStyle_CUSTOM_AssignRectOffset(selfGCH,idx,srcRectOffset,out exceptionGCH);
             if(exceptionGCH != 0L) {
-                System.Exception __ex_result_or_null = (System.Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionGCH);
+                System.Exception __exception = (System.Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionGCH);
                 global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionGCH);
                 global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(selfGCH);
-                throw __ex_result_or_null;
+                throw __exception;
             }
             global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(selfGCH);
         }
@@ -74,10 +74,10 @@ namespace UnityEngineProxy
             global::System.Int64 exceptionGCH = 0L;
             InternalCalls.PInvokeCalls.CommandBuffer_CUSTOM_INTERNAL_CALL_SetGlobalVector(selfGCH,nameID,paramValue,out exceptionGCH);
             if(exceptionGCH != 0L) {
-                System.Exception __ex_result_or_null = (System.Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionGCH);
+                System.Exception __exception = (System.Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionGCH);
                 global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionGCH);
                 global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(selfGCH);
-                throw __ex_result_or_null;
+                throw __exception;
             }
             global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(selfGCH);
         }
@@ -95,10 +95,10 @@ namespace UnityEngineProxy
             global::System.Int64 exceptionGCH = 0L;
             InternalCalls.PInvokeCalls.CommandBuffer_CUSTOM_INTERNAL_CALL_SetGlobalColor(selfGCH,nameID,paramValue,out exceptionGCH);
             if(exceptionGCH != 0L) {
-                System.Exception __ex_result_or_null = (System.Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionGCH);
+                System.Exception __exception = (System.Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionGCH);
                 global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionGCH);
                 global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(selfGCH);
-                throw __ex_result_or_null;
+                throw __exception;
             }
             global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(selfGCH);
         }
@@ -116,10 +116,10 @@ namespace UnityEngineProxy
             global::System.Int64 exceptionGCH = 0L;
             InternalCalls.PInvokeCalls.CommandBuffer_CUSTOM_INTERNAL_CALL_SetGlobalMatrix(selfGCH,nameID,paramValue,out exceptionGCH);
             if(exceptionGCH != 0L) {
-                System.Exception __ex_result_or_null = (System.Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionGCH);
+                System.Exception __exception = (System.Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionGCH);
                 global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionGCH);
                 global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(selfGCH);
-                throw __ex_result_or_null;
+                throw __exception;
             }
             global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(selfGCH);
         }
@@ -138,10 +138,10 @@ namespace UnityEngineProxy
             global::System.Int64 exceptionGCH = 0L;
             InternalCalls.PInvokeCalls.CommandBuffer_CUSTOM_SetGlobalTexture_Impl(selfGCH,nameID,rt,out exceptionGCH);
             if(exceptionGCH != 0L) {
-                System.Exception __ex_result_or_null = (System.Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionGCH);
+                System.Exception __exception = (System.Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionGCH);
                 global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionGCH);
                 global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(selfGCH);
-                throw __ex_result_or_null;
+                throw __exception;
             }
             global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(selfGCH);
         }
@@ -160,12 +160,12 @@ namespace UnityEngineProxy
             global::System.Int64 exceptionGCH = 0L;
             InternalCalls.PInvokeCalls.MaterialPropertyBlock_CUSTOM_SetBufferImpl(selfGCH,nameID,paramValueGCH,out exceptionGCH);
             if(exceptionGCH != 0L) {
-                System.Exception __ex_result_or_null = (System.Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionGCH);
+                System.Exception __exception = (System.Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionGCH);
                 global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionGCH);
                 global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(selfGCH);
                 // paramValue is freed on the error path too, after self, before the throw.
                 global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(paramValueGCH);
-                throw __ex_result_or_null;
+                throw __exception;
             }
             global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(selfGCH);
             // The release order only needs both handles freed. The native call has already
@@ -185,10 +185,10 @@ namespace UnityEngineProxy
             // is made for it in this method, unlike the handles for self.
             InternalCalls.PInvokeCalls.MaterialPropertyBlock_CUSTOM_SetFloatArrayImpl(selfGCH,nameID,global::WinRTBridge.GCHandledObjects.ArrayToGCHandle(values),out exceptionGCH);
             if(exceptionGCH != 0L) {
-                System.Exception __ex_result_or_null = (System.Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionGCH);
+                System.Exception __exception = (System.Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionGCH);
                 global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionGCH);
                 global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(selfGCH);
-                throw __ex_result_or_null;
+                throw __exception;
             }
             global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(selfGCH);
         }
@@ -205,10 +205,10 @@ namespace UnityEngineProxy
             // is released afterwards.
             InternalCalls.PInvokeCalls.MaterialPropertyBlock_CUSTOM_SetVectorArrayImpl(selfGCH,nameID,global::WinRTBridge.GCHandledObjects.ArrayToGCHandle(values),out exceptionGCH);
             if(exceptionGCH != 0L) {
-                System.Exception __ex_result_or_null = (System.Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionGCH);
+                System.Exception __exception = (System.Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionGCH);
                 global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionGCH);
                 global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(selfGCH);
-                throw __ex_result_or_null;
+                throw __exception;
             }
             global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(selfGCH);
         }
@@ -225,10 +225,10 @@ namespace UnityEngineProxy
             // is released afterwards.
             InternalCalls.PInvokeCalls.MaterialPropertyBlock_CUSTOM_SetMatrixArrayImpl(selfGCH,nameID,global::WinRTBridge.GCHandledObjects.ArrayToGCHandle(values),out exceptionGCH);
             if(exceptionGCH != 0L) {
-                System.Exception __ex_result_or_null = (System.Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionGCH);
+                System.Exception __exception = (System.Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionGCH);
                 global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionGCH);
                 global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(selfGCH);
-                throw __ex_result_or_null;
+                throw __exception;
             }
             global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(selfGCH);
         }
@@ -245,10 +245,10 @@ namespace UnityEngineProxy
             // released below.
             InternalCalls.PInvokeCalls.CommandBuffer_CUSTOM_SetGlobalFloatArray(selfGCH,nameID,global::WinRTBridge.GCHandledObjects.ArrayToGCHandle(values),out exceptionGCH);
             if(exceptionGCH != 0L) {
-                System.Exception __ex_result_or_null = (System.Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionGCH);
+                System.Exception __exception = (System.Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionGCH);
                 global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionGCH);
                 global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(selfGCH);
-                throw __ex_result_or_null;
+                throw __exception;
             }
             global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(selfGCH);
         }
@@ -264,10 +264,10 @@ namespace UnityEngineProxy
             // This follows the SetGlobalFloatArray pattern with a vector array.
             InternalCalls.PInvokeCalls.CommandBuffer_CUSTOM_SetGlobalVectorArray(selfGCH,nameID,global::WinRTBridge.GCHandledObjects.ArrayToGCHandle(values),out exceptionGCH);
             if(exceptionGCH != 0L) {
-                System.Exception __ex_result_or_null = (System.Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionGCH);
+                System.Exception __exception = (System.Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionGCH);
                 global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionGCH);
                 global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(selfGCH);
-                throw __ex_result_or_null;
+                throw __exception;
             }
             global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(selfGCH);
         }
@@ -283,10 +283,10 @@ namespace UnityEngineProxy
             // This follows the SetGlobalFloatArray pattern with a matrix array.
             InternalCalls.PInvokeCalls.CommandBuffer_CUSTOM_SetGlobalMatrixArray(selfGCH,nameID,global::WinRTBridge.GCHandledObjects.ArrayToGCHandle(values),out exceptionGCH);
             if(exceptionGCH != 0L) {
-                System.Exception __ex_result_or_null = (System.Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionGCH);
+                System.Exception __exception = (System.Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionGCH);
                 global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionGCH);
                 global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(selfGCH);
-                throw __ex_result_or_null;
+                throw __exception;
             }
             global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(selfGCH);
         }
@@ -304,13 +304,13 @@ namespace UnityEngineProxy
             global::System.Int64 exceptionGCH = 0L;
             InternalCalls.PInvokeCalls.CommandBuffer_CUSTOM_SetGlobalBuffer(selfGCH,nameID,paramValueGCH,out exceptionGCH);
             if(exceptionGCH != 0L) {
-                System.Exception __ex_result_or_null = (System.Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionGCH);
+                System.Exception __exception = (System.Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionGCH);
                 global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionGCH);
                 global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(selfGCH);
                 // Both retained handles are freed before the throw, so the error path leaks
                 // neither.
                 global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(paramValueGCH);
-                throw __ex_result_or_null;
+                throw __exception;
             }
             global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(selfGCH);
             global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(paramValueGCH);
@@ -327,10 +327,10 @@ namespace UnityEngineProxy
             // exceptionGCH stays zero, which is why the check runs before the value is returned.
             global::System.Single __result_ = InternalCalls.PInvokeCalls.MaterialPropertyBlock_CUSTOM_GetFloatImpl(selfGCH,nameID,out exceptionGCH);
             if(exceptionGCH != 0L) {
-                System.Exception __ex_result_or_null = (System.Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionGCH);
+                System.Exception __exception = (System.Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionGCH);
                 global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionGCH);
                 global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(selfGCH);
-                throw __ex_result_or_null;
+                throw __exception;
             }
             // The result is a plain value, so freeing self cannot affect it.
             global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(selfGCH);
@@ -348,10 +348,10 @@ namespace UnityEngineProxy
             // check has passed, so a failed call never touches it.
             global::System.Int64 __result_GCHandle = InternalCalls.PInvokeCalls.MaterialPropertyBlock_CUSTOM_GetFloatArrayImpl(selfGCH,nameID,out exceptionGCH);
             if(exceptionGCH != 0L) {
-                System.Exception __ex_result_or_null = (System.Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionGCH);
+                System.Exception __exception = (System.Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionGCH);
                 global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionGCH);
                 global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(selfGCH);
-                throw __ex_result_or_null;
+                throw __exception;
             }
             // GCHandleToPinnedArrayObject is used here, not GCHandleToObject, because the result
             // is an array. That matches how arrays are sent in through ArrayToGCHandle.
@@ -372,10 +372,10 @@ namespace UnityEngineProxy
             // the error check.
             global::System.Int64 __result_GCHandle = InternalCalls.PInvokeCalls.MaterialPropertyBlock_CUSTOM_GetVectorArrayImpl(selfGCH,nameID,out exceptionGCH);
             if(exceptionGCH != 0L) {
-                System.Exception __ex_result_or_null = (System.Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionGCH);
+                System.Exception __exception = (System.Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionGCH);
                 global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionGCH);
                 global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(selfGCH);
-                throw __ex_result_or_null;
+                throw __exception;
             }
             global::System.Object __result_ = global::WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(__result_GCHandle);
             global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(selfGCH);
@@ -393,10 +393,10 @@ namespace UnityEngineProxy
             // the error check.
             global::System.Int64 __result_GCHandle = InternalCalls.PInvokeCalls.MaterialPropertyBlock_CUSTOM_GetMatrixArrayImpl(selfGCH,nameID,out exceptionGCH);
             if(exceptionGCH != 0L) {
-                System.Exception __ex_result_or_null = (System.Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionGCH);
+                System.Exception __exception = (System.Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionGCH);
                 global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionGCH);
                 global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(selfGCH);
-                throw __ex_result_or_null;
+                throw __exception;
             }
             global::System.Object __result_ = global::WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(__result_GCHandle);
             global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(selfGCH);
@@ -413,10 +413,10 @@ namespace UnityEngineProxy
             // The texture comes back as an object handle, not an array handle.
             global::System.Int64 __result_GCHandle = InternalCalls.PInvokeCalls.MaterialPropertyBlock_CUSTOM_GetTextureImpl(selfGCH,nameID,out exceptionGCH);
             if(exceptionGCH != 0L) {
-                System.Exception __ex_result_or_null = (System.Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionGCH);
+                System.Exception __exception = (System.Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionGCH);
                 global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionGCH);
                 global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(selfGCH);
-                throw __ex_result_or_null;
+                throw __exception;
             }
             // GCHandleToObject is used here instead of the pinned-array variant because the result
             // is a single object. No free is made for __result_GCHandle in this method.
@@ -443,12 +443,12 @@ namespace UnityEngineProxy
             // native side sees a null pointer rather than a failure here.
             InternalCalls.PInvokeCalls.Graphics_CUSTOM_Internal_DrawMeshMatrix(arguments,propertiesGCH,material != null ? ((global::UnityEngine.Object)material).m_CachedPtr : System.IntPtr.Zero,mesh != null ? ((global::UnityEngine.Object)mesh).m_CachedPtr : System.IntPtr.Zero,camera != null ? ((global::UnityEngine.Object)camera).m_CachedPtr : System.IntPtr.Zero,out exceptionGCH);
             if(exceptionGCH != 0L) {
-                System.Exception __ex_result_or_null = (System.Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionGCH);
+                System.Exception __exception = (System.Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionGCH);
                 global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionGCH);
                 // propertiesGCH is the only retained handle, so it is the only one freed before
                 // the throw.
                 global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(propertiesGCH);
-                throw __ex_result_or_null;
+                throw __exception;
             }
             global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(propertiesGCH);
         }
@@ -469,10 +469,10 @@ namespace UnityEngineProxy
             // They must stay valid until the call returns.
             InternalCalls.PInvokeCalls.Physics_CUSTOM_INTERNAL_CALL_ClosestPoint(point,colliderGCH,position,rotation,paramValue,out exceptionGCH);
             if(exceptionGCH != 0L) {
-                System.Exception __ex_result_or_null = (System.Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionGCH);
+                System.Exception __exception = (System.Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionGCH);
                 global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionGCH);
                 global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(colliderGCH);
-                throw __ex_result_or_null;
+                throw __exception;
             }
             global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(colliderGCH);
         }
@@ -491,9 +491,9 @@ namespace UnityEngineProxy
             // non-UnityEngine.Object mesh throws InvalidCastException here.
             InternalCalls.PInvokeCalls.Graphics_CUSTOM_INTERNAL_CALL_Internal_DrawMeshNow1(mesh != null ? ((global::UnityEngine.Object)mesh).m_CachedPtr : System.IntPtr.Zero,subsetIndex,position,rotation,out exceptionGCH);
             if(exceptionGCH != 0L) {
-                System.Exception __ex_result_or_null = (System.Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionGCH);
+                System.Exception __exception = (System.Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionGCH);
                 global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionGCH);
-                throw __ex_result_or_null;
+                throw __exception;
             }
         }
 
@@ -511,9 +511,9 @@ namespace UnityEngineProxy
             // is passed as IntPtr.Zero.
             InternalCalls.PInvokeCalls.PolygonCollider2D_CUSTOM_INTERNAL_CALL_CreatePrimitive(self != null ? ((global::UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero,sides,scale,offset,out exceptionGCH);
             if(exceptionGCH != 0L) {
-                System.Exception __ex_result_or_null = (System.Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionGCH);
+                System.Exception __exception = (System.Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionGCH);
                 global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionGCH);
-                throw __ex_result_or_null;
+                throw __exception;
             }
         }
 
@@ -530,9 +530,9 @@ namespace UnityEngineProxy
             // A null self reaches native code as IntPtr.Zero rather than being rejected here.
             InternalCalls.PInvokeCalls.Avatar_CUSTOM_INTERNAL_CALL_GetZYRoll(self != null ? ((global::UnityEngine.Object)self).m_CachedPtr : System.IntPtr.Zero,humanId,uvw,paramValue,out exceptionGCH);
             if(exceptionGCH != 0L) {
-                System.Exception __ex_result_or_null = (System.Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionGCH);
+                System.Exception __exception = (System.Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionGCH);
                 global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionGCH);
-                throw __ex_result_or_null;
+                throw __exception;
             }
         }
 
@@ -547,9 +547,9 @@ namespace UnityEngineProxy
             global::System.Int64 exceptionGCH = 0L;
             InternalCalls.PInvokeCalls.Graphics_CUSTOM_DrawProcedural(topology,vertexCount,instanceCount,out exceptionGCH);
             if(exceptionGCH != 0L) {
-                System.Exception __ex_result_or_null = (System.Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionGCH);
+                System.Exception __exception = (System.Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionGCH);
                 global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionGCH);
-                throw __ex_result_or_null;
+                throw __exception;
             }
         }
 
@@ -565,12 +565,12 @@ namespace UnityEngineProxy
             global::System.Int64 exceptionGCH = 0L;
             InternalCalls.PInvokeCalls.Graphics_CUSTOM_DrawProceduralIndirect(topology,bufferWithArgsGCH,argsOffset,out exceptionGCH);
             if(exceptionGCH != 0L) {
-                System.Exception __ex_result_or_null = (System.Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionGCH);
+                System.Exception __exception = (System.Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionGCH);
                 global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionGCH);
                 // The buffer handle is released before the throw so that a failed draw does not
                 // leave it retained.
                 global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(bufferWithArgsGCH);
-                throw __ex_result_or_null;
+                throw __exception;
             }
             global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(bufferWithArgsGCH);
         }
@@ -596,12 +596,12 @@ namespace UnityEngineProxy
             // receiveShadows and layer are likewise passed by value.
             InternalCalls.PInvokeCalls.Graphics_CUSTOM_Internal_DrawMeshInstanced(mesh != null ? ((global::UnityEngine.Object)mesh).m_CachedPtr : System.IntPtr.Zero,submeshIndex,material != null ? ((global::UnityEngine.Object)material).m_CachedPtr : System.IntPtr.Zero,global::WinRTBridge.GCHandledObjects.ArrayToGCHandle(matrices),count,propertiesGCH,castShadows,receiveShadows,layer,camera != null ? ((global::UnityEngine.Object)camera).m_CachedPtr : System.IntPtr.Zero,out exceptionGCH);
             if(exceptionGCH != 0L) {
-                System.Exception __ex_result_or_null = (System.Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionGCH);
+                System.Exception __exception = (System.Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionGCH);
                 global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionGCH);
                 // Only propertiesGCH is freed here. The matrices argument was converted inline and
                 // is not released in this method.
                 global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(propertiesGCH);
-                throw __ex_result_or_null;
+                throw __exception;
             }
             global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(propertiesGCH);
         }
@@ -631,13 +631,13 @@ namespace UnityEngineProxy
             // m_CachedPtr, with null mapped to IntPtr.Zero.
             InternalCalls.PInvokeCalls.Graphics_CUSTOM_INTERNAL_CALL_Internal_DrawMeshInstancedIndirect(mesh != null ? ((global::UnityEngine.Object)mesh).m_CachedPtr : System.IntPtr.Zero,submeshIndex,material != null ? ((global::UnityEngine.Object)material).m_CachedPtr : System.IntPtr.Zero,bounds,bufferWithArgsGCH,argsOffset,propertiesGCH,castShadows,receiveShadows,layer,camera != null ? ((global::UnityEngine.Object)camera).m_CachedPtr : System.IntPtr.Zero,out exceptionGCH);
             if(exceptionGCH != 0L) {
-                System.Exception __ex_result_or_null = (System.Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionGCH);
+                System.Exception __exception = (System.Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionGCH);
                 global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionGCH);
                 global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(bufferWithArgsGCH);
                 // Both retained handles are freed before the throw, matching the success path
                 // below.
                 global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(propertiesGCH);
-                throw __ex_result_or_null;
+                throw __exception;
             }
             global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(bufferWithArgsGCH);
             global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(propertiesGCH);
@@ -658,9 +658,9 @@ namespace UnityEngineProxy
             // UnityEngine.Object throws InvalidCastException before the native call.
             InternalCalls.PInvokeCalls.Graphics_CUSTOM_Internal_BlitMaterial(source != null ? ((global::UnityEngine.Object)source).m_CachedPtr : System.IntPtr.Zero,dest != null ? ((global::UnityEngine.Object)dest).m_CachedPtr : System.IntPtr.Zero,mat != null ? ((global::UnityEngine.Object)mat).m_CachedPtr : System.IntPtr.Zero,pass,setRT,out exceptionGCH);
             if(exceptionGCH != 0L) {
-                System.Exception __ex_result_or_null = (System.Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionGCH);
+                System.Exception __exception = (System.Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionGCH);
                 global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionGCH);
-                throw __ex_result_or_null;
+                throw __exception;
             }
         }
 
@@ -677,9 +677,9 @@ namespace UnityEngineProxy
             // offsets is converted inline and is not released in this method.
             InternalCalls.PInvokeCalls.Graphics_CUSTOM_Internal_BlitMultiTap(source != null ? ((global::UnityEngine.Object)source).m_CachedPtr : System.IntPtr.Zero,dest != null ? ((global::UnityEngine.Object)dest).m_CachedPtr : System.IntPtr.Zero,mat != null ? ((global::UnityEngine.Object)mat).m_CachedPtr : System.IntPtr.Zero,global::WinRTBridge.GCHandledObjects.ArrayToGCHandle(offsets),out exceptionGCH);
             if(exceptionGCH != 0L) {
-                System.Exception __ex_result_or_null = (System.Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionGCH);
+                System.Exception __exception = (System.Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionGCH);
                 global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionGCH);
-                throw __ex_result_or_null;
+                throw __exception;
             }
         }
 
@@ -696,9 +696,9 @@ namespace UnityEngineProxy
             // A null src or dst reaches native code as IntPtr.Zero.
             InternalCalls.PInvokeCalls.Graphics_CUSTOM_CopyTexture_Slice_AllMips(src != null ? ((global::UnityEngine.Object)src).m_CachedPtr : System.IntPtr.Zero,srcElement,dst != null ? ((global::UnityEngine.Object)dst).m_CachedPtr : System.IntPtr.Zero,dstElement,out exceptionGCH);
             if(exceptionGCH != 0L) {
-                System.Exception __ex_result_or_null = (System.Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionGCH);
+                System.Exception __exception = (System.Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionGCH);
                 global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionGCH);
-                throw __ex_result_or_null;
+                throw __exception;
             }
         }
 
@@ -716,9 +716,9 @@ namespace UnityEngineProxy
             global::System.Int64 exceptionGCH = 0L;
             InternalCalls.PInvokeCalls.Graphics_CUSTOM_CopyTexture_Slice(src != null ? ((global::UnityEngine.Object)src).m_CachedPtr : System.IntPtr.Zero,srcElement,srcMip,dst != null ? ((global::UnityEngine.Object)dst).m_CachedPtr : System.IntPtr.Zero,dstElement,dstMip,out exceptionGCH);
             if(exceptionGCH != 0L) {
-                System.Exception __ex_result_or_null = (System.Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionGCH);
+                System.Exception __exception = (System.Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionGCH);
                 global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionGCH);
-                throw __ex_result_or_null;
+                throw __exception;
             }
         }
 
@@ -742,9 +742,9 @@ namespace UnityEngineProxy
             global::System.Int64 exceptionGCH = 0L;
             InternalCalls.PInvokeCalls.Graphics_CUSTOM_CopyTexture_Region(src != null ? ((global::UnityEngine.Object)src).m_CachedPtr : System.IntPtr.Zero,srcElement,srcMip,srcX,srcY,srcWidth,srcHeight,dst != null ? ((global::UnityEngine.Object)dst).m_CachedPtr : System.IntPtr.Zero,dstElement,dstMip,dstX,dstY,out exceptionGCH);
             if(exceptionGCH != 0L) {
-                System.Exception __ex_result_or_null = (System.Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionGCH);
+                System.Exception __exception = (System.Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionGCH);
                 global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionGCH);
-                throw __ex_result_or_null;
+                throw __exception;
             }
         }
 
@@ -760,9 +760,9 @@ namespace UnityEngineProxy
             // throw below replaces it.
             global::System.Boolean __result_ = InternalCalls.PInvokeCalls.Graphics_CUSTOM_ConvertTexture_Slice(src != null ? ((global::UnityEngine.Object)src).m_CachedPtr : System.IntPtr.Zero,srcElement,dst != null ? ((global::UnityEngine.Object)dst).m_CachedPtr : System.IntPtr.Zero,dstElement,out exceptionGCH);
             if(exceptionGCH != 0L) {
-                System.Exception __ex_result_or_null = (System.Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionGCH);
+                System.Exception __exception = (System.Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionGCH);
                 global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionGCH);
-                throw __ex_result_or_null;
+                throw __exception;
             }
             // This is reached only when exceptionGCH stayed zero.
             return __result_;
@@ -783,9 +783,9 @@ namespace UnityEngineProxy
             // the duration of the call.
             InternalCalls.PInvokeCalls.Graphics_CUSTOM_Internal_SetRTSimple(color,depth,mip,face,depthSlice,out exceptionGCH);
             if(exceptionGCH != 0L) {
-                System.Exception __ex_result_or_null = (System.Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionGCH);
+                System.Exception __exception = (System.Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionGCH);
                 global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionGCH);
-                throw __ex_result_or_null;
+                throw __exception;
             }
         }
 
@@ -809,9 +809,9 @@ namespace UnityEngineProxy
             // native call. depthLoad and depthStore are passed by value.
             InternalCalls.PInvokeCalls.Graphics_CUSTOM_Internal_SetMRTFullSetup(global::WinRTBridge.GCHandledObjects.ArrayToGCHandle(colorSA),depth,mip,face,depthSlice,global::WinRTBridge.GCHandledObjects.ArrayToGCHandle(colorLoadSA),global::WinRTBridge.GCHandledObjects.ArrayToGCHandle(colorStoreSA),depthLoad,depthStore,out exceptionGCH);
             if(exceptionGCH != 0L) {
-                System.Exception __ex_result_or_null = (System.Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionGCH);
+                System.Exception __exception = (System.Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionGCH);
                 global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionGCH);
-                throw __ex_result_or_null;
+                throw __exception;
             }
         }
     }

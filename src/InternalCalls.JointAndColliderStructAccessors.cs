@@ -32,14 +32,14 @@ namespace UnityEngineProxy
             {
                 // The handle is turned back into its object before it is freed. Doing these two
                 // steps the other way round would lose the exception that the engine reported.
-                var ___data = (global::System.Exception)GCHandledObjects.GCHandleToObject(___returnException_native);
+                var ___exception = (global::System.Exception)GCHandledObjects.GCHandleToObject(___returnException_native);
                 // This frees the handle before the throw, because once the throw leaves this
                 // method no code here can reach the handle again. Without this step, each reported
                 // error would leave one handle retained.
                 GCHandledObjects.FreeRetainedGCHandledObject(___returnException_native);
                 // Throwing an existing exception object resets its stack trace to this line, so
                 // the trace starts in this wrapper and not in the code that built the exception.
-                throw ___data;
+                throw ___exception;
             }
         }
         /// <summary>
@@ -53,9 +53,9 @@ namespace UnityEngineProxy
     
             if (___returnException_native != 0)
             {
-                var ___data = (global::System.Exception)GCHandledObjects.GCHandleToObject(___returnException_native);
+                var ___exception = (global::System.Exception)GCHandledObjects.GCHandleToObject(___returnException_native);
                 GCHandledObjects.FreeRetainedGCHandledObject(___returnException_native);
-                throw ___data;
+                throw ___exception;
             }
         }
         /// <summary>
@@ -69,9 +69,9 @@ namespace UnityEngineProxy
     
             if (___returnException_native != 0)
             {
-                var ___data = (global::System.Exception)GCHandledObjects.GCHandleToObject(___returnException_native);
+                var ___exception = (global::System.Exception)GCHandledObjects.GCHandleToObject(___returnException_native);
                 GCHandledObjects.FreeRetainedGCHandledObject(___returnException_native);
-                throw ___data;
+                throw ___exception;
             }
         }
         public static void ConfigurableJoint_CUSTOM_INTERNAL_set_targetAngularVelocity(System.Object self, System.IntPtr paramValue)
@@ -81,9 +81,9 @@ namespace UnityEngineProxy
     
             if (___returnException_native != 0)
             {
-                var ___data = (global::System.Exception)GCHandledObjects.GCHandleToObject(___returnException_native);
+                var ___exception = (global::System.Exception)GCHandledObjects.GCHandleToObject(___returnException_native);
                 GCHandledObjects.FreeRetainedGCHandledObject(___returnException_native);
-                throw ___data;
+                throw ___exception;
             }
         }
         /// <summary>
@@ -98,9 +98,9 @@ namespace UnityEngineProxy
     
             if (___returnException_native != 0)
             {
-                var ___data = (global::System.Exception)GCHandledObjects.GCHandleToObject(___returnException_native);
+                var ___exception = (global::System.Exception)GCHandledObjects.GCHandleToObject(___returnException_native);
                 GCHandledObjects.FreeRetainedGCHandledObject(___returnException_native);
-                throw ___data;
+                throw ___exception;
             }
         }
         public static void ConfigurableJoint_CUSTOM_INTERNAL_set_angularXDrive(System.Object self, System.IntPtr paramValue)
@@ -110,9 +110,9 @@ namespace UnityEngineProxy
     
             if (___returnException_native != 0)
             {
-                var ___data = (global::System.Exception)GCHandledObjects.GCHandleToObject(___returnException_native);
+                var ___exception = (global::System.Exception)GCHandledObjects.GCHandleToObject(___returnException_native);
                 GCHandledObjects.FreeRetainedGCHandledObject(___returnException_native);
-                throw ___data;
+                throw ___exception;
             }
         }
         /// <summary>
@@ -125,9 +125,9 @@ namespace UnityEngineProxy
     
             if (___returnException_native != 0)
             {
-                var ___data = (global::System.Exception)GCHandledObjects.GCHandleToObject(___returnException_native);
+                var ___exception = (global::System.Exception)GCHandledObjects.GCHandleToObject(___returnException_native);
                 GCHandledObjects.FreeRetainedGCHandledObject(___returnException_native);
-                throw ___data;
+                throw ___exception;
             }
         }
         public static void ConfigurableJoint_CUSTOM_INTERNAL_set_angularYZDrive(System.Object self, System.IntPtr paramValue)
@@ -137,9 +137,9 @@ namespace UnityEngineProxy
     
             if (___returnException_native != 0)
             {
-                var ___data = (global::System.Exception)GCHandledObjects.GCHandleToObject(___returnException_native);
+                var ___exception = (global::System.Exception)GCHandledObjects.GCHandleToObject(___returnException_native);
                 GCHandledObjects.FreeRetainedGCHandledObject(___returnException_native);
-                throw ___data;
+                throw ___exception;
             }
         }
         /// <summary>
@@ -153,9 +153,9 @@ namespace UnityEngineProxy
     
             if (___returnException_native != 0)
             {
-                var ___data = (global::System.Exception)GCHandledObjects.GCHandleToObject(___returnException_native);
+                var ___exception = (global::System.Exception)GCHandledObjects.GCHandleToObject(___returnException_native);
                 GCHandledObjects.FreeRetainedGCHandledObject(___returnException_native);
-                throw ___data;
+                throw ___exception;
             }
         }
         public static void ConfigurableJoint_CUSTOM_INTERNAL_set_slerpDrive(System.Object self, System.IntPtr paramValue)
@@ -165,9 +165,9 @@ namespace UnityEngineProxy
     
             if (___returnException_native != 0)
             {
-                var ___data = (global::System.Exception)GCHandledObjects.GCHandleToObject(___returnException_native);
+                var ___exception = (global::System.Exception)GCHandledObjects.GCHandleToObject(___returnException_native);
                 GCHandledObjects.FreeRetainedGCHandledObject(___returnException_native);
-                throw ___data;
+                throw ___exception;
             }
         }
         /// <summary>
@@ -181,9 +181,9 @@ namespace UnityEngineProxy
     
             if (___returnException_native != 0)
             {
-                var ___data = (global::System.Exception)GCHandledObjects.GCHandleToObject(___returnException_native);
+                var ___exception = (global::System.Exception)GCHandledObjects.GCHandleToObject(___returnException_native);
                 GCHandledObjects.FreeRetainedGCHandledObject(___returnException_native);
-                throw ___data;
+                throw ___exception;
             }
         }
         public static void ConstantForce_CUSTOM_INTERNAL_set_force(System.Object self, System.IntPtr paramValue)
@@ -193,9 +193,9 @@ namespace UnityEngineProxy
     
             if (___returnException_native != 0)
             {
-                var ___data = (global::System.Exception)GCHandledObjects.GCHandleToObject(___returnException_native);
+                var ___exception = (global::System.Exception)GCHandledObjects.GCHandleToObject(___returnException_native);
                 GCHandledObjects.FreeRetainedGCHandledObject(___returnException_native);
-                throw ___data;
+                throw ___exception;
             }
         }
         /// <summary>
@@ -209,9 +209,9 @@ namespace UnityEngineProxy
     
             if (___returnException_native != 0)
             {
-                var ___data = (global::System.Exception)GCHandledObjects.GCHandleToObject(___returnException_native);
+                var ___exception = (global::System.Exception)GCHandledObjects.GCHandleToObject(___returnException_native);
                 GCHandledObjects.FreeRetainedGCHandledObject(___returnException_native);
-                throw ___data;
+                throw ___exception;
             }
         }
         public static void ConstantForce_CUSTOM_INTERNAL_set_relativeForce(System.Object self, System.IntPtr paramValue)
@@ -221,9 +221,9 @@ namespace UnityEngineProxy
     
             if (___returnException_native != 0)
             {
-                var ___data = (global::System.Exception)GCHandledObjects.GCHandleToObject(___returnException_native);
+                var ___exception = (global::System.Exception)GCHandledObjects.GCHandleToObject(___returnException_native);
                 GCHandledObjects.FreeRetainedGCHandledObject(___returnException_native);
-                throw ___data;
+                throw ___exception;
             }
         }
         /// <summary>
@@ -236,9 +236,9 @@ namespace UnityEngineProxy
     
             if (___returnException_native != 0)
             {
-                var ___data = (global::System.Exception)GCHandledObjects.GCHandleToObject(___returnException_native);
+                var ___exception = (global::System.Exception)GCHandledObjects.GCHandleToObject(___returnException_native);
                 GCHandledObjects.FreeRetainedGCHandledObject(___returnException_native);
-                throw ___data;
+                throw ___exception;
             }
         }
         public static void ConstantForce_CUSTOM_INTERNAL_set_torque(System.Object self, System.IntPtr paramValue)
@@ -248,9 +248,9 @@ namespace UnityEngineProxy
     
             if (___returnException_native != 0)
             {
-                var ___data = (global::System.Exception)GCHandledObjects.GCHandleToObject(___returnException_native);
+                var ___exception = (global::System.Exception)GCHandledObjects.GCHandleToObject(___returnException_native);
                 GCHandledObjects.FreeRetainedGCHandledObject(___returnException_native);
-                throw ___data;
+                throw ___exception;
             }
         }
         /// <summary>
@@ -264,9 +264,9 @@ namespace UnityEngineProxy
     
             if (___returnException_native != 0)
             {
-                var ___data = (global::System.Exception)GCHandledObjects.GCHandleToObject(___returnException_native);
+                var ___exception = (global::System.Exception)GCHandledObjects.GCHandleToObject(___returnException_native);
                 GCHandledObjects.FreeRetainedGCHandledObject(___returnException_native);
-                throw ___data;
+                throw ___exception;
             }
         }
         public static void ConstantForce_CUSTOM_INTERNAL_set_relativeTorque(System.Object self, System.IntPtr paramValue)
@@ -276,9 +276,9 @@ namespace UnityEngineProxy
     
             if (___returnException_native != 0)
             {
-                var ___data = (global::System.Exception)GCHandledObjects.GCHandleToObject(___returnException_native);
+                var ___exception = (global::System.Exception)GCHandledObjects.GCHandleToObject(___returnException_native);
                 GCHandledObjects.FreeRetainedGCHandledObject(___returnException_native);
-                throw ___data;
+                throw ___exception;
             }
         }
         /// <summary>
@@ -292,9 +292,9 @@ namespace UnityEngineProxy
     
             if (___returnException_native != 0)
             {
-                var ___data = (global::System.Exception)GCHandledObjects.GCHandleToObject(___returnException_native);
+                var ___exception = (global::System.Exception)GCHandledObjects.GCHandleToObject(___returnException_native);
                 GCHandledObjects.FreeRetainedGCHandledObject(___returnException_native);
-                throw ___data;
+                throw ___exception;
             }
         }
         public static void BoxCollider_CUSTOM_INTERNAL_set_center(System.Object self, System.IntPtr paramValue)
@@ -304,9 +304,9 @@ namespace UnityEngineProxy
     
             if (___returnException_native != 0)
             {
-                var ___data = (global::System.Exception)GCHandledObjects.GCHandleToObject(___returnException_native);
+                var ___exception = (global::System.Exception)GCHandledObjects.GCHandleToObject(___returnException_native);
                 GCHandledObjects.FreeRetainedGCHandledObject(___returnException_native);
-                throw ___data;
+                throw ___exception;
             }
         }
         /// <summary>
@@ -320,9 +320,9 @@ namespace UnityEngineProxy
     
             if (___returnException_native != 0)
             {
-                var ___data = (global::System.Exception)GCHandledObjects.GCHandleToObject(___returnException_native);
+                var ___exception = (global::System.Exception)GCHandledObjects.GCHandleToObject(___returnException_native);
                 GCHandledObjects.FreeRetainedGCHandledObject(___returnException_native);
-                throw ___data;
+                throw ___exception;
             }
         }
         public static void BoxCollider_CUSTOM_INTERNAL_set_size(System.Object self, System.IntPtr paramValue)
@@ -332,9 +332,9 @@ namespace UnityEngineProxy
     
             if (___returnException_native != 0)
             {
-                var ___data = (global::System.Exception)GCHandledObjects.GCHandleToObject(___returnException_native);
+                var ___exception = (global::System.Exception)GCHandledObjects.GCHandleToObject(___returnException_native);
                 GCHandledObjects.FreeRetainedGCHandledObject(___returnException_native);
-                throw ___data;
+                throw ___exception;
             }
         }
         /// <summary>
@@ -348,9 +348,9 @@ namespace UnityEngineProxy
     
             if (___returnException_native != 0)
             {
-                var ___data = (global::System.Exception)GCHandledObjects.GCHandleToObject(___returnException_native);
+                var ___exception = (global::System.Exception)GCHandledObjects.GCHandleToObject(___returnException_native);
                 GCHandledObjects.FreeRetainedGCHandledObject(___returnException_native);
-                throw ___data;
+                throw ___exception;
             }
         }
         public static void SphereCollider_CUSTOM_INTERNAL_set_center(System.Object self, System.IntPtr paramValue)
@@ -360,9 +360,9 @@ namespace UnityEngineProxy
     
             if (___returnException_native != 0)
             {
-                var ___data = (global::System.Exception)GCHandledObjects.GCHandleToObject(___returnException_native);
+                var ___exception = (global::System.Exception)GCHandledObjects.GCHandleToObject(___returnException_native);
                 GCHandledObjects.FreeRetainedGCHandledObject(___returnException_native);
-                throw ___data;
+                throw ___exception;
             }
         }
         /// <summary>
@@ -379,9 +379,9 @@ namespace UnityEngineProxy
     
             if (___returnException_native != 0)
             {
-                var ___data = (global::System.Exception)GCHandledObjects.GCHandleToObject(___returnException_native);
+                var ___exception = (global::System.Exception)GCHandledObjects.GCHandleToObject(___returnException_native);
                 GCHandledObjects.FreeRetainedGCHandledObject(___returnException_native);
-                throw ___data;
+                throw ___exception;
             }
         }
         /// <summary>
@@ -394,9 +394,9 @@ namespace UnityEngineProxy
     
             if (___returnException_native != 0)
             {
-                var ___data = (global::System.Exception)GCHandledObjects.GCHandleToObject(___returnException_native);
+                var ___exception = (global::System.Exception)GCHandledObjects.GCHandleToObject(___returnException_native);
                 GCHandledObjects.FreeRetainedGCHandledObject(___returnException_native);
-                throw ___data;
+                throw ___exception;
             }
         }
         public static void CapsuleCollider_CUSTOM_INTERNAL_set_center(System.Object self, System.IntPtr paramValue)
@@ -406,9 +406,9 @@ namespace UnityEngineProxy
     
             if (___returnException_native != 0)
             {
-                var ___data = (global::System.Exception)GCHandledObjects.GCHandleToObject(___returnException_native);
+                var ___exception = (global::System.Exception)GCHandledObjects.GCHandleToObject(___returnException_native);
                 GCHandledObjects.FreeRetainedGCHandledObject(___returnException_native);
-                throw ___data;
+                throw ___exception;
             }
         }
         /// <summary>
@@ -422,9 +422,9 @@ namespace UnityEngineProxy
     
             if (___returnException_native != 0)
             {
-                var ___data = (global::System.Exception)GCHandledObjects.GCHandleToObject(___returnException_native);
+                var ___exception = (global::System.Exception)GCHandledObjects.GCHandleToObject(___returnException_native);
                 GCHandledObjects.FreeRetainedGCHandledObject(___returnException_native);
-                throw ___data;
+                throw ___exception;
             }
         }
         /// <summary>
@@ -438,9 +438,9 @@ namespace UnityEngineProxy
     
             if (___returnException_native != 0)
             {
-                var ___data = (global::System.Exception)GCHandledObjects.GCHandleToObject(___returnException_native);
+                var ___exception = (global::System.Exception)GCHandledObjects.GCHandleToObject(___returnException_native);
                 GCHandledObjects.FreeRetainedGCHandledObject(___returnException_native);
-                throw ___data;
+                throw ___exception;
             }
         }
         public static void CharacterController_CUSTOM_INTERNAL_set_center(System.Object self, System.IntPtr paramValue)
@@ -450,9 +450,9 @@ namespace UnityEngineProxy
     
             if (___returnException_native != 0)
             {
-                var ___data = (global::System.Exception)GCHandledObjects.GCHandleToObject(___returnException_native);
+                var ___exception = (global::System.Exception)GCHandledObjects.GCHandleToObject(___returnException_native);
                 GCHandledObjects.FreeRetainedGCHandledObject(___returnException_native);
-                throw ___data;
+                throw ___exception;
             }
         }
         /// <summary>
@@ -466,9 +466,9 @@ namespace UnityEngineProxy
     
             if (___returnException_native != 0)
             {
-                var ___data = (global::System.Exception)GCHandledObjects.GCHandleToObject(___returnException_native);
+                var ___exception = (global::System.Exception)GCHandledObjects.GCHandleToObject(___returnException_native);
                 GCHandledObjects.FreeRetainedGCHandledObject(___returnException_native);
-                throw ___data;
+                throw ___exception;
             }
         }
         public static void Rigidbody2D_CUSTOM_INTERNAL_set_position(System.Object self, System.IntPtr paramValue)
@@ -478,9 +478,9 @@ namespace UnityEngineProxy
     
             if (___returnException_native != 0)
             {
-                var ___data = (global::System.Exception)GCHandledObjects.GCHandleToObject(___returnException_native);
+                var ___exception = (global::System.Exception)GCHandledObjects.GCHandleToObject(___returnException_native);
                 GCHandledObjects.FreeRetainedGCHandledObject(___returnException_native);
-                throw ___data;
+                throw ___exception;
             }
         }
         /// <summary>
@@ -494,9 +494,9 @@ namespace UnityEngineProxy
     
             if (___returnException_native != 0)
             {
-                var ___data = (global::System.Exception)GCHandledObjects.GCHandleToObject(___returnException_native);
+                var ___exception = (global::System.Exception)GCHandledObjects.GCHandleToObject(___returnException_native);
                 GCHandledObjects.FreeRetainedGCHandledObject(___returnException_native);
-                throw ___data;
+                throw ___exception;
             }
         }
         /// <summary>
@@ -510,9 +510,9 @@ namespace UnityEngineProxy
     
             if (___returnException_native != 0)
             {
-                var ___data = (global::System.Exception)GCHandledObjects.GCHandleToObject(___returnException_native);
+                var ___exception = (global::System.Exception)GCHandledObjects.GCHandleToObject(___returnException_native);
                 GCHandledObjects.FreeRetainedGCHandledObject(___returnException_native);
-                throw ___data;
+                throw ___exception;
             }
         }
         public static void Rigidbody2D_CUSTOM_INTERNAL_set_velocity(System.Object self, System.IntPtr paramValue)
@@ -522,9 +522,9 @@ namespace UnityEngineProxy
     
             if (___returnException_native != 0)
             {
-                var ___data = (global::System.Exception)GCHandledObjects.GCHandleToObject(___returnException_native);
+                var ___exception = (global::System.Exception)GCHandledObjects.GCHandleToObject(___returnException_native);
                 GCHandledObjects.FreeRetainedGCHandledObject(___returnException_native);
-                throw ___data;
+                throw ___exception;
             }
         }
         /// <summary>
@@ -538,9 +538,9 @@ namespace UnityEngineProxy
     
             if (___returnException_native != 0)
             {
-                var ___data = (global::System.Exception)GCHandledObjects.GCHandleToObject(___returnException_native);
+                var ___exception = (global::System.Exception)GCHandledObjects.GCHandleToObject(___returnException_native);
                 GCHandledObjects.FreeRetainedGCHandledObject(___returnException_native);
-                throw ___data;
+                throw ___exception;
             }
         }
         /// <summary>
@@ -553,9 +553,9 @@ namespace UnityEngineProxy
     
             if (___returnException_native != 0)
             {
-                var ___data = (global::System.Exception)GCHandledObjects.GCHandleToObject(___returnException_native);
+                var ___exception = (global::System.Exception)GCHandledObjects.GCHandleToObject(___returnException_native);
                 GCHandledObjects.FreeRetainedGCHandledObject(___returnException_native);
-                throw ___data;
+                throw ___exception;
             }
         }
         public static void Rigidbody2D_CUSTOM_INTERNAL_set_centerOfMass(System.Object self, System.IntPtr paramValue)
@@ -565,9 +565,9 @@ namespace UnityEngineProxy
     
             if (___returnException_native != 0)
             {
-                var ___data = (global::System.Exception)GCHandledObjects.GCHandleToObject(___returnException_native);
+                var ___exception = (global::System.Exception)GCHandledObjects.GCHandleToObject(___returnException_native);
                 GCHandledObjects.FreeRetainedGCHandledObject(___returnException_native);
-                throw ___data;
+                throw ___exception;
             }
         }
         /// <summary>
@@ -581,9 +581,9 @@ namespace UnityEngineProxy
     
             if (___returnException_native != 0)
             {
-                var ___data = (global::System.Exception)GCHandledObjects.GCHandleToObject(___returnException_native);
+                var ___exception = (global::System.Exception)GCHandledObjects.GCHandleToObject(___returnException_native);
                 GCHandledObjects.FreeRetainedGCHandledObject(___returnException_native);
-                throw ___data;
+                throw ___exception;
             }
         }
         /// <summary>
@@ -597,9 +597,9 @@ namespace UnityEngineProxy
     
             if (___returnException_native != 0)
             {
-                var ___data = (global::System.Exception)GCHandledObjects.GCHandleToObject(___returnException_native);
+                var ___exception = (global::System.Exception)GCHandledObjects.GCHandleToObject(___returnException_native);
                 GCHandledObjects.FreeRetainedGCHandledObject(___returnException_native);
-                throw ___data;
+                throw ___exception;
             }
         }
         public static void BoxCollider2D_CUSTOM_INTERNAL_set_size(System.Object self, System.IntPtr paramValue)
@@ -609,9 +609,9 @@ namespace UnityEngineProxy
     
             if (___returnException_native != 0)
             {
-                var ___data = (global::System.Exception)GCHandledObjects.GCHandleToObject(___returnException_native);
+                var ___exception = (global::System.Exception)GCHandledObjects.GCHandleToObject(___returnException_native);
                 GCHandledObjects.FreeRetainedGCHandledObject(___returnException_native);
-                throw ___data;
+                throw ___exception;
             }
         }
         /// <summary>
@@ -624,9 +624,9 @@ namespace UnityEngineProxy
     
             if (___returnException_native != 0)
             {
-                var ___data = (global::System.Exception)GCHandledObjects.GCHandleToObject(___returnException_native);
+                var ___exception = (global::System.Exception)GCHandledObjects.GCHandleToObject(___returnException_native);
                 GCHandledObjects.FreeRetainedGCHandledObject(___returnException_native);
-                throw ___data;
+                throw ___exception;
             }
         }
         public static void CapsuleCollider2D_CUSTOM_INTERNAL_set_size(System.Object self, System.IntPtr paramValue)
@@ -636,9 +636,9 @@ namespace UnityEngineProxy
     
             if (___returnException_native != 0)
             {
-                var ___data = (global::System.Exception)GCHandledObjects.GCHandleToObject(___returnException_native);
+                var ___exception = (global::System.Exception)GCHandledObjects.GCHandleToObject(___returnException_native);
                 GCHandledObjects.FreeRetainedGCHandledObject(___returnException_native);
-                throw ___data;
+                throw ___exception;
             }
         }
         /// <summary>
@@ -652,9 +652,9 @@ namespace UnityEngineProxy
     
             if (___returnException_native != 0)
             {
-                var ___data = (global::System.Exception)GCHandledObjects.GCHandleToObject(___returnException_native);
+                var ___exception = (global::System.Exception)GCHandledObjects.GCHandleToObject(___returnException_native);
                 GCHandledObjects.FreeRetainedGCHandledObject(___returnException_native);
-                throw ___data;
+                throw ___exception;
             }
         }
         /// <summary>
@@ -668,9 +668,9 @@ namespace UnityEngineProxy
     
             if (___returnException_native != 0)
             {
-                var ___data = (global::System.Exception)GCHandledObjects.GCHandleToObject(___returnException_native);
+                var ___exception = (global::System.Exception)GCHandledObjects.GCHandleToObject(___returnException_native);
                 GCHandledObjects.FreeRetainedGCHandledObject(___returnException_native);
-                throw ___data;
+                throw ___exception;
             }
         }
         public static void AnchoredJoint2D_CUSTOM_INTERNAL_set_anchor(System.Object self, System.IntPtr paramValue)
@@ -680,9 +680,9 @@ namespace UnityEngineProxy
     
             if (___returnException_native != 0)
             {
-                var ___data = (global::System.Exception)GCHandledObjects.GCHandleToObject(___returnException_native);
+                var ___exception = (global::System.Exception)GCHandledObjects.GCHandleToObject(___returnException_native);
                 GCHandledObjects.FreeRetainedGCHandledObject(___returnException_native);
-                throw ___data;
+                throw ___exception;
             }
         }
         /// <summary>
@@ -695,9 +695,9 @@ namespace UnityEngineProxy
     
             if (___returnException_native != 0)
             {
-                var ___data = (global::System.Exception)GCHandledObjects.GCHandleToObject(___returnException_native);
+                var ___exception = (global::System.Exception)GCHandledObjects.GCHandleToObject(___returnException_native);
                 GCHandledObjects.FreeRetainedGCHandledObject(___returnException_native);
-                throw ___data;
+                throw ___exception;
             }
         }
         public static void AnchoredJoint2D_CUSTOM_INTERNAL_set_connectedAnchor(System.Object self, System.IntPtr paramValue)
@@ -707,9 +707,9 @@ namespace UnityEngineProxy
     
             if (___returnException_native != 0)
             {
-                var ___data = (global::System.Exception)GCHandledObjects.GCHandleToObject(___returnException_native);
+                var ___exception = (global::System.Exception)GCHandledObjects.GCHandleToObject(___returnException_native);
                 GCHandledObjects.FreeRetainedGCHandledObject(___returnException_native);
-                throw ___data;
+                throw ___exception;
             }
         }
         /// <summary>
@@ -723,9 +723,9 @@ namespace UnityEngineProxy
     
             if (___returnException_native != 0)
             {
-                var ___data = (global::System.Exception)GCHandledObjects.GCHandleToObject(___returnException_native);
+                var ___exception = (global::System.Exception)GCHandledObjects.GCHandleToObject(___returnException_native);
                 GCHandledObjects.FreeRetainedGCHandledObject(___returnException_native);
-                throw ___data;
+                throw ___exception;
             }
         }
         public static void HingeJoint2D_CUSTOM_INTERNAL_set_motor(System.Object self, System.IntPtr paramValue)
@@ -735,9 +735,9 @@ namespace UnityEngineProxy
     
             if (___returnException_native != 0)
             {
-                var ___data = (global::System.Exception)GCHandledObjects.GCHandleToObject(___returnException_native);
+                var ___exception = (global::System.Exception)GCHandledObjects.GCHandleToObject(___returnException_native);
                 GCHandledObjects.FreeRetainedGCHandledObject(___returnException_native);
-                throw ___data;
+                throw ___exception;
             }
         }
         /// <summary>
@@ -751,9 +751,9 @@ namespace UnityEngineProxy
     
             if (___returnException_native != 0)
             {
-                var ___data = (global::System.Exception)GCHandledObjects.GCHandleToObject(___returnException_native);
+                var ___exception = (global::System.Exception)GCHandledObjects.GCHandleToObject(___returnException_native);
                 GCHandledObjects.FreeRetainedGCHandledObject(___returnException_native);
-                throw ___data;
+                throw ___exception;
             }
         }
     }

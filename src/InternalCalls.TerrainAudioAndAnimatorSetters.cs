@@ -14,21 +14,21 @@ namespace UnityEngineProxy
         {
             // Zero means success. The native call overwrites it through the out parameter, so the
             // initial value only matters for the compiler's definite-assignment rule.
-            long __retval = 0;
+            long __exceptionHandle = 0;
             // A null self becomes IntPtr.Zero, so the native side decides what a missing target
             // means. A non-null object that is not a UnityEngine.Object fails the cast before any
             // native call.
-            PInvokeCalls.CapsuleCollider2D_Set_Custom_PropDirection(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, paramValue, out __retval);
+            PInvokeCalls.CapsuleCollider2D_Set_Custom_PropDirection(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, paramValue, out __exceptionHandle);
             // A nonzero value is a GC handle to an exception object created on the native side,
             // not an error code.
-            if (__retval != 0)
+            if (__exceptionHandle != 0)
             {
                 // The exception must be pulled out of the handle before the handle is freed;
                 // reversing these two lines would read a released handle.
-                System.Exception __exception = ((System.Exception)(GCHandledObjects.GCHandleToObject(__retval)));
+                System.Exception __exception = ((System.Exception)(GCHandledObjects.GCHandleToObject(__exceptionHandle)));
                 // Freeing before the throw means the handle is released on every failure path.
                 // Skipping this would keep the exception object rooted forever.
-                GCHandledObjects.FreeRetainedGCHandledObject(__retval);
+                GCHandledObjects.FreeRetainedGCHandledObject(__exceptionHandle);
                 // The stack trace is reset to this frame, so the native origin is known only
                 // through the exception's own message and type.
                 throw __exception;
@@ -40,14 +40,14 @@ namespace UnityEngineProxy
         /// </summary>
         public static void CompositeCollider2D_Set_Custom_PropGeometryType(object self, int paramValue)
         {
-            long __retval = 0;
+            long __exceptionHandle = 0;
             // The same null-to-zero rule as above applies: a destroyed or null collider reaches
             // native code as a zero pointer.
-            PInvokeCalls.CompositeCollider2D_Set_Custom_PropGeometryType(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, paramValue, out __retval);
-            if (__retval != 0)
+            PInvokeCalls.CompositeCollider2D_Set_Custom_PropGeometryType(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, paramValue, out __exceptionHandle);
+            if (__exceptionHandle != 0)
             {
-                System.Exception __exception = ((System.Exception)(GCHandledObjects.GCHandleToObject(__retval)));
-                GCHandledObjects.FreeRetainedGCHandledObject(__retval);
+                System.Exception __exception = ((System.Exception)(GCHandledObjects.GCHandleToObject(__exceptionHandle)));
+                GCHandledObjects.FreeRetainedGCHandledObject(__exceptionHandle);
                 throw __exception;
             }
         }
@@ -57,12 +57,12 @@ namespace UnityEngineProxy
         /// </summary>
         public static void CompositeCollider2D_Set_Custom_PropGenerationType(object self, int paramValue)
         {
-            long __retval = 0;
-            PInvokeCalls.CompositeCollider2D_Set_Custom_PropGenerationType(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, paramValue, out __retval);
-            if (__retval != 0)
+            long __exceptionHandle = 0;
+            PInvokeCalls.CompositeCollider2D_Set_Custom_PropGenerationType(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, paramValue, out __exceptionHandle);
+            if (__exceptionHandle != 0)
             {
-                System.Exception __exception = ((System.Exception)(GCHandledObjects.GCHandleToObject(__retval)));
-                GCHandledObjects.FreeRetainedGCHandledObject(__retval);
+                System.Exception __exception = ((System.Exception)(GCHandledObjects.GCHandleToObject(__exceptionHandle)));
+                GCHandledObjects.FreeRetainedGCHandledObject(__exceptionHandle);
                 throw __exception;
             }
         }
@@ -72,14 +72,14 @@ namespace UnityEngineProxy
         /// </summary>
         public static void PolygonCollider2D_Set_Custom_PropPathCount(object self, int paramValue)
         {
-            long __retval = 0;
+            long __exceptionHandle = 0;
             // Any error about an invalid count arrives as the handle-wrapped exception handled
             // just below.
-            PInvokeCalls.PolygonCollider2D_Set_Custom_PropPathCount(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, paramValue, out __retval);
-            if (__retval != 0)
+            PInvokeCalls.PolygonCollider2D_Set_Custom_PropPathCount(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, paramValue, out __exceptionHandle);
+            if (__exceptionHandle != 0)
             {
-                System.Exception __exception = ((System.Exception)(GCHandledObjects.GCHandleToObject(__retval)));
-                GCHandledObjects.FreeRetainedGCHandledObject(__retval);
+                System.Exception __exception = ((System.Exception)(GCHandledObjects.GCHandleToObject(__exceptionHandle)));
+                GCHandledObjects.FreeRetainedGCHandledObject(__exceptionHandle);
                 throw __exception;
             }
         }
@@ -89,14 +89,14 @@ namespace UnityEngineProxy
         /// </summary>
         public static void Effector2D_Set_Custom_PropColliderMask(object self, int paramValue)
         {
-            long __retval = 0;
+            long __exceptionHandle = 0;
             // The mask is sent unchanged, so a value of -1 sets all 32 bits rather than meaning
             // "unset".
-            PInvokeCalls.Effector2D_Set_Custom_PropColliderMask(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, paramValue, out __retval);
-            if (__retval != 0)
+            PInvokeCalls.Effector2D_Set_Custom_PropColliderMask(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, paramValue, out __exceptionHandle);
+            if (__exceptionHandle != 0)
             {
-                System.Exception __exception = ((System.Exception)(GCHandledObjects.GCHandleToObject(__retval)));
-                GCHandledObjects.FreeRetainedGCHandledObject(__retval);
+                System.Exception __exception = ((System.Exception)(GCHandledObjects.GCHandleToObject(__exceptionHandle)));
+                GCHandledObjects.FreeRetainedGCHandledObject(__exceptionHandle);
                 throw __exception;
             }
         }
@@ -105,12 +105,12 @@ namespace UnityEngineProxy
         /// </summary>
         public static void AreaEffector2D_Set_Custom_PropForceTarget(object self, int paramValue)
         {
-            long __retval = 0;
-            PInvokeCalls.AreaEffector2D_Set_Custom_PropForceTarget(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, paramValue, out __retval);
-            if (__retval != 0)
+            long __exceptionHandle = 0;
+            PInvokeCalls.AreaEffector2D_Set_Custom_PropForceTarget(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, paramValue, out __exceptionHandle);
+            if (__exceptionHandle != 0)
             {
-                System.Exception __exception = ((System.Exception)(GCHandledObjects.GCHandleToObject(__retval)));
-                GCHandledObjects.FreeRetainedGCHandledObject(__retval);
+                System.Exception __exception = ((System.Exception)(GCHandledObjects.GCHandleToObject(__exceptionHandle)));
+                GCHandledObjects.FreeRetainedGCHandledObject(__exceptionHandle);
                 throw __exception;
             }
         }
@@ -119,12 +119,12 @@ namespace UnityEngineProxy
         /// </summary>
         public static void PointEffector2D_Set_Custom_PropForceSource(object self, int paramValue)
         {
-            long __retval = 0;
-            PInvokeCalls.PointEffector2D_Set_Custom_PropForceSource(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, paramValue, out __retval);
-            if (__retval != 0)
+            long __exceptionHandle = 0;
+            PInvokeCalls.PointEffector2D_Set_Custom_PropForceSource(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, paramValue, out __exceptionHandle);
+            if (__exceptionHandle != 0)
             {
-                System.Exception __exception = ((System.Exception)(GCHandledObjects.GCHandleToObject(__retval)));
-                GCHandledObjects.FreeRetainedGCHandledObject(__retval);
+                System.Exception __exception = ((System.Exception)(GCHandledObjects.GCHandleToObject(__exceptionHandle)));
+                GCHandledObjects.FreeRetainedGCHandledObject(__exceptionHandle);
                 throw __exception;
             }
         }
@@ -134,12 +134,12 @@ namespace UnityEngineProxy
         /// </summary>
         public static void PointEffector2D_Set_Custom_PropForceTarget(object self, int paramValue)
         {
-            long __retval = 0;
-            PInvokeCalls.PointEffector2D_Set_Custom_PropForceTarget(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, paramValue, out __retval);
-            if (__retval != 0)
+            long __exceptionHandle = 0;
+            PInvokeCalls.PointEffector2D_Set_Custom_PropForceTarget(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, paramValue, out __exceptionHandle);
+            if (__exceptionHandle != 0)
             {
-                System.Exception __exception = ((System.Exception)(GCHandledObjects.GCHandleToObject(__retval)));
-                GCHandledObjects.FreeRetainedGCHandledObject(__retval);
+                System.Exception __exception = ((System.Exception)(GCHandledObjects.GCHandleToObject(__exceptionHandle)));
+                GCHandledObjects.FreeRetainedGCHandledObject(__exceptionHandle);
                 throw __exception;
             }
         }
@@ -149,12 +149,12 @@ namespace UnityEngineProxy
         /// </summary>
         public static void PointEffector2D_Set_Custom_PropForceMode(object self, int paramValue)
         {
-            long __retval = 0;
-            PInvokeCalls.PointEffector2D_Set_Custom_PropForceMode(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, paramValue, out __retval);
-            if (__retval != 0)
+            long __exceptionHandle = 0;
+            PInvokeCalls.PointEffector2D_Set_Custom_PropForceMode(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, paramValue, out __exceptionHandle);
+            if (__exceptionHandle != 0)
             {
-                System.Exception __exception = ((System.Exception)(GCHandledObjects.GCHandleToObject(__retval)));
-                GCHandledObjects.FreeRetainedGCHandledObject(__retval);
+                System.Exception __exception = ((System.Exception)(GCHandledObjects.GCHandleToObject(__exceptionHandle)));
+                GCHandledObjects.FreeRetainedGCHandledObject(__exceptionHandle);
                 throw __exception;
             }
         }
@@ -164,12 +164,12 @@ namespace UnityEngineProxy
         /// </summary>
         public static void AudioListener_Set_Custom_PropVelocityUpdateMode(object self, int paramValue)
         {
-            long __retval = 0;
-            PInvokeCalls.AudioListener_Set_Custom_PropVelocityUpdateMode(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, paramValue, out __retval);
-            if (__retval != 0)
+            long __exceptionHandle = 0;
+            PInvokeCalls.AudioListener_Set_Custom_PropVelocityUpdateMode(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, paramValue, out __exceptionHandle);
+            if (__exceptionHandle != 0)
             {
-                System.Exception __exception = ((System.Exception)(GCHandledObjects.GCHandleToObject(__retval)));
-                GCHandledObjects.FreeRetainedGCHandledObject(__retval);
+                System.Exception __exception = ((System.Exception)(GCHandledObjects.GCHandleToObject(__exceptionHandle)));
+                GCHandledObjects.FreeRetainedGCHandledObject(__exceptionHandle);
                 throw __exception;
             }
         }
@@ -179,14 +179,14 @@ namespace UnityEngineProxy
         /// </summary>
         public static void AudioSource_Set_Custom_PropTimeSamples(object self, int paramValue)
         {
-            long __retval = 0;
+            long __exceptionHandle = 0;
             // A position past the clip's length is not clamped here; any handling of that case
             // happens natively.
-            PInvokeCalls.AudioSource_Set_Custom_PropTimeSamples(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, paramValue, out __retval);
-            if (__retval != 0)
+            PInvokeCalls.AudioSource_Set_Custom_PropTimeSamples(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, paramValue, out __exceptionHandle);
+            if (__exceptionHandle != 0)
             {
-                System.Exception __exception = ((System.Exception)(GCHandledObjects.GCHandleToObject(__retval)));
-                GCHandledObjects.FreeRetainedGCHandledObject(__retval);
+                System.Exception __exception = ((System.Exception)(GCHandledObjects.GCHandleToObject(__exceptionHandle)));
+                GCHandledObjects.FreeRetainedGCHandledObject(__exceptionHandle);
                 throw __exception;
             }
         }
@@ -196,12 +196,12 @@ namespace UnityEngineProxy
         /// </summary>
         public static void AudioSource_Set_Custom_PropVelocityUpdateMode(object self, int paramValue)
         {
-            long __retval = 0;
-            PInvokeCalls.AudioSource_Set_Custom_PropVelocityUpdateMode(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, paramValue, out __retval);
-            if (__retval != 0)
+            long __exceptionHandle = 0;
+            PInvokeCalls.AudioSource_Set_Custom_PropVelocityUpdateMode(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, paramValue, out __exceptionHandle);
+            if (__exceptionHandle != 0)
             {
-                System.Exception __exception = ((System.Exception)(GCHandledObjects.GCHandleToObject(__retval)));
-                GCHandledObjects.FreeRetainedGCHandledObject(__retval);
+                System.Exception __exception = ((System.Exception)(GCHandledObjects.GCHandleToObject(__exceptionHandle)));
+                GCHandledObjects.FreeRetainedGCHandledObject(__exceptionHandle);
                 throw __exception;
             }
         }
@@ -210,12 +210,12 @@ namespace UnityEngineProxy
         /// </summary>
         public static void AudioSource_Set_Custom_PropPriority(object self, int paramValue)
         {
-            long __retval = 0;
-            PInvokeCalls.AudioSource_Set_Custom_PropPriority(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, paramValue, out __retval);
-            if (__retval != 0)
+            long __exceptionHandle = 0;
+            PInvokeCalls.AudioSource_Set_Custom_PropPriority(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, paramValue, out __exceptionHandle);
+            if (__exceptionHandle != 0)
             {
-                System.Exception __exception = ((System.Exception)(GCHandledObjects.GCHandleToObject(__retval)));
-                GCHandledObjects.FreeRetainedGCHandledObject(__retval);
+                System.Exception __exception = ((System.Exception)(GCHandledObjects.GCHandleToObject(__exceptionHandle)));
+                GCHandledObjects.FreeRetainedGCHandledObject(__exceptionHandle);
                 throw __exception;
             }
         }
@@ -224,12 +224,12 @@ namespace UnityEngineProxy
         /// </summary>
         public static void AudioSource_Set_Custom_PropRolloffMode(object self, int paramValue)
         {
-            long __retval = 0;
-            PInvokeCalls.AudioSource_Set_Custom_PropRolloffMode(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, paramValue, out __retval);
-            if (__retval != 0)
+            long __exceptionHandle = 0;
+            PInvokeCalls.AudioSource_Set_Custom_PropRolloffMode(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, paramValue, out __exceptionHandle);
+            if (__exceptionHandle != 0)
             {
-                System.Exception __exception = ((System.Exception)(GCHandledObjects.GCHandleToObject(__retval)));
-                GCHandledObjects.FreeRetainedGCHandledObject(__retval);
+                System.Exception __exception = ((System.Exception)(GCHandledObjects.GCHandleToObject(__exceptionHandle)));
+                GCHandledObjects.FreeRetainedGCHandledObject(__exceptionHandle);
                 throw __exception;
             }
         }
@@ -239,12 +239,12 @@ namespace UnityEngineProxy
         /// </summary>
         public static void AudioReverbZone_Set_Custom_PropReverbPreset(object self, int paramValue)
         {
-            long __retval = 0;
-            PInvokeCalls.AudioReverbZone_Set_Custom_PropReverbPreset(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, paramValue, out __retval);
-            if (__retval != 0)
+            long __exceptionHandle = 0;
+            PInvokeCalls.AudioReverbZone_Set_Custom_PropReverbPreset(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, paramValue, out __exceptionHandle);
+            if (__exceptionHandle != 0)
             {
-                System.Exception __exception = ((System.Exception)(GCHandledObjects.GCHandleToObject(__retval)));
-                GCHandledObjects.FreeRetainedGCHandledObject(__retval);
+                System.Exception __exception = ((System.Exception)(GCHandledObjects.GCHandleToObject(__exceptionHandle)));
+                GCHandledObjects.FreeRetainedGCHandledObject(__exceptionHandle);
                 throw __exception;
             }
         }
@@ -254,12 +254,12 @@ namespace UnityEngineProxy
         /// </summary>
         public static void AudioReverbZone_Set_Custom_PropRoom(object self, int paramValue)
         {
-            long __retval = 0;
-            PInvokeCalls.AudioReverbZone_Set_Custom_PropRoom(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, paramValue, out __retval);
-            if (__retval != 0)
+            long __exceptionHandle = 0;
+            PInvokeCalls.AudioReverbZone_Set_Custom_PropRoom(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, paramValue, out __exceptionHandle);
+            if (__exceptionHandle != 0)
             {
-                System.Exception __exception = ((System.Exception)(GCHandledObjects.GCHandleToObject(__retval)));
-                GCHandledObjects.FreeRetainedGCHandledObject(__retval);
+                System.Exception __exception = ((System.Exception)(GCHandledObjects.GCHandleToObject(__exceptionHandle)));
+                GCHandledObjects.FreeRetainedGCHandledObject(__exceptionHandle);
                 throw __exception;
             }
         }
@@ -268,12 +268,12 @@ namespace UnityEngineProxy
         /// </summary>
         public static void AudioReverbZone_Set_Custom_PropRoomHF(object self, int paramValue)
         {
-            long __retval = 0;
-            PInvokeCalls.AudioReverbZone_Set_Custom_PropRoomHF(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, paramValue, out __retval);
-            if (__retval != 0)
+            long __exceptionHandle = 0;
+            PInvokeCalls.AudioReverbZone_Set_Custom_PropRoomHF(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, paramValue, out __exceptionHandle);
+            if (__exceptionHandle != 0)
             {
-                System.Exception __exception = ((System.Exception)(GCHandledObjects.GCHandleToObject(__retval)));
-                GCHandledObjects.FreeRetainedGCHandledObject(__retval);
+                System.Exception __exception = ((System.Exception)(GCHandledObjects.GCHandleToObject(__exceptionHandle)));
+                GCHandledObjects.FreeRetainedGCHandledObject(__exceptionHandle);
                 throw __exception;
             }
         }
@@ -282,12 +282,12 @@ namespace UnityEngineProxy
         /// </summary>
         public static void AudioReverbZone_Set_Custom_PropRoomLF(object self, int paramValue)
         {
-            long __retval = 0;
-            PInvokeCalls.AudioReverbZone_Set_Custom_PropRoomLF(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, paramValue, out __retval);
-            if (__retval != 0)
+            long __exceptionHandle = 0;
+            PInvokeCalls.AudioReverbZone_Set_Custom_PropRoomLF(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, paramValue, out __exceptionHandle);
+            if (__exceptionHandle != 0)
             {
-                System.Exception __exception = ((System.Exception)(GCHandledObjects.GCHandleToObject(__retval)));
-                GCHandledObjects.FreeRetainedGCHandledObject(__retval);
+                System.Exception __exception = ((System.Exception)(GCHandledObjects.GCHandleToObject(__exceptionHandle)));
+                GCHandledObjects.FreeRetainedGCHandledObject(__exceptionHandle);
                 throw __exception;
             }
         }
@@ -296,12 +296,12 @@ namespace UnityEngineProxy
         /// </summary>
         public static void AudioReverbZone_Set_Custom_PropReflections(object self, int paramValue)
         {
-            long __retval = 0;
-            PInvokeCalls.AudioReverbZone_Set_Custom_PropReflections(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, paramValue, out __retval);
-            if (__retval != 0)
+            long __exceptionHandle = 0;
+            PInvokeCalls.AudioReverbZone_Set_Custom_PropReflections(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, paramValue, out __exceptionHandle);
+            if (__exceptionHandle != 0)
             {
-                System.Exception __exception = ((System.Exception)(GCHandledObjects.GCHandleToObject(__retval)));
-                GCHandledObjects.FreeRetainedGCHandledObject(__retval);
+                System.Exception __exception = ((System.Exception)(GCHandledObjects.GCHandleToObject(__exceptionHandle)));
+                GCHandledObjects.FreeRetainedGCHandledObject(__exceptionHandle);
                 throw __exception;
             }
         }
@@ -310,12 +310,12 @@ namespace UnityEngineProxy
         /// </summary>
         public static void AudioReverbZone_Set_Custom_PropReverb(object self, int paramValue)
         {
-            long __retval = 0;
-            PInvokeCalls.AudioReverbZone_Set_Custom_PropReverb(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, paramValue, out __retval);
-            if (__retval != 0)
+            long __exceptionHandle = 0;
+            PInvokeCalls.AudioReverbZone_Set_Custom_PropReverb(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, paramValue, out __exceptionHandle);
+            if (__exceptionHandle != 0)
             {
-                System.Exception __exception = ((System.Exception)(GCHandledObjects.GCHandleToObject(__retval)));
-                GCHandledObjects.FreeRetainedGCHandledObject(__retval);
+                System.Exception __exception = ((System.Exception)(GCHandledObjects.GCHandleToObject(__exceptionHandle)));
+                GCHandledObjects.FreeRetainedGCHandledObject(__exceptionHandle);
                 throw __exception;
             }
         }
@@ -325,12 +325,12 @@ namespace UnityEngineProxy
         /// </summary>
         public static void AudioReverbFilter_Set_Custom_PropReverbPreset(object self, int paramValue)
         {
-            long __retval = 0;
-            PInvokeCalls.AudioReverbFilter_Set_Custom_PropReverbPreset(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, paramValue, out __retval);
-            if (__retval != 0)
+            long __exceptionHandle = 0;
+            PInvokeCalls.AudioReverbFilter_Set_Custom_PropReverbPreset(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, paramValue, out __exceptionHandle);
+            if (__exceptionHandle != 0)
             {
-                System.Exception __exception = ((System.Exception)(GCHandledObjects.GCHandleToObject(__retval)));
-                GCHandledObjects.FreeRetainedGCHandledObject(__retval);
+                System.Exception __exception = ((System.Exception)(GCHandledObjects.GCHandleToObject(__exceptionHandle)));
+                GCHandledObjects.FreeRetainedGCHandledObject(__exceptionHandle);
                 throw __exception;
             }
         }
@@ -340,13 +340,13 @@ namespace UnityEngineProxy
         /// </summary>
         public static void WebCamTexture_Set_Custom_PropRequestedWidth(object self, int paramValue)
         {
-            long __retval = 0;
+            long __exceptionHandle = 0;
             // Zero or negative widths are passed through without a check in this wrapper.
-            PInvokeCalls.WebCamTexture_Set_Custom_PropRequestedWidth(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, paramValue, out __retval);
-            if (__retval != 0)
+            PInvokeCalls.WebCamTexture_Set_Custom_PropRequestedWidth(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, paramValue, out __exceptionHandle);
+            if (__exceptionHandle != 0)
             {
-                System.Exception __exception = ((System.Exception)(GCHandledObjects.GCHandleToObject(__retval)));
-                GCHandledObjects.FreeRetainedGCHandledObject(__retval);
+                System.Exception __exception = ((System.Exception)(GCHandledObjects.GCHandleToObject(__exceptionHandle)));
+                GCHandledObjects.FreeRetainedGCHandledObject(__exceptionHandle);
                 throw __exception;
             }
         }
@@ -356,14 +356,14 @@ namespace UnityEngineProxy
         /// </summary>
         public static void WebCamTexture_Set_Custom_PropRequestedHeight(object self, int paramValue)
         {
-            long __retval = 0;
+            long __exceptionHandle = 0;
             // If the first call succeeds and this one throws, the width change stays in effect;
             // the two calls are not atomic.
-            PInvokeCalls.WebCamTexture_Set_Custom_PropRequestedHeight(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, paramValue, out __retval);
-            if (__retval != 0)
+            PInvokeCalls.WebCamTexture_Set_Custom_PropRequestedHeight(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, paramValue, out __exceptionHandle);
+            if (__exceptionHandle != 0)
             {
-                System.Exception __exception = ((System.Exception)(GCHandledObjects.GCHandleToObject(__retval)));
-                GCHandledObjects.FreeRetainedGCHandledObject(__retval);
+                System.Exception __exception = ((System.Exception)(GCHandledObjects.GCHandleToObject(__exceptionHandle)));
+                GCHandledObjects.FreeRetainedGCHandledObject(__exceptionHandle);
                 throw __exception;
             }
         }
@@ -373,12 +373,12 @@ namespace UnityEngineProxy
         /// </summary>
         public static void AnimationClip_Set_Custom_PropWrapMode(object self, int paramValue)
         {
-            long __retval = 0;
-            PInvokeCalls.AnimationClip_Set_Custom_PropWrapMode(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, paramValue, out __retval);
-            if (__retval != 0)
+            long __exceptionHandle = 0;
+            PInvokeCalls.AnimationClip_Set_Custom_PropWrapMode(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, paramValue, out __exceptionHandle);
+            if (__exceptionHandle != 0)
             {
-                System.Exception __exception = ((System.Exception)(GCHandledObjects.GCHandleToObject(__retval)));
-                GCHandledObjects.FreeRetainedGCHandledObject(__retval);
+                System.Exception __exception = ((System.Exception)(GCHandledObjects.GCHandleToObject(__exceptionHandle)));
+                GCHandledObjects.FreeRetainedGCHandledObject(__exceptionHandle);
                 throw __exception;
             }
         }
@@ -387,12 +387,12 @@ namespace UnityEngineProxy
         /// </summary>
         public static void Animation_Set_Custom_PropWrapMode(object self, int paramValue)
         {
-            long __retval = 0;
-            PInvokeCalls.Animation_Set_Custom_PropWrapMode(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, paramValue, out __retval);
-            if (__retval != 0)
+            long __exceptionHandle = 0;
+            PInvokeCalls.Animation_Set_Custom_PropWrapMode(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, paramValue, out __exceptionHandle);
+            if (__exceptionHandle != 0)
             {
-                System.Exception __exception = ((System.Exception)(GCHandledObjects.GCHandleToObject(__retval)));
-                GCHandledObjects.FreeRetainedGCHandledObject(__retval);
+                System.Exception __exception = ((System.Exception)(GCHandledObjects.GCHandleToObject(__exceptionHandle)));
+                GCHandledObjects.FreeRetainedGCHandledObject(__exceptionHandle);
                 throw __exception;
             }
         }
@@ -402,14 +402,14 @@ namespace UnityEngineProxy
         /// </summary>
         public static void Animation_CUSTOM_INTERNAL_CALL_SyncLayer(object self, int layer)
         {
-            long __retval = 0;
+            long __exceptionHandle = 0;
             // This is an action rather than a property set, but it uses the same error-handle
             // protocol.
-            PInvokeCalls.Animation_CUSTOM_INTERNAL_CALL_SyncLayer(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, layer, out __retval);
-            if (__retval != 0)
+            PInvokeCalls.Animation_CUSTOM_INTERNAL_CALL_SyncLayer(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, layer, out __exceptionHandle);
+            if (__exceptionHandle != 0)
             {
-                System.Exception __exception = ((System.Exception)(GCHandledObjects.GCHandleToObject(__retval)));
-                GCHandledObjects.FreeRetainedGCHandledObject(__retval);
+                System.Exception __exception = ((System.Exception)(GCHandledObjects.GCHandleToObject(__exceptionHandle)));
+                GCHandledObjects.FreeRetainedGCHandledObject(__exceptionHandle);
                 throw __exception;
             }
         }
@@ -418,12 +418,12 @@ namespace UnityEngineProxy
         /// </summary>
         public static void Animation_Set_Custom_PropCullingType(object self, int paramValue)
         {
-            long __retval = 0;
-            PInvokeCalls.Animation_Set_Custom_PropCullingType(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, paramValue, out __retval);
-            if (__retval != 0)
+            long __exceptionHandle = 0;
+            PInvokeCalls.Animation_Set_Custom_PropCullingType(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, paramValue, out __exceptionHandle);
+            if (__exceptionHandle != 0)
             {
-                System.Exception __exception = ((System.Exception)(GCHandledObjects.GCHandleToObject(__retval)));
-                GCHandledObjects.FreeRetainedGCHandledObject(__retval);
+                System.Exception __exception = ((System.Exception)(GCHandledObjects.GCHandleToObject(__exceptionHandle)));
+                GCHandledObjects.FreeRetainedGCHandledObject(__exceptionHandle);
                 throw __exception;
             }
         }
@@ -432,12 +432,12 @@ namespace UnityEngineProxy
         /// </summary>
         public static void Animator_Set_Custom_PropUpdateMode(object self, int paramValue)
         {
-            long __retval = 0;
-            PInvokeCalls.Animator_Set_Custom_PropUpdateMode(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, paramValue, out __retval);
-            if (__retval != 0)
+            long __exceptionHandle = 0;
+            PInvokeCalls.Animator_Set_Custom_PropUpdateMode(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, paramValue, out __exceptionHandle);
+            if (__exceptionHandle != 0)
             {
-                System.Exception __exception = ((System.Exception)(GCHandledObjects.GCHandleToObject(__retval)));
-                GCHandledObjects.FreeRetainedGCHandledObject(__retval);
+                System.Exception __exception = ((System.Exception)(GCHandledObjects.GCHandleToObject(__exceptionHandle)));
+                GCHandledObjects.FreeRetainedGCHandledObject(__exceptionHandle);
                 throw __exception;
             }
         }
@@ -446,12 +446,12 @@ namespace UnityEngineProxy
         /// </summary>
         public static void Animator_Set_Custom_PropCullingMode(object self, int paramValue)
         {
-            long __retval = 0;
-            PInvokeCalls.Animator_Set_Custom_PropCullingMode(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, paramValue, out __retval);
-            if (__retval != 0)
+            long __exceptionHandle = 0;
+            PInvokeCalls.Animator_Set_Custom_PropCullingMode(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, paramValue, out __exceptionHandle);
+            if (__exceptionHandle != 0)
             {
-                System.Exception __exception = ((System.Exception)(GCHandledObjects.GCHandleToObject(__retval)));
-                GCHandledObjects.FreeRetainedGCHandledObject(__retval);
+                System.Exception __exception = ((System.Exception)(GCHandledObjects.GCHandleToObject(__exceptionHandle)));
+                GCHandledObjects.FreeRetainedGCHandledObject(__exceptionHandle);
                 throw __exception;
             }
         }
@@ -460,12 +460,12 @@ namespace UnityEngineProxy
         /// </summary>
         public static void Animator_CUSTOM_StartRecording(object self, int frameCount)
         {
-            long __retval = 0;
-            PInvokeCalls.Animator_CUSTOM_StartRecording(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, frameCount, out __retval);
-            if (__retval != 0)
+            long __exceptionHandle = 0;
+            PInvokeCalls.Animator_CUSTOM_StartRecording(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, frameCount, out __exceptionHandle);
+            if (__exceptionHandle != 0)
             {
-                System.Exception __exception = ((System.Exception)(GCHandledObjects.GCHandleToObject(__retval)));
-                GCHandledObjects.FreeRetainedGCHandledObject(__retval);
+                System.Exception __exception = ((System.Exception)(GCHandledObjects.GCHandleToObject(__exceptionHandle)));
+                GCHandledObjects.FreeRetainedGCHandledObject(__exceptionHandle);
                 throw __exception;
             }
         }
@@ -475,14 +475,14 @@ namespace UnityEngineProxy
         /// </summary>
         public static void Animator_CUSTOM_SetTriggerID(object self, int id)
         {
-            long __retval = 0;
+            long __exceptionHandle = 0;
             // An id that matches no parameter is passed through; any resulting error arrives via
             // the handle.
-            PInvokeCalls.Animator_CUSTOM_SetTriggerID(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, id, out __retval);
-            if (__retval != 0)
+            PInvokeCalls.Animator_CUSTOM_SetTriggerID(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, id, out __exceptionHandle);
+            if (__exceptionHandle != 0)
             {
-                System.Exception __exception = ((System.Exception)(GCHandledObjects.GCHandleToObject(__retval)));
-                GCHandledObjects.FreeRetainedGCHandledObject(__retval);
+                System.Exception __exception = ((System.Exception)(GCHandledObjects.GCHandleToObject(__exceptionHandle)));
+                GCHandledObjects.FreeRetainedGCHandledObject(__exceptionHandle);
                 throw __exception;
             }
         }
@@ -491,12 +491,12 @@ namespace UnityEngineProxy
         /// </summary>
         public static void Animator_CUSTOM_ResetTriggerID(object self, int id)
         {
-            long __retval = 0;
-            PInvokeCalls.Animator_CUSTOM_ResetTriggerID(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, id, out __retval);
-            if (__retval != 0)
+            long __exceptionHandle = 0;
+            PInvokeCalls.Animator_CUSTOM_ResetTriggerID(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, id, out __exceptionHandle);
+            if (__exceptionHandle != 0)
             {
-                System.Exception __exception = ((System.Exception)(GCHandledObjects.GCHandleToObject(__retval)));
-                GCHandledObjects.FreeRetainedGCHandledObject(__retval);
+                System.Exception __exception = ((System.Exception)(GCHandledObjects.GCHandleToObject(__exceptionHandle)));
+                GCHandledObjects.FreeRetainedGCHandledObject(__exceptionHandle);
                 throw __exception;
             }
         }
@@ -505,12 +505,12 @@ namespace UnityEngineProxy
         /// </summary>
         public static void AvatarMask_Set_Custom_PropTransformCount(object self, int paramValue)
         {
-            long __retval = 0;
-            PInvokeCalls.AvatarMask_Set_Custom_PropTransformCount(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, paramValue, out __retval);
-            if (__retval != 0)
+            long __exceptionHandle = 0;
+            PInvokeCalls.AvatarMask_Set_Custom_PropTransformCount(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, paramValue, out __exceptionHandle);
+            if (__exceptionHandle != 0)
             {
-                System.Exception __exception = ((System.Exception)(GCHandledObjects.GCHandleToObject(__retval)));
-                GCHandledObjects.FreeRetainedGCHandledObject(__retval);
+                System.Exception __exception = ((System.Exception)(GCHandledObjects.GCHandleToObject(__exceptionHandle)));
+                GCHandledObjects.FreeRetainedGCHandledObject(__exceptionHandle);
                 throw __exception;
             }
         }
@@ -520,12 +520,12 @@ namespace UnityEngineProxy
         /// </summary>
         public static void TerrainData_Set_Custom_PropInternal_heightmapResolution(object self, int paramValue)
         {
-            long __retval = 0;
-            PInvokeCalls.TerrainData_Set_Custom_PropInternal_heightmapResolution(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, paramValue, out __retval);
-            if (__retval != 0)
+            long __exceptionHandle = 0;
+            PInvokeCalls.TerrainData_Set_Custom_PropInternal_heightmapResolution(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, paramValue, out __exceptionHandle);
+            if (__exceptionHandle != 0)
             {
-                System.Exception __exception = ((System.Exception)(GCHandledObjects.GCHandleToObject(__retval)));
-                GCHandledObjects.FreeRetainedGCHandledObject(__retval);
+                System.Exception __exception = ((System.Exception)(GCHandledObjects.GCHandleToObject(__exceptionHandle)));
+                GCHandledObjects.FreeRetainedGCHandledObject(__exceptionHandle);
                 throw __exception;
             }
         }
@@ -535,13 +535,13 @@ namespace UnityEngineProxy
         /// </summary>
         public static void TerrainData_CUSTOM_RemoveTreePrototype(object self, int index)
         {
-            long __retval = 0;
+            long __exceptionHandle = 0;
             // An index outside the list is reported only through the native exception.
-            PInvokeCalls.TerrainData_CUSTOM_RemoveTreePrototype(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, index, out __retval);
-            if (__retval != 0)
+            PInvokeCalls.TerrainData_CUSTOM_RemoveTreePrototype(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, index, out __exceptionHandle);
+            if (__exceptionHandle != 0)
             {
-                System.Exception __exception = ((System.Exception)(GCHandledObjects.GCHandleToObject(__retval)));
-                GCHandledObjects.FreeRetainedGCHandledObject(__retval);
+                System.Exception __exception = ((System.Exception)(GCHandledObjects.GCHandleToObject(__exceptionHandle)));
+                GCHandledObjects.FreeRetainedGCHandledObject(__exceptionHandle);
                 throw __exception;
             }
         }
@@ -550,12 +550,12 @@ namespace UnityEngineProxy
         /// </summary>
         public static void TerrainData_CUSTOM_RemoveDetailPrototype(object self, int index)
         {
-            long __retval = 0;
-            PInvokeCalls.TerrainData_CUSTOM_RemoveDetailPrototype(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, index, out __retval);
-            if (__retval != 0)
+            long __exceptionHandle = 0;
+            PInvokeCalls.TerrainData_CUSTOM_RemoveDetailPrototype(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, index, out __exceptionHandle);
+            if (__exceptionHandle != 0)
             {
-                System.Exception __exception = ((System.Exception)(GCHandledObjects.GCHandleToObject(__retval)));
-                GCHandledObjects.FreeRetainedGCHandledObject(__retval);
+                System.Exception __exception = ((System.Exception)(GCHandledObjects.GCHandleToObject(__exceptionHandle)));
+                GCHandledObjects.FreeRetainedGCHandledObject(__exceptionHandle);
                 throw __exception;
             }
         }
@@ -564,12 +564,12 @@ namespace UnityEngineProxy
         /// </summary>
         public static void TerrainData_Set_Custom_PropInternal_alphamapResolution(object self, int paramValue)
         {
-            long __retval = 0;
-            PInvokeCalls.TerrainData_Set_Custom_PropInternal_alphamapResolution(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, paramValue, out __retval);
-            if (__retval != 0)
+            long __exceptionHandle = 0;
+            PInvokeCalls.TerrainData_Set_Custom_PropInternal_alphamapResolution(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, paramValue, out __exceptionHandle);
+            if (__exceptionHandle != 0)
             {
-                System.Exception __exception = ((System.Exception)(GCHandledObjects.GCHandleToObject(__retval)));
-                GCHandledObjects.FreeRetainedGCHandledObject(__retval);
+                System.Exception __exception = ((System.Exception)(GCHandledObjects.GCHandleToObject(__exceptionHandle)));
+                GCHandledObjects.FreeRetainedGCHandledObject(__exceptionHandle);
                 throw __exception;
             }
         }
@@ -578,12 +578,12 @@ namespace UnityEngineProxy
         /// </summary>
         public static void TerrainData_Set_Custom_PropInternal_baseMapResolution(object self, int paramValue)
         {
-            long __retval = 0;
-            PInvokeCalls.TerrainData_Set_Custom_PropInternal_baseMapResolution(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, paramValue, out __retval);
-            if (__retval != 0)
+            long __exceptionHandle = 0;
+            PInvokeCalls.TerrainData_Set_Custom_PropInternal_baseMapResolution(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, paramValue, out __exceptionHandle);
+            if (__exceptionHandle != 0)
             {
-                System.Exception __exception = ((System.Exception)(GCHandledObjects.GCHandleToObject(__retval)));
-                GCHandledObjects.FreeRetainedGCHandledObject(__retval);
+                System.Exception __exception = ((System.Exception)(GCHandledObjects.GCHandleToObject(__exceptionHandle)));
+                GCHandledObjects.FreeRetainedGCHandledObject(__exceptionHandle);
                 throw __exception;
             }
         }
@@ -592,12 +592,12 @@ namespace UnityEngineProxy
         /// </summary>
         public static void Terrain_Set_Custom_PropTreeMaximumFullLODCount(object self, int paramValue)
         {
-            long __retval = 0;
-            PInvokeCalls.Terrain_Set_Custom_PropTreeMaximumFullLODCount(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, paramValue, out __retval);
-            if (__retval != 0)
+            long __exceptionHandle = 0;
+            PInvokeCalls.Terrain_Set_Custom_PropTreeMaximumFullLODCount(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, paramValue, out __exceptionHandle);
+            if (__exceptionHandle != 0)
             {
-                System.Exception __exception = ((System.Exception)(GCHandledObjects.GCHandleToObject(__retval)));
-                GCHandledObjects.FreeRetainedGCHandledObject(__retval);
+                System.Exception __exception = ((System.Exception)(GCHandledObjects.GCHandleToObject(__exceptionHandle)));
+                GCHandledObjects.FreeRetainedGCHandledObject(__exceptionHandle);
                 throw __exception;
             }
         }
@@ -606,12 +606,12 @@ namespace UnityEngineProxy
         /// </summary>
         public static void Terrain_Set_Custom_PropHeightmapMaximumLOD(object self, int paramValue)
         {
-            long __retval = 0;
-            PInvokeCalls.Terrain_Set_Custom_PropHeightmapMaximumLOD(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, paramValue, out __retval);
-            if (__retval != 0)
+            long __exceptionHandle = 0;
+            PInvokeCalls.Terrain_Set_Custom_PropHeightmapMaximumLOD(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, paramValue, out __exceptionHandle);
+            if (__exceptionHandle != 0)
             {
-                System.Exception __exception = ((System.Exception)(GCHandledObjects.GCHandleToObject(__retval)));
-                GCHandledObjects.FreeRetainedGCHandledObject(__retval);
+                System.Exception __exception = ((System.Exception)(GCHandledObjects.GCHandleToObject(__exceptionHandle)));
+                GCHandledObjects.FreeRetainedGCHandledObject(__exceptionHandle);
                 throw __exception;
             }
         }
@@ -620,12 +620,12 @@ namespace UnityEngineProxy
         /// </summary>
         public static void Terrain_Set_Custom_PropLightmapIndex(object self, int paramValue)
         {
-            long __retval = 0;
-            PInvokeCalls.Terrain_Set_Custom_PropLightmapIndex(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, paramValue, out __retval);
-            if (__retval != 0)
+            long __exceptionHandle = 0;
+            PInvokeCalls.Terrain_Set_Custom_PropLightmapIndex(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, paramValue, out __exceptionHandle);
+            if (__exceptionHandle != 0)
             {
-                System.Exception __exception = ((System.Exception)(GCHandledObjects.GCHandleToObject(__retval)));
-                GCHandledObjects.FreeRetainedGCHandledObject(__retval);
+                System.Exception __exception = ((System.Exception)(GCHandledObjects.GCHandleToObject(__exceptionHandle)));
+                GCHandledObjects.FreeRetainedGCHandledObject(__exceptionHandle);
                 throw __exception;
             }
         }
@@ -635,12 +635,12 @@ namespace UnityEngineProxy
         /// </summary>
         public static void Terrain_Set_Custom_PropRealtimeLightmapIndex(object self, int paramValue)
         {
-            long __retval = 0;
-            PInvokeCalls.Terrain_Set_Custom_PropRealtimeLightmapIndex(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, paramValue, out __retval);
-            if (__retval != 0)
+            long __exceptionHandle = 0;
+            PInvokeCalls.Terrain_Set_Custom_PropRealtimeLightmapIndex(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, paramValue, out __exceptionHandle);
+            if (__exceptionHandle != 0)
             {
-                System.Exception __exception = ((System.Exception)(GCHandledObjects.GCHandleToObject(__retval)));
-                GCHandledObjects.FreeRetainedGCHandledObject(__retval);
+                System.Exception __exception = ((System.Exception)(GCHandledObjects.GCHandleToObject(__exceptionHandle)));
+                GCHandledObjects.FreeRetainedGCHandledObject(__exceptionHandle);
                 throw __exception;
             }
         }
@@ -649,12 +649,12 @@ namespace UnityEngineProxy
         /// </summary>
         public static void Terrain_Set_Custom_PropReflectionProbeUsage(object self, int paramValue)
         {
-            long __retval = 0;
-            PInvokeCalls.Terrain_Set_Custom_PropReflectionProbeUsage(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, paramValue, out __retval);
-            if (__retval != 0)
+            long __exceptionHandle = 0;
+            PInvokeCalls.Terrain_Set_Custom_PropReflectionProbeUsage(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, paramValue, out __exceptionHandle);
+            if (__exceptionHandle != 0)
             {
-                System.Exception __exception = ((System.Exception)(GCHandledObjects.GCHandleToObject(__retval)));
-                GCHandledObjects.FreeRetainedGCHandledObject(__retval);
+                System.Exception __exception = ((System.Exception)(GCHandledObjects.GCHandleToObject(__exceptionHandle)));
+                GCHandledObjects.FreeRetainedGCHandledObject(__exceptionHandle);
                 throw __exception;
             }
         }
@@ -663,12 +663,12 @@ namespace UnityEngineProxy
         /// </summary>
         public static void Terrain_Set_Custom_PropMaterialType(object self, int paramValue)
         {
-            long __retval = 0;
-            PInvokeCalls.Terrain_Set_Custom_PropMaterialType(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, paramValue, out __retval);
-            if (__retval != 0)
+            long __exceptionHandle = 0;
+            PInvokeCalls.Terrain_Set_Custom_PropMaterialType(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, paramValue, out __exceptionHandle);
+            if (__exceptionHandle != 0)
             {
-                System.Exception __exception = ((System.Exception)(GCHandledObjects.GCHandleToObject(__retval)));
-                GCHandledObjects.FreeRetainedGCHandledObject(__retval);
+                System.Exception __exception = ((System.Exception)(GCHandledObjects.GCHandleToObject(__exceptionHandle)));
+                GCHandledObjects.FreeRetainedGCHandledObject(__exceptionHandle);
                 throw __exception;
             }
         }
@@ -677,12 +677,12 @@ namespace UnityEngineProxy
         /// </summary>
         public static void Terrain_Set_Custom_PropEditorRenderFlags(object self, int paramValue)
         {
-            long __retval = 0;
-            PInvokeCalls.Terrain_Set_Custom_PropEditorRenderFlags(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, paramValue, out __retval);
-            if (__retval != 0)
+            long __exceptionHandle = 0;
+            PInvokeCalls.Terrain_Set_Custom_PropEditorRenderFlags(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, paramValue, out __exceptionHandle);
+            if (__exceptionHandle != 0)
             {
-                System.Exception __exception = ((System.Exception)(GCHandledObjects.GCHandleToObject(__retval)));
-                GCHandledObjects.FreeRetainedGCHandledObject(__retval);
+                System.Exception __exception = ((System.Exception)(GCHandledObjects.GCHandleToObject(__exceptionHandle)));
+                GCHandledObjects.FreeRetainedGCHandledObject(__exceptionHandle);
                 throw __exception;
             }
         }
@@ -691,12 +691,12 @@ namespace UnityEngineProxy
         /// </summary>
         public static void GUIText_Set_Custom_PropAlignment(object self, int paramValue)
         {
-            long __retval = 0;
-            PInvokeCalls.GUIText_Set_Custom_PropAlignment(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, paramValue, out __retval);
-            if (__retval != 0)
+            long __exceptionHandle = 0;
+            PInvokeCalls.GUIText_Set_Custom_PropAlignment(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, paramValue, out __exceptionHandle);
+            if (__exceptionHandle != 0)
             {
-                System.Exception __exception = ((System.Exception)(GCHandledObjects.GCHandleToObject(__retval)));
-                GCHandledObjects.FreeRetainedGCHandledObject(__retval);
+                System.Exception __exception = ((System.Exception)(GCHandledObjects.GCHandleToObject(__exceptionHandle)));
+                GCHandledObjects.FreeRetainedGCHandledObject(__exceptionHandle);
                 throw __exception;
             }
         }
@@ -705,12 +705,12 @@ namespace UnityEngineProxy
         /// </summary>
         public static void GUIText_Set_Custom_PropAnchor(object self, int paramValue)
         {
-            long __retval = 0;
-            PInvokeCalls.GUIText_Set_Custom_PropAnchor(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, paramValue, out __retval);
-            if (__retval != 0)
+            long __exceptionHandle = 0;
+            PInvokeCalls.GUIText_Set_Custom_PropAnchor(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, paramValue, out __exceptionHandle);
+            if (__exceptionHandle != 0)
             {
-                System.Exception __exception = ((System.Exception)(GCHandledObjects.GCHandleToObject(__retval)));
-                GCHandledObjects.FreeRetainedGCHandledObject(__retval);
+                System.Exception __exception = ((System.Exception)(GCHandledObjects.GCHandleToObject(__exceptionHandle)));
+                GCHandledObjects.FreeRetainedGCHandledObject(__exceptionHandle);
                 throw __exception;
             }
         }
@@ -719,12 +719,12 @@ namespace UnityEngineProxy
         /// </summary>
         public static void GUIText_Set_Custom_PropFontSize(object self, int paramValue)
         {
-            long __retval = 0;
-            PInvokeCalls.GUIText_Set_Custom_PropFontSize(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, paramValue, out __retval);
-            if (__retval != 0)
+            long __exceptionHandle = 0;
+            PInvokeCalls.GUIText_Set_Custom_PropFontSize(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, paramValue, out __exceptionHandle);
+            if (__exceptionHandle != 0)
             {
-                System.Exception __exception = ((System.Exception)(GCHandledObjects.GCHandleToObject(__retval)));
-                GCHandledObjects.FreeRetainedGCHandledObject(__retval);
+                System.Exception __exception = ((System.Exception)(GCHandledObjects.GCHandleToObject(__exceptionHandle)));
+                GCHandledObjects.FreeRetainedGCHandledObject(__exceptionHandle);
                 throw __exception;
             }
         }
@@ -733,12 +733,12 @@ namespace UnityEngineProxy
         /// </summary>
         public static void GUIText_Set_Custom_PropFontStyle(object self, int paramValue)
         {
-            long __retval = 0;
-            PInvokeCalls.GUIText_Set_Custom_PropFontStyle(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, paramValue, out __retval);
-            if (__retval != 0)
+            long __exceptionHandle = 0;
+            PInvokeCalls.GUIText_Set_Custom_PropFontStyle(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, paramValue, out __exceptionHandle);
+            if (__exceptionHandle != 0)
             {
-                System.Exception __exception = ((System.Exception)(GCHandledObjects.GCHandleToObject(__retval)));
-                GCHandledObjects.FreeRetainedGCHandledObject(__retval);
+                System.Exception __exception = ((System.Exception)(GCHandledObjects.GCHandleToObject(__exceptionHandle)));
+                GCHandledObjects.FreeRetainedGCHandledObject(__exceptionHandle);
                 throw __exception;
             }
         }
@@ -748,12 +748,12 @@ namespace UnityEngineProxy
         /// </summary>
         public static void TextMesh_Set_Custom_PropFontSize(object self, int paramValue)
         {
-            long __retval = 0;
-            PInvokeCalls.TextMesh_Set_Custom_PropFontSize(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, paramValue, out __retval);
-            if (__retval != 0)
+            long __exceptionHandle = 0;
+            PInvokeCalls.TextMesh_Set_Custom_PropFontSize(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, paramValue, out __exceptionHandle);
+            if (__exceptionHandle != 0)
             {
-                System.Exception __exception = ((System.Exception)(GCHandledObjects.GCHandleToObject(__retval)));
-                GCHandledObjects.FreeRetainedGCHandledObject(__retval);
+                System.Exception __exception = ((System.Exception)(GCHandledObjects.GCHandleToObject(__exceptionHandle)));
+                GCHandledObjects.FreeRetainedGCHandledObject(__exceptionHandle);
                 throw __exception;
             }
         }
@@ -762,12 +762,12 @@ namespace UnityEngineProxy
         /// </summary>
         public static void TextMesh_Set_Custom_PropFontStyle(object self, int paramValue)
         {
-            long __retval = 0;
-            PInvokeCalls.TextMesh_Set_Custom_PropFontStyle(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, paramValue, out __retval);
-            if (__retval != 0)
+            long __exceptionHandle = 0;
+            PInvokeCalls.TextMesh_Set_Custom_PropFontStyle(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, paramValue, out __exceptionHandle);
+            if (__exceptionHandle != 0)
             {
-                System.Exception __exception = ((System.Exception)(GCHandledObjects.GCHandleToObject(__retval)));
-                GCHandledObjects.FreeRetainedGCHandledObject(__retval);
+                System.Exception __exception = ((System.Exception)(GCHandledObjects.GCHandleToObject(__exceptionHandle)));
+                GCHandledObjects.FreeRetainedGCHandledObject(__exceptionHandle);
                 throw __exception;
             }
         }
@@ -776,12 +776,12 @@ namespace UnityEngineProxy
         /// </summary>
         public static void TextMesh_Set_Custom_PropAlignment(object self, int paramValue)
         {
-            long __retval = 0;
-            PInvokeCalls.TextMesh_Set_Custom_PropAlignment(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, paramValue, out __retval);
-            if (__retval != 0)
+            long __exceptionHandle = 0;
+            PInvokeCalls.TextMesh_Set_Custom_PropAlignment(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, paramValue, out __exceptionHandle);
+            if (__exceptionHandle != 0)
             {
-                System.Exception __exception = ((System.Exception)(GCHandledObjects.GCHandleToObject(__retval)));
-                GCHandledObjects.FreeRetainedGCHandledObject(__retval);
+                System.Exception __exception = ((System.Exception)(GCHandledObjects.GCHandleToObject(__exceptionHandle)));
+                GCHandledObjects.FreeRetainedGCHandledObject(__exceptionHandle);
                 throw __exception;
             }
         }
@@ -790,12 +790,12 @@ namespace UnityEngineProxy
         /// </summary>
         public static void TextMesh_Set_Custom_PropAnchor(object self, int paramValue)
         {
-            long __retval = 0;
-            PInvokeCalls.TextMesh_Set_Custom_PropAnchor(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, paramValue, out __retval);
-            if (__retval != 0)
+            long __exceptionHandle = 0;
+            PInvokeCalls.TextMesh_Set_Custom_PropAnchor(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, paramValue, out __exceptionHandle);
+            if (__exceptionHandle != 0)
             {
-                System.Exception __exception = ((System.Exception)(GCHandledObjects.GCHandleToObject(__retval)));
-                GCHandledObjects.FreeRetainedGCHandledObject(__retval);
+                System.Exception __exception = ((System.Exception)(GCHandledObjects.GCHandleToObject(__exceptionHandle)));
+                GCHandledObjects.FreeRetainedGCHandledObject(__exceptionHandle);
                 throw __exception;
             }
         }
@@ -804,12 +804,12 @@ namespace UnityEngineProxy
         /// </summary>
         public static void Canvas_Set_Custom_PropRenderMode(object self, int paramValue)
         {
-            long __retval = 0;
-            PInvokeCalls.Canvas_Set_Custom_PropRenderMode(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, paramValue, out __retval);
-            if (__retval != 0)
+            long __exceptionHandle = 0;
+            PInvokeCalls.Canvas_Set_Custom_PropRenderMode(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, paramValue, out __exceptionHandle);
+            if (__exceptionHandle != 0)
             {
-                System.Exception __exception = ((System.Exception)(GCHandledObjects.GCHandleToObject(__retval)));
-                GCHandledObjects.FreeRetainedGCHandledObject(__retval);
+                System.Exception __exception = ((System.Exception)(GCHandledObjects.GCHandleToObject(__exceptionHandle)));
+                GCHandledObjects.FreeRetainedGCHandledObject(__exceptionHandle);
                 throw __exception;
             }
         }
@@ -818,12 +818,12 @@ namespace UnityEngineProxy
         /// </summary>
         public static void Canvas_Set_Custom_PropSortingOrder(object self, int paramValue)
         {
-            long __retval = 0;
-            PInvokeCalls.Canvas_Set_Custom_PropSortingOrder(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, paramValue, out __retval);
-            if (__retval != 0)
+            long __exceptionHandle = 0;
+            PInvokeCalls.Canvas_Set_Custom_PropSortingOrder(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, paramValue, out __exceptionHandle);
+            if (__exceptionHandle != 0)
             {
-                System.Exception __exception = ((System.Exception)(GCHandledObjects.GCHandleToObject(__retval)));
-                GCHandledObjects.FreeRetainedGCHandledObject(__retval);
+                System.Exception __exception = ((System.Exception)(GCHandledObjects.GCHandleToObject(__exceptionHandle)));
+                GCHandledObjects.FreeRetainedGCHandledObject(__exceptionHandle);
                 throw __exception;
             }
         }

@@ -21,26 +21,26 @@ namespace UnityEngineProxy
                 // Zero in this slot means no error. Any nonzero value is a GC handle to the
                 // exception the engine raised. It is declared Int64 on every platform, so a handle
                 // of either pointer width fits.
-                global::System.Int64 __inArgs_resArray = default(global::System.Int64);
+                global::System.Int64 __exceptionHandle = default(global::System.Int64);
                 // The IntPtr cast only reinterprets the pinned address; no copy of the string is
                 // made. The int result means something only when the out handle comes back zero.
-                int __result = PInvokeCalls.SortingLayer_CUSTOM_GetLayerValueFromName((global::System.IntPtr)__name, out __inArgs_resArray);
+                int __result = PInvokeCalls.SortingLayer_CUSTOM_GetLayerValueFromName((global::System.IntPtr)__name, out __exceptionHandle);
                 // Checked before the result is used. On failure __result is discarded and never
                 // reaches the caller.
-                if (__inArgs_resArray != default(global::System.Int64))
+                if (__exceptionHandle != default(global::System.Int64))
                 {
                     // The object has to be fetched through the handle before the handle is
                     // released. Swapping this line with the next would read through a handle that
                     // has already been freed. The cast requires the object behind the handle to be
                     // an Exception.
-                    global::System.Exception ____result = (global::System.Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(__inArgs_resArray);
+                    global::System.Exception __exception = (global::System.Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(__exceptionHandle);
                     // This is the only place the handle is released on the failure path. The throw
                     // below leaves the method, so the release has to come first or it never
                     // happens.
-                    global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(__inArgs_resArray);
+                    global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(__exceptionHandle);
                     // Rethrows the engine's own exception object rather than wrapping it, so its
                     // type is what callers catch. Its stack trace is set from this throw.
-                    throw ____result;
+                    throw __exception;
                 }
                 // Reached only when the out handle was zero.
                 return __result;
@@ -59,13 +59,13 @@ namespace UnityEngineProxy
             // used after this block ends.
             fixed (char* __name = name)
             {
-                global::System.Int64 __inArgs_resArray = default(global::System.Int64);
-                int __result = PInvokeCalls.SortingLayer_CUSTOM_NameToID((global::System.IntPtr)__name, out __inArgs_resArray);
-                if (__inArgs_resArray != default(global::System.Int64))
+                global::System.Int64 __exceptionHandle = default(global::System.Int64);
+                int __result = PInvokeCalls.SortingLayer_CUSTOM_NameToID((global::System.IntPtr)__name, out __exceptionHandle);
+                if (__exceptionHandle != default(global::System.Int64))
                 {
-                    global::System.Exception ____result = (global::System.Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(__inArgs_resArray);
-                    global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(__inArgs_resArray);
-                    throw ____result;
+                    global::System.Exception __exception = (global::System.Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(__exceptionHandle);
+                    global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(__exceptionHandle);
+                    throw __exception;
                 }
                 return __result;
             }
@@ -80,17 +80,17 @@ namespace UnityEngineProxy
         /// </summary>
         public static int Sprite_Get_Custom_PropPackingMode(object self)
         {
-            global::System.Int64 __inArgs_resArray = default(global::System.Int64);
+            global::System.Int64 __exceptionHandle = default(global::System.Int64);
             // Only the object's cached native pointer crosses the boundary. The managed wrapper
             // itself is not passed.
-            int __result = PInvokeCalls.Sprite_Get_Custom_PropPackingMode((self != null ? ((global::UnityEngine.Object)self).m_CachedPtr : global::System.IntPtr.Zero), out __inArgs_resArray);
+            int __result = PInvokeCalls.Sprite_Get_Custom_PropPackingMode((self != null ? ((global::UnityEngine.Object)self).m_CachedPtr : global::System.IntPtr.Zero), out __exceptionHandle);
             // Same ordering as the string wrappers: read the exception through the handle, free
             // the handle, then throw. The returned int is never used when this branch runs.
-            if (__inArgs_resArray != default(global::System.Int64))
+            if (__exceptionHandle != default(global::System.Int64))
             {
-                global::System.Exception ____result = (global::System.Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(__inArgs_resArray);
-                global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(__inArgs_resArray);
-                throw ____result;
+                global::System.Exception __exception = (global::System.Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(__exceptionHandle);
+                global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(__exceptionHandle);
+                throw __exception;
             }
             return __result;
         }
@@ -101,13 +101,13 @@ namespace UnityEngineProxy
         /// </summary>
         public static int Sprite_Get_Custom_PropPackingRotation(object self)
         {
-            global::System.Int64 __inArgs_resArray = default(global::System.Int64);
-            int __result = PInvokeCalls.Sprite_Get_Custom_PropPackingRotation((self != null ? ((global::UnityEngine.Object)self).m_CachedPtr : global::System.IntPtr.Zero), out __inArgs_resArray);
-            if (__inArgs_resArray != default(global::System.Int64))
+            global::System.Int64 __exceptionHandle = default(global::System.Int64);
+            int __result = PInvokeCalls.Sprite_Get_Custom_PropPackingRotation((self != null ? ((global::UnityEngine.Object)self).m_CachedPtr : global::System.IntPtr.Zero), out __exceptionHandle);
+            if (__exceptionHandle != default(global::System.Int64))
             {
-                global::System.Exception ____result = (global::System.Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(__inArgs_resArray);
-                global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(__inArgs_resArray);
-                throw ____result;
+                global::System.Exception __exception = (global::System.Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(__exceptionHandle);
+                global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(__exceptionHandle);
+                throw __exception;
             }
             return __result;
         }
@@ -118,13 +118,13 @@ namespace UnityEngineProxy
         /// </summary>
         public static int SpriteRenderer_Get_Custom_PropDrawMode(object self)
         {
-            global::System.Int64 __inArgs_resArray = default(global::System.Int64);
-            int __result = PInvokeCalls.SpriteRenderer_Get_Custom_PropDrawMode((self != null ? ((global::UnityEngine.Object)self).m_CachedPtr : global::System.IntPtr.Zero), out __inArgs_resArray);
-            if (__inArgs_resArray != default(global::System.Int64))
+            global::System.Int64 __exceptionHandle = default(global::System.Int64);
+            int __result = PInvokeCalls.SpriteRenderer_Get_Custom_PropDrawMode((self != null ? ((global::UnityEngine.Object)self).m_CachedPtr : global::System.IntPtr.Zero), out __exceptionHandle);
+            if (__exceptionHandle != default(global::System.Int64))
             {
-                global::System.Exception ____result = (global::System.Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(__inArgs_resArray);
-                global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(__inArgs_resArray);
-                throw ____result;
+                global::System.Exception __exception = (global::System.Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(__exceptionHandle);
+                global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(__exceptionHandle);
+                throw __exception;
             }
             return __result;
         }
@@ -134,13 +134,13 @@ namespace UnityEngineProxy
         /// </summary>
         public static int SpriteRenderer_Get_Custom_PropTileMode(object self)
         {
-            global::System.Int64 __inArgs_resArray = default(global::System.Int64);
-            int __result = PInvokeCalls.SpriteRenderer_Get_Custom_PropTileMode((self != null ? ((global::UnityEngine.Object)self).m_CachedPtr : global::System.IntPtr.Zero), out __inArgs_resArray);
-            if (__inArgs_resArray != default(global::System.Int64))
+            global::System.Int64 __exceptionHandle = default(global::System.Int64);
+            int __result = PInvokeCalls.SpriteRenderer_Get_Custom_PropTileMode((self != null ? ((global::UnityEngine.Object)self).m_CachedPtr : global::System.IntPtr.Zero), out __exceptionHandle);
+            if (__exceptionHandle != default(global::System.Int64))
             {
-                global::System.Exception ____result = (global::System.Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(__inArgs_resArray);
-                global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(__inArgs_resArray);
-                throw ____result;
+                global::System.Exception __exception = (global::System.Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(__exceptionHandle);
+                global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(__exceptionHandle);
+                throw __exception;
             }
             return __result;
         }
@@ -150,13 +150,13 @@ namespace UnityEngineProxy
         /// </summary>
         public static int SpriteRenderer_Get_Custom_PropMaskInteraction(object self)
         {
-            global::System.Int64 __inArgs_resArray = default(global::System.Int64);
-            int __result = PInvokeCalls.SpriteRenderer_Get_Custom_PropMaskInteraction((self != null ? ((global::UnityEngine.Object)self).m_CachedPtr : global::System.IntPtr.Zero), out __inArgs_resArray);
-            if (__inArgs_resArray != default(global::System.Int64))
+            global::System.Int64 __exceptionHandle = default(global::System.Int64);
+            int __result = PInvokeCalls.SpriteRenderer_Get_Custom_PropMaskInteraction((self != null ? ((global::UnityEngine.Object)self).m_CachedPtr : global::System.IntPtr.Zero), out __exceptionHandle);
+            if (__exceptionHandle != default(global::System.Int64))
             {
-                global::System.Exception ____result = (global::System.Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(__inArgs_resArray);
-                global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(__inArgs_resArray);
-                throw ____result;
+                global::System.Exception __exception = (global::System.Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(__exceptionHandle);
+                global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(__exceptionHandle);
+                throw __exception;
             }
             return __result;
         }
@@ -167,13 +167,13 @@ namespace UnityEngineProxy
         /// </summary>
         public static int ProceduralMaterial_Get_Custom_PropCacheSize(object self)
         {
-            global::System.Int64 __inArgs_resArray = default(global::System.Int64);
-            int __result = PInvokeCalls.ProceduralMaterial_Get_Custom_PropCacheSize((self != null ? ((global::UnityEngine.Object)self).m_CachedPtr : global::System.IntPtr.Zero), out __inArgs_resArray);
-            if (__inArgs_resArray != default(global::System.Int64))
+            global::System.Int64 __exceptionHandle = default(global::System.Int64);
+            int __result = PInvokeCalls.ProceduralMaterial_Get_Custom_PropCacheSize((self != null ? ((global::UnityEngine.Object)self).m_CachedPtr : global::System.IntPtr.Zero), out __exceptionHandle);
+            if (__exceptionHandle != default(global::System.Int64))
             {
-                global::System.Exception ____result = (global::System.Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(__inArgs_resArray);
-                global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(__inArgs_resArray);
-                throw ____result;
+                global::System.Exception __exception = (global::System.Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(__exceptionHandle);
+                global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(__exceptionHandle);
+                throw __exception;
             }
             return __result;
         }
@@ -184,13 +184,13 @@ namespace UnityEngineProxy
         /// </summary>
         public static int ProceduralMaterial_Get_Custom_PropAnimationUpdateRate(object self)
         {
-            global::System.Int64 __inArgs_resArray = default(global::System.Int64);
-            int __result = PInvokeCalls.ProceduralMaterial_Get_Custom_PropAnimationUpdateRate((self != null ? ((global::UnityEngine.Object)self).m_CachedPtr : global::System.IntPtr.Zero), out __inArgs_resArray);
-            if (__inArgs_resArray != default(global::System.Int64))
+            global::System.Int64 __exceptionHandle = default(global::System.Int64);
+            int __result = PInvokeCalls.ProceduralMaterial_Get_Custom_PropAnimationUpdateRate((self != null ? ((global::UnityEngine.Object)self).m_CachedPtr : global::System.IntPtr.Zero), out __exceptionHandle);
+            if (__exceptionHandle != default(global::System.Int64))
             {
-                global::System.Exception ____result = (global::System.Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(__inArgs_resArray);
-                global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(__inArgs_resArray);
-                throw ____result;
+                global::System.Exception __exception = (global::System.Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(__exceptionHandle);
+                global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(__exceptionHandle);
+                throw __exception;
             }
             return __result;
         }
@@ -200,13 +200,13 @@ namespace UnityEngineProxy
         /// </summary>
         public static int ProceduralMaterial_Get_Custom_PropLoadingBehavior(object self)
         {
-            global::System.Int64 __inArgs_resArray = default(global::System.Int64);
-            int __result = PInvokeCalls.ProceduralMaterial_Get_Custom_PropLoadingBehavior((self != null ? ((global::UnityEngine.Object)self).m_CachedPtr : global::System.IntPtr.Zero), out __inArgs_resArray);
-            if (__inArgs_resArray != default(global::System.Int64))
+            global::System.Int64 __exceptionHandle = default(global::System.Int64);
+            int __result = PInvokeCalls.ProceduralMaterial_Get_Custom_PropLoadingBehavior((self != null ? ((global::UnityEngine.Object)self).m_CachedPtr : global::System.IntPtr.Zero), out __exceptionHandle);
+            if (__exceptionHandle != default(global::System.Int64))
             {
-                global::System.Exception ____result = (global::System.Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(__inArgs_resArray);
-                global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(__inArgs_resArray);
-                throw ____result;
+                global::System.Exception __exception = (global::System.Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(__exceptionHandle);
+                global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(__exceptionHandle);
+                throw __exception;
             }
             return __result;
         }
@@ -217,13 +217,13 @@ namespace UnityEngineProxy
         /// </summary>
         public static int ProceduralTexture_CUSTOM_GetProceduralOutputType(object self)
         {
-            global::System.Int64 __inArgs_resArray = default(global::System.Int64);
-            int __result = PInvokeCalls.ProceduralTexture_CUSTOM_GetProceduralOutputType((self != null ? ((global::UnityEngine.Object)self).m_CachedPtr : global::System.IntPtr.Zero), out __inArgs_resArray);
-            if (__inArgs_resArray != default(global::System.Int64))
+            global::System.Int64 __exceptionHandle = default(global::System.Int64);
+            int __result = PInvokeCalls.ProceduralTexture_CUSTOM_GetProceduralOutputType((self != null ? ((global::UnityEngine.Object)self).m_CachedPtr : global::System.IntPtr.Zero), out __exceptionHandle);
+            if (__exceptionHandle != default(global::System.Int64))
             {
-                global::System.Exception ____result = (global::System.Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(__inArgs_resArray);
-                global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(__inArgs_resArray);
-                throw ____result;
+                global::System.Exception __exception = (global::System.Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(__exceptionHandle);
+                global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(__exceptionHandle);
+                throw __exception;
             }
             return __result;
         }
@@ -235,13 +235,13 @@ namespace UnityEngineProxy
         /// </summary>
         public static int ProceduralTexture_Get_Custom_PropFormat(object self)
         {
-            global::System.Int64 __inArgs_resArray = default(global::System.Int64);
-            int __result = PInvokeCalls.ProceduralTexture_Get_Custom_PropFormat((self != null ? ((global::UnityEngine.Object)self).m_CachedPtr : global::System.IntPtr.Zero), out __inArgs_resArray);
-            if (__inArgs_resArray != default(global::System.Int64))
+            global::System.Int64 __exceptionHandle = default(global::System.Int64);
+            int __result = PInvokeCalls.ProceduralTexture_Get_Custom_PropFormat((self != null ? ((global::UnityEngine.Object)self).m_CachedPtr : global::System.IntPtr.Zero), out __exceptionHandle);
+            if (__exceptionHandle != default(global::System.Int64))
             {
-                global::System.Exception ____result = (global::System.Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(__inArgs_resArray);
-                global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(__inArgs_resArray);
-                throw ____result;
+                global::System.Exception __exception = (global::System.Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(__exceptionHandle);
+                global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(__exceptionHandle);
+                throw __exception;
             }
             return __result;
         }
@@ -252,13 +252,13 @@ namespace UnityEngineProxy
         /// </summary>
         public static int Texture_CUSTOM_Internal_GetWidth(object t)
         {
-            global::System.Int64 __inArgs_resArray = default(global::System.Int64);
-            int __result = PInvokeCalls.Texture_CUSTOM_Internal_GetWidth((t != null ? ((global::UnityEngine.Object)t).m_CachedPtr : global::System.IntPtr.Zero), out __inArgs_resArray);
-            if (__inArgs_resArray != default(global::System.Int64))
+            global::System.Int64 __exceptionHandle = default(global::System.Int64);
+            int __result = PInvokeCalls.Texture_CUSTOM_Internal_GetWidth((t != null ? ((global::UnityEngine.Object)t).m_CachedPtr : global::System.IntPtr.Zero), out __exceptionHandle);
+            if (__exceptionHandle != default(global::System.Int64))
             {
-                global::System.Exception ____result = (global::System.Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(__inArgs_resArray);
-                global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(__inArgs_resArray);
-                throw ____result;
+                global::System.Exception __exception = (global::System.Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(__exceptionHandle);
+                global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(__exceptionHandle);
+                throw __exception;
             }
             return __result;
         }
@@ -269,13 +269,13 @@ namespace UnityEngineProxy
         /// </summary>
         public static int Texture_CUSTOM_Internal_GetHeight(object t)
         {
-            global::System.Int64 __inArgs_resArray = default(global::System.Int64);
-            int __result = PInvokeCalls.Texture_CUSTOM_Internal_GetHeight((t != null ? ((global::UnityEngine.Object)t).m_CachedPtr : global::System.IntPtr.Zero), out __inArgs_resArray);
-            if (__inArgs_resArray != default(global::System.Int64))
+            global::System.Int64 __exceptionHandle = default(global::System.Int64);
+            int __result = PInvokeCalls.Texture_CUSTOM_Internal_GetHeight((t != null ? ((global::UnityEngine.Object)t).m_CachedPtr : global::System.IntPtr.Zero), out __exceptionHandle);
+            if (__exceptionHandle != default(global::System.Int64))
             {
-                global::System.Exception ____result = (global::System.Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(__inArgs_resArray);
-                global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(__inArgs_resArray);
-                throw ____result;
+                global::System.Exception __exception = (global::System.Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(__exceptionHandle);
+                global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(__exceptionHandle);
+                throw __exception;
             }
             return __result;
         }
@@ -285,13 +285,13 @@ namespace UnityEngineProxy
         /// </summary>
         public static int Texture_CUSTOM_Internal_GetDimension(object t)
         {
-            global::System.Int64 __inArgs_resArray = default(global::System.Int64);
-            int __result = PInvokeCalls.Texture_CUSTOM_Internal_GetDimension((t != null ? ((global::UnityEngine.Object)t).m_CachedPtr : global::System.IntPtr.Zero), out __inArgs_resArray);
-            if (__inArgs_resArray != default(global::System.Int64))
+            global::System.Int64 __exceptionHandle = default(global::System.Int64);
+            int __result = PInvokeCalls.Texture_CUSTOM_Internal_GetDimension((t != null ? ((global::UnityEngine.Object)t).m_CachedPtr : global::System.IntPtr.Zero), out __exceptionHandle);
+            if (__exceptionHandle != default(global::System.Int64))
             {
-                global::System.Exception ____result = (global::System.Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(__inArgs_resArray);
-                global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(__inArgs_resArray);
-                throw ____result;
+                global::System.Exception __exception = (global::System.Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(__exceptionHandle);
+                global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(__exceptionHandle);
+                throw __exception;
             }
             return __result;
         }
@@ -301,13 +301,13 @@ namespace UnityEngineProxy
         /// </summary>
         public static int Texture_Get_Custom_PropFilterMode(object self)
         {
-            global::System.Int64 __inArgs_resArray = default(global::System.Int64);
-            int __result = PInvokeCalls.Texture_Get_Custom_PropFilterMode((self != null ? ((global::UnityEngine.Object)self).m_CachedPtr : global::System.IntPtr.Zero), out __inArgs_resArray);
-            if (__inArgs_resArray != default(global::System.Int64))
+            global::System.Int64 __exceptionHandle = default(global::System.Int64);
+            int __result = PInvokeCalls.Texture_Get_Custom_PropFilterMode((self != null ? ((global::UnityEngine.Object)self).m_CachedPtr : global::System.IntPtr.Zero), out __exceptionHandle);
+            if (__exceptionHandle != default(global::System.Int64))
             {
-                global::System.Exception ____result = (global::System.Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(__inArgs_resArray);
-                global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(__inArgs_resArray);
-                throw ____result;
+                global::System.Exception __exception = (global::System.Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(__exceptionHandle);
+                global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(__exceptionHandle);
+                throw __exception;
             }
             return __result;
         }
@@ -317,13 +317,13 @@ namespace UnityEngineProxy
         /// </summary>
         public static int Texture_Get_Custom_PropAnisoLevel(object self)
         {
-            global::System.Int64 __inArgs_resArray = default(global::System.Int64);
-            int __result = PInvokeCalls.Texture_Get_Custom_PropAnisoLevel((self != null ? ((global::UnityEngine.Object)self).m_CachedPtr : global::System.IntPtr.Zero), out __inArgs_resArray);
-            if (__inArgs_resArray != default(global::System.Int64))
+            global::System.Int64 __exceptionHandle = default(global::System.Int64);
+            int __result = PInvokeCalls.Texture_Get_Custom_PropAnisoLevel((self != null ? ((global::UnityEngine.Object)self).m_CachedPtr : global::System.IntPtr.Zero), out __exceptionHandle);
+            if (__exceptionHandle != default(global::System.Int64))
             {
-                global::System.Exception ____result = (global::System.Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(__inArgs_resArray);
-                global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(__inArgs_resArray);
-                throw ____result;
+                global::System.Exception __exception = (global::System.Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(__exceptionHandle);
+                global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(__exceptionHandle);
+                throw __exception;
             }
             return __result;
         }
@@ -334,13 +334,13 @@ namespace UnityEngineProxy
         /// </summary>
         public static int Texture_Get_Custom_PropWrapMode(object self)
         {
-            global::System.Int64 __inArgs_resArray = default(global::System.Int64);
-            int __result = PInvokeCalls.Texture_Get_Custom_PropWrapMode((self != null ? ((global::UnityEngine.Object)self).m_CachedPtr : global::System.IntPtr.Zero), out __inArgs_resArray);
-            if (__inArgs_resArray != default(global::System.Int64))
+            global::System.Int64 __exceptionHandle = default(global::System.Int64);
+            int __result = PInvokeCalls.Texture_Get_Custom_PropWrapMode((self != null ? ((global::UnityEngine.Object)self).m_CachedPtr : global::System.IntPtr.Zero), out __exceptionHandle);
+            if (__exceptionHandle != default(global::System.Int64))
             {
-                global::System.Exception ____result = (global::System.Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(__inArgs_resArray);
-                global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(__inArgs_resArray);
-                throw ____result;
+                global::System.Exception __exception = (global::System.Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(__exceptionHandle);
+                global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(__exceptionHandle);
+                throw __exception;
             }
             return __result;
         }
@@ -350,13 +350,13 @@ namespace UnityEngineProxy
         /// </summary>
         public static int Texture_Get_Custom_PropWrapModeU(object self)
         {
-            global::System.Int64 __inArgs_resArray = default(global::System.Int64);
-            int __result = PInvokeCalls.Texture_Get_Custom_PropWrapModeU((self != null ? ((global::UnityEngine.Object)self).m_CachedPtr : global::System.IntPtr.Zero), out __inArgs_resArray);
-            if (__inArgs_resArray != default(global::System.Int64))
+            global::System.Int64 __exceptionHandle = default(global::System.Int64);
+            int __result = PInvokeCalls.Texture_Get_Custom_PropWrapModeU((self != null ? ((global::UnityEngine.Object)self).m_CachedPtr : global::System.IntPtr.Zero), out __exceptionHandle);
+            if (__exceptionHandle != default(global::System.Int64))
             {
-                global::System.Exception ____result = (global::System.Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(__inArgs_resArray);
-                global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(__inArgs_resArray);
-                throw ____result;
+                global::System.Exception __exception = (global::System.Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(__exceptionHandle);
+                global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(__exceptionHandle);
+                throw __exception;
             }
             return __result;
         }
@@ -366,13 +366,13 @@ namespace UnityEngineProxy
         /// </summary>
         public static int Texture_Get_Custom_PropWrapModeV(object self)
         {
-            global::System.Int64 __inArgs_resArray = default(global::System.Int64);
-            int __result = PInvokeCalls.Texture_Get_Custom_PropWrapModeV((self != null ? ((global::UnityEngine.Object)self).m_CachedPtr : global::System.IntPtr.Zero), out __inArgs_resArray);
-            if (__inArgs_resArray != default(global::System.Int64))
+            global::System.Int64 __exceptionHandle = default(global::System.Int64);
+            int __result = PInvokeCalls.Texture_Get_Custom_PropWrapModeV((self != null ? ((global::UnityEngine.Object)self).m_CachedPtr : global::System.IntPtr.Zero), out __exceptionHandle);
+            if (__exceptionHandle != default(global::System.Int64))
             {
-                global::System.Exception ____result = (global::System.Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(__inArgs_resArray);
-                global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(__inArgs_resArray);
-                throw ____result;
+                global::System.Exception __exception = (global::System.Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(__exceptionHandle);
+                global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(__exceptionHandle);
+                throw __exception;
             }
             return __result;
         }
@@ -382,13 +382,13 @@ namespace UnityEngineProxy
         /// </summary>
         public static int Texture_Get_Custom_PropWrapModeW(object self)
         {
-            global::System.Int64 __inArgs_resArray = default(global::System.Int64);
-            int __result = PInvokeCalls.Texture_Get_Custom_PropWrapModeW((self != null ? ((global::UnityEngine.Object)self).m_CachedPtr : global::System.IntPtr.Zero), out __inArgs_resArray);
-            if (__inArgs_resArray != default(global::System.Int64))
+            global::System.Int64 __exceptionHandle = default(global::System.Int64);
+            int __result = PInvokeCalls.Texture_Get_Custom_PropWrapModeW((self != null ? ((global::UnityEngine.Object)self).m_CachedPtr : global::System.IntPtr.Zero), out __exceptionHandle);
+            if (__exceptionHandle != default(global::System.Int64))
             {
-                global::System.Exception ____result = (global::System.Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(__inArgs_resArray);
-                global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(__inArgs_resArray);
-                throw ____result;
+                global::System.Exception __exception = (global::System.Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(__exceptionHandle);
+                global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(__exceptionHandle);
+                throw __exception;
             }
             return __result;
         }
@@ -399,13 +399,13 @@ namespace UnityEngineProxy
         /// </summary>
         public static int Texture_CUSTOM_GetNativeTextureID(object self)
         {
-            global::System.Int64 __inArgs_resArray = default(global::System.Int64);
-            int __result = PInvokeCalls.Texture_CUSTOM_GetNativeTextureID((self != null ? ((global::UnityEngine.Object)self).m_CachedPtr : global::System.IntPtr.Zero), out __inArgs_resArray);
-            if (__inArgs_resArray != default(global::System.Int64))
+            global::System.Int64 __exceptionHandle = default(global::System.Int64);
+            int __result = PInvokeCalls.Texture_CUSTOM_GetNativeTextureID((self != null ? ((global::UnityEngine.Object)self).m_CachedPtr : global::System.IntPtr.Zero), out __exceptionHandle);
+            if (__exceptionHandle != default(global::System.Int64))
             {
-                global::System.Exception ____result = (global::System.Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(__inArgs_resArray);
-                global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(__inArgs_resArray);
-                throw ____result;
+                global::System.Exception __exception = (global::System.Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(__exceptionHandle);
+                global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(__exceptionHandle);
+                throw __exception;
             }
             return __result;
         }
@@ -415,13 +415,13 @@ namespace UnityEngineProxy
         /// </summary>
         public static int Texture2D_Get_Custom_PropMipmapCount(object self)
         {
-            global::System.Int64 __inArgs_resArray = default(global::System.Int64);
-            int __result = PInvokeCalls.Texture2D_Get_Custom_PropMipmapCount((self != null ? ((global::UnityEngine.Object)self).m_CachedPtr : global::System.IntPtr.Zero), out __inArgs_resArray);
-            if (__inArgs_resArray != default(global::System.Int64))
+            global::System.Int64 __exceptionHandle = default(global::System.Int64);
+            int __result = PInvokeCalls.Texture2D_Get_Custom_PropMipmapCount((self != null ? ((global::UnityEngine.Object)self).m_CachedPtr : global::System.IntPtr.Zero), out __exceptionHandle);
+            if (__exceptionHandle != default(global::System.Int64))
             {
-                global::System.Exception ____result = (global::System.Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(__inArgs_resArray);
-                global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(__inArgs_resArray);
-                throw ____result;
+                global::System.Exception __exception = (global::System.Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(__exceptionHandle);
+                global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(__exceptionHandle);
+                throw __exception;
             }
             return __result;
         }
@@ -431,13 +431,13 @@ namespace UnityEngineProxy
         /// </summary>
         public static int Texture2D_Get_Custom_PropFormat(object self)
         {
-            global::System.Int64 __inArgs_resArray = default(global::System.Int64);
-            int __result = PInvokeCalls.Texture2D_Get_Custom_PropFormat((self != null ? ((global::UnityEngine.Object)self).m_CachedPtr : global::System.IntPtr.Zero), out __inArgs_resArray);
-            if (__inArgs_resArray != default(global::System.Int64))
+            global::System.Int64 __exceptionHandle = default(global::System.Int64);
+            int __result = PInvokeCalls.Texture2D_Get_Custom_PropFormat((self != null ? ((global::UnityEngine.Object)self).m_CachedPtr : global::System.IntPtr.Zero), out __exceptionHandle);
+            if (__exceptionHandle != default(global::System.Int64))
             {
-                global::System.Exception ____result = (global::System.Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(__inArgs_resArray);
-                global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(__inArgs_resArray);
-                throw ____result;
+                global::System.Exception __exception = (global::System.Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(__exceptionHandle);
+                global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(__exceptionHandle);
+                throw __exception;
             }
             return __result;
         }
@@ -447,13 +447,13 @@ namespace UnityEngineProxy
         /// </summary>
         public static int Cubemap_Get_Custom_PropMipmapCount(object self)
         {
-            global::System.Int64 __inArgs_resArray = default(global::System.Int64);
-            int __result = PInvokeCalls.Cubemap_Get_Custom_PropMipmapCount((self != null ? ((global::UnityEngine.Object)self).m_CachedPtr : global::System.IntPtr.Zero), out __inArgs_resArray);
-            if (__inArgs_resArray != default(global::System.Int64))
+            global::System.Int64 __exceptionHandle = default(global::System.Int64);
+            int __result = PInvokeCalls.Cubemap_Get_Custom_PropMipmapCount((self != null ? ((global::UnityEngine.Object)self).m_CachedPtr : global::System.IntPtr.Zero), out __exceptionHandle);
+            if (__exceptionHandle != default(global::System.Int64))
             {
-                global::System.Exception ____result = (global::System.Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(__inArgs_resArray);
-                global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(__inArgs_resArray);
-                throw ____result;
+                global::System.Exception __exception = (global::System.Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(__exceptionHandle);
+                global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(__exceptionHandle);
+                throw __exception;
             }
             return __result;
         }
@@ -463,13 +463,13 @@ namespace UnityEngineProxy
         /// </summary>
         public static int Cubemap_Get_Custom_PropFormat(object self)
         {
-            global::System.Int64 __inArgs_resArray = default(global::System.Int64);
-            int __result = PInvokeCalls.Cubemap_Get_Custom_PropFormat((self != null ? ((global::UnityEngine.Object)self).m_CachedPtr : global::System.IntPtr.Zero), out __inArgs_resArray);
-            if (__inArgs_resArray != default(global::System.Int64))
+            global::System.Int64 __exceptionHandle = default(global::System.Int64);
+            int __result = PInvokeCalls.Cubemap_Get_Custom_PropFormat((self != null ? ((global::UnityEngine.Object)self).m_CachedPtr : global::System.IntPtr.Zero), out __exceptionHandle);
+            if (__exceptionHandle != default(global::System.Int64))
             {
-                global::System.Exception ____result = (global::System.Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(__inArgs_resArray);
-                global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(__inArgs_resArray);
-                throw ____result;
+                global::System.Exception __exception = (global::System.Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(__exceptionHandle);
+                global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(__exceptionHandle);
+                throw __exception;
             }
             return __result;
         }
@@ -479,13 +479,13 @@ namespace UnityEngineProxy
         /// </summary>
         public static int Texture3D_Get_Custom_PropDepth(object self)
         {
-            global::System.Int64 __inArgs_resArray = default(global::System.Int64);
-            int __result = PInvokeCalls.Texture3D_Get_Custom_PropDepth((self != null ? ((global::UnityEngine.Object)self).m_CachedPtr : global::System.IntPtr.Zero), out __inArgs_resArray);
-            if (__inArgs_resArray != default(global::System.Int64))
+            global::System.Int64 __exceptionHandle = default(global::System.Int64);
+            int __result = PInvokeCalls.Texture3D_Get_Custom_PropDepth((self != null ? ((global::UnityEngine.Object)self).m_CachedPtr : global::System.IntPtr.Zero), out __exceptionHandle);
+            if (__exceptionHandle != default(global::System.Int64))
             {
-                global::System.Exception ____result = (global::System.Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(__inArgs_resArray);
-                global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(__inArgs_resArray);
-                throw ____result;
+                global::System.Exception __exception = (global::System.Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(__exceptionHandle);
+                global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(__exceptionHandle);
+                throw __exception;
             }
             return __result;
         }
@@ -495,13 +495,13 @@ namespace UnityEngineProxy
         /// </summary>
         public static int Texture3D_Get_Custom_PropFormat(object self)
         {
-            global::System.Int64 __inArgs_resArray = default(global::System.Int64);
-            int __result = PInvokeCalls.Texture3D_Get_Custom_PropFormat((self != null ? ((global::UnityEngine.Object)self).m_CachedPtr : global::System.IntPtr.Zero), out __inArgs_resArray);
-            if (__inArgs_resArray != default(global::System.Int64))
+            global::System.Int64 __exceptionHandle = default(global::System.Int64);
+            int __result = PInvokeCalls.Texture3D_Get_Custom_PropFormat((self != null ? ((global::UnityEngine.Object)self).m_CachedPtr : global::System.IntPtr.Zero), out __exceptionHandle);
+            if (__exceptionHandle != default(global::System.Int64))
             {
-                global::System.Exception ____result = (global::System.Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(__inArgs_resArray);
-                global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(__inArgs_resArray);
-                throw ____result;
+                global::System.Exception __exception = (global::System.Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(__exceptionHandle);
+                global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(__exceptionHandle);
+                throw __exception;
             }
             return __result;
         }
@@ -512,13 +512,13 @@ namespace UnityEngineProxy
         /// </summary>
         public static int Texture2DArray_Get_Custom_PropDepth(object self)
         {
-            global::System.Int64 __inArgs_resArray = default(global::System.Int64);
-            int __result = PInvokeCalls.Texture2DArray_Get_Custom_PropDepth((self != null ? ((global::UnityEngine.Object)self).m_CachedPtr : global::System.IntPtr.Zero), out __inArgs_resArray);
-            if (__inArgs_resArray != default(global::System.Int64))
+            global::System.Int64 __exceptionHandle = default(global::System.Int64);
+            int __result = PInvokeCalls.Texture2DArray_Get_Custom_PropDepth((self != null ? ((global::UnityEngine.Object)self).m_CachedPtr : global::System.IntPtr.Zero), out __exceptionHandle);
+            if (__exceptionHandle != default(global::System.Int64))
             {
-                global::System.Exception ____result = (global::System.Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(__inArgs_resArray);
-                global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(__inArgs_resArray);
-                throw ____result;
+                global::System.Exception __exception = (global::System.Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(__exceptionHandle);
+                global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(__exceptionHandle);
+                throw __exception;
             }
             return __result;
         }
@@ -528,13 +528,13 @@ namespace UnityEngineProxy
         /// </summary>
         public static int Texture2DArray_Get_Custom_PropFormat(object self)
         {
-            global::System.Int64 __inArgs_resArray = default(global::System.Int64);
-            int __result = PInvokeCalls.Texture2DArray_Get_Custom_PropFormat((self != null ? ((global::UnityEngine.Object)self).m_CachedPtr : global::System.IntPtr.Zero), out __inArgs_resArray);
-            if (__inArgs_resArray != default(global::System.Int64))
+            global::System.Int64 __exceptionHandle = default(global::System.Int64);
+            int __result = PInvokeCalls.Texture2DArray_Get_Custom_PropFormat((self != null ? ((global::UnityEngine.Object)self).m_CachedPtr : global::System.IntPtr.Zero), out __exceptionHandle);
+            if (__exceptionHandle != default(global::System.Int64))
             {
-                global::System.Exception ____result = (global::System.Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(__inArgs_resArray);
-                global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(__inArgs_resArray);
-                throw ____result;
+                global::System.Exception __exception = (global::System.Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(__exceptionHandle);
+                global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(__exceptionHandle);
+                throw __exception;
             }
             return __result;
         }
@@ -544,13 +544,13 @@ namespace UnityEngineProxy
         /// </summary>
         public static int CubemapArray_Get_Custom_PropCubemapCount(object self)
         {
-            global::System.Int64 __inArgs_resArray = default(global::System.Int64);
-            int __result = PInvokeCalls.CubemapArray_Get_Custom_PropCubemapCount((self != null ? ((global::UnityEngine.Object)self).m_CachedPtr : global::System.IntPtr.Zero), out __inArgs_resArray);
-            if (__inArgs_resArray != default(global::System.Int64))
+            global::System.Int64 __exceptionHandle = default(global::System.Int64);
+            int __result = PInvokeCalls.CubemapArray_Get_Custom_PropCubemapCount((self != null ? ((global::UnityEngine.Object)self).m_CachedPtr : global::System.IntPtr.Zero), out __exceptionHandle);
+            if (__exceptionHandle != default(global::System.Int64))
             {
-                global::System.Exception ____result = (global::System.Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(__inArgs_resArray);
-                global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(__inArgs_resArray);
-                throw ____result;
+                global::System.Exception __exception = (global::System.Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(__exceptionHandle);
+                global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(__exceptionHandle);
+                throw __exception;
             }
             return __result;
         }
@@ -560,13 +560,13 @@ namespace UnityEngineProxy
         /// </summary>
         public static int CubemapArray_Get_Custom_PropFormat(object self)
         {
-            global::System.Int64 __inArgs_resArray = default(global::System.Int64);
-            int __result = PInvokeCalls.CubemapArray_Get_Custom_PropFormat((self != null ? ((global::UnityEngine.Object)self).m_CachedPtr : global::System.IntPtr.Zero), out __inArgs_resArray);
-            if (__inArgs_resArray != default(global::System.Int64))
+            global::System.Int64 __exceptionHandle = default(global::System.Int64);
+            int __result = PInvokeCalls.CubemapArray_Get_Custom_PropFormat((self != null ? ((global::UnityEngine.Object)self).m_CachedPtr : global::System.IntPtr.Zero), out __exceptionHandle);
+            if (__exceptionHandle != default(global::System.Int64))
             {
-                global::System.Exception ____result = (global::System.Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(__inArgs_resArray);
-                global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(__inArgs_resArray);
-                throw ____result;
+                global::System.Exception __exception = (global::System.Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(__exceptionHandle);
+                global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(__exceptionHandle);
+                throw __exception;
             }
             return __result;
         }
@@ -576,13 +576,13 @@ namespace UnityEngineProxy
         /// </summary>
         public static int SparseTexture_Get_Custom_PropTileWidth(object self)
         {
-            global::System.Int64 __inArgs_resArray = default(global::System.Int64);
-            int __result = PInvokeCalls.SparseTexture_Get_Custom_PropTileWidth((self != null ? ((global::UnityEngine.Object)self).m_CachedPtr : global::System.IntPtr.Zero), out __inArgs_resArray);
-            if (__inArgs_resArray != default(global::System.Int64))
+            global::System.Int64 __exceptionHandle = default(global::System.Int64);
+            int __result = PInvokeCalls.SparseTexture_Get_Custom_PropTileWidth((self != null ? ((global::UnityEngine.Object)self).m_CachedPtr : global::System.IntPtr.Zero), out __exceptionHandle);
+            if (__exceptionHandle != default(global::System.Int64))
             {
-                global::System.Exception ____result = (global::System.Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(__inArgs_resArray);
-                global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(__inArgs_resArray);
-                throw ____result;
+                global::System.Exception __exception = (global::System.Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(__exceptionHandle);
+                global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(__exceptionHandle);
+                throw __exception;
             }
             return __result;
         }
@@ -592,13 +592,13 @@ namespace UnityEngineProxy
         /// </summary>
         public static int SparseTexture_Get_Custom_PropTileHeight(object self)
         {
-            global::System.Int64 __inArgs_resArray = default(global::System.Int64);
-            int __result = PInvokeCalls.SparseTexture_Get_Custom_PropTileHeight((self != null ? ((global::UnityEngine.Object)self).m_CachedPtr : global::System.IntPtr.Zero), out __inArgs_resArray);
-            if (__inArgs_resArray != default(global::System.Int64))
+            global::System.Int64 __exceptionHandle = default(global::System.Int64);
+            int __result = PInvokeCalls.SparseTexture_Get_Custom_PropTileHeight((self != null ? ((global::UnityEngine.Object)self).m_CachedPtr : global::System.IntPtr.Zero), out __exceptionHandle);
+            if (__exceptionHandle != default(global::System.Int64))
             {
-                global::System.Exception ____result = (global::System.Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(__inArgs_resArray);
-                global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(__inArgs_resArray);
-                throw ____result;
+                global::System.Exception __exception = (global::System.Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(__exceptionHandle);
+                global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(__exceptionHandle);
+                throw __exception;
             }
             return __result;
         }
@@ -609,13 +609,13 @@ namespace UnityEngineProxy
         /// </summary>
         public static int RenderTexture_CUSTOM_Internal_GetWidth(object mono)
         {
-            global::System.Int64 __inArgs_resArray = default(global::System.Int64);
-            int __result = PInvokeCalls.RenderTexture_CUSTOM_Internal_GetWidth((mono != null ? ((global::UnityEngine.Object)mono).m_CachedPtr : global::System.IntPtr.Zero), out __inArgs_resArray);
-            if (__inArgs_resArray != default(global::System.Int64))
+            global::System.Int64 __exceptionHandle = default(global::System.Int64);
+            int __result = PInvokeCalls.RenderTexture_CUSTOM_Internal_GetWidth((mono != null ? ((global::UnityEngine.Object)mono).m_CachedPtr : global::System.IntPtr.Zero), out __exceptionHandle);
+            if (__exceptionHandle != default(global::System.Int64))
             {
-                global::System.Exception ____result = (global::System.Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(__inArgs_resArray);
-                global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(__inArgs_resArray);
-                throw ____result;
+                global::System.Exception __exception = (global::System.Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(__exceptionHandle);
+                global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(__exceptionHandle);
+                throw __exception;
             }
             return __result;
         }
@@ -625,13 +625,13 @@ namespace UnityEngineProxy
         /// </summary>
         public static int RenderTexture_CUSTOM_Internal_GetHeight(object mono)
         {
-            global::System.Int64 __inArgs_resArray = default(global::System.Int64);
-            int __result = PInvokeCalls.RenderTexture_CUSTOM_Internal_GetHeight((mono != null ? ((global::UnityEngine.Object)mono).m_CachedPtr : global::System.IntPtr.Zero), out __inArgs_resArray);
-            if (__inArgs_resArray != default(global::System.Int64))
+            global::System.Int64 __exceptionHandle = default(global::System.Int64);
+            int __result = PInvokeCalls.RenderTexture_CUSTOM_Internal_GetHeight((mono != null ? ((global::UnityEngine.Object)mono).m_CachedPtr : global::System.IntPtr.Zero), out __exceptionHandle);
+            if (__exceptionHandle != default(global::System.Int64))
             {
-                global::System.Exception ____result = (global::System.Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(__inArgs_resArray);
-                global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(__inArgs_resArray);
-                throw ____result;
+                global::System.Exception __exception = (global::System.Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(__exceptionHandle);
+                global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(__exceptionHandle);
+                throw __exception;
             }
             return __result;
         }
@@ -642,13 +642,13 @@ namespace UnityEngineProxy
         /// </summary>
         public static int RenderTexture_Get_Custom_PropDepth(object self)
         {
-            global::System.Int64 __inArgs_resArray = default(global::System.Int64);
-            int __result = PInvokeCalls.RenderTexture_Get_Custom_PropDepth((self != null ? ((global::UnityEngine.Object)self).m_CachedPtr : global::System.IntPtr.Zero), out __inArgs_resArray);
-            if (__inArgs_resArray != default(global::System.Int64))
+            global::System.Int64 __exceptionHandle = default(global::System.Int64);
+            int __result = PInvokeCalls.RenderTexture_Get_Custom_PropDepth((self != null ? ((global::UnityEngine.Object)self).m_CachedPtr : global::System.IntPtr.Zero), out __exceptionHandle);
+            if (__exceptionHandle != default(global::System.Int64))
             {
-                global::System.Exception ____result = (global::System.Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(__inArgs_resArray);
-                global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(__inArgs_resArray);
-                throw ____result;
+                global::System.Exception __exception = (global::System.Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(__exceptionHandle);
+                global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(__exceptionHandle);
+                throw __exception;
             }
             return __result;
         }
@@ -658,13 +658,13 @@ namespace UnityEngineProxy
         /// </summary>
         public static int RenderTexture_Get_Custom_PropFormat(object self)
         {
-            global::System.Int64 __inArgs_resArray = default(global::System.Int64);
-            int __result = PInvokeCalls.RenderTexture_Get_Custom_PropFormat((self != null ? ((global::UnityEngine.Object)self).m_CachedPtr : global::System.IntPtr.Zero), out __inArgs_resArray);
-            if (__inArgs_resArray != default(global::System.Int64))
+            global::System.Int64 __exceptionHandle = default(global::System.Int64);
+            int __result = PInvokeCalls.RenderTexture_Get_Custom_PropFormat((self != null ? ((global::UnityEngine.Object)self).m_CachedPtr : global::System.IntPtr.Zero), out __exceptionHandle);
+            if (__exceptionHandle != default(global::System.Int64))
             {
-                global::System.Exception ____result = (global::System.Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(__inArgs_resArray);
-                global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(__inArgs_resArray);
-                throw ____result;
+                global::System.Exception __exception = (global::System.Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(__exceptionHandle);
+                global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(__exceptionHandle);
+                throw __exception;
             }
             return __result;
         }
@@ -675,13 +675,13 @@ namespace UnityEngineProxy
         /// </summary>
         public static int RenderTexture_CUSTOM_Internal_GetDimension(object rt)
         {
-            global::System.Int64 __inArgs_resArray = default(global::System.Int64);
-            int __result = PInvokeCalls.RenderTexture_CUSTOM_Internal_GetDimension((rt != null ? ((global::UnityEngine.Object)rt).m_CachedPtr : global::System.IntPtr.Zero), out __inArgs_resArray);
-            if (__inArgs_resArray != default(global::System.Int64))
+            global::System.Int64 __exceptionHandle = default(global::System.Int64);
+            int __result = PInvokeCalls.RenderTexture_CUSTOM_Internal_GetDimension((rt != null ? ((global::UnityEngine.Object)rt).m_CachedPtr : global::System.IntPtr.Zero), out __exceptionHandle);
+            if (__exceptionHandle != default(global::System.Int64))
             {
-                global::System.Exception ____result = (global::System.Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(__inArgs_resArray);
-                global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(__inArgs_resArray);
-                throw ____result;
+                global::System.Exception __exception = (global::System.Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(__exceptionHandle);
+                global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(__exceptionHandle);
+                throw __exception;
             }
             return __result;
         }
@@ -691,13 +691,13 @@ namespace UnityEngineProxy
         /// </summary>
         public static int RenderTexture_Get_Custom_PropVolumeDepth(object self)
         {
-            global::System.Int64 __inArgs_resArray = default(global::System.Int64);
-            int __result = PInvokeCalls.RenderTexture_Get_Custom_PropVolumeDepth((self != null ? ((global::UnityEngine.Object)self).m_CachedPtr : global::System.IntPtr.Zero), out __inArgs_resArray);
-            if (__inArgs_resArray != default(global::System.Int64))
+            global::System.Int64 __exceptionHandle = default(global::System.Int64);
+            int __result = PInvokeCalls.RenderTexture_Get_Custom_PropVolumeDepth((self != null ? ((global::UnityEngine.Object)self).m_CachedPtr : global::System.IntPtr.Zero), out __exceptionHandle);
+            if (__exceptionHandle != default(global::System.Int64))
             {
-                global::System.Exception ____result = (global::System.Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(__inArgs_resArray);
-                global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(__inArgs_resArray);
-                throw ____result;
+                global::System.Exception __exception = (global::System.Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(__exceptionHandle);
+                global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(__exceptionHandle);
+                throw __exception;
             }
             return __result;
         }
@@ -707,13 +707,13 @@ namespace UnityEngineProxy
         /// </summary>
         public static int RenderTexture_Get_Custom_PropMemorylessMode(object self)
         {
-            global::System.Int64 __inArgs_resArray = default(global::System.Int64);
-            int __result = PInvokeCalls.RenderTexture_Get_Custom_PropMemorylessMode((self != null ? ((global::UnityEngine.Object)self).m_CachedPtr : global::System.IntPtr.Zero), out __inArgs_resArray);
-            if (__inArgs_resArray != default(global::System.Int64))
+            global::System.Int64 __exceptionHandle = default(global::System.Int64);
+            int __result = PInvokeCalls.RenderTexture_Get_Custom_PropMemorylessMode((self != null ? ((global::UnityEngine.Object)self).m_CachedPtr : global::System.IntPtr.Zero), out __exceptionHandle);
+            if (__exceptionHandle != default(global::System.Int64))
             {
-                global::System.Exception ____result = (global::System.Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(__inArgs_resArray);
-                global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(__inArgs_resArray);
-                throw ____result;
+                global::System.Exception __exception = (global::System.Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(__exceptionHandle);
+                global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(__exceptionHandle);
+                throw __exception;
             }
             return __result;
         }
@@ -723,13 +723,13 @@ namespace UnityEngineProxy
         /// </summary>
         public static int RenderTexture_Get_Custom_PropAntiAliasing(object self)
         {
-            global::System.Int64 __inArgs_resArray = default(global::System.Int64);
-            int __result = PInvokeCalls.RenderTexture_Get_Custom_PropAntiAliasing((self != null ? ((global::UnityEngine.Object)self).m_CachedPtr : global::System.IntPtr.Zero), out __inArgs_resArray);
-            if (__inArgs_resArray != default(global::System.Int64))
+            global::System.Int64 __exceptionHandle = default(global::System.Int64);
+            int __result = PInvokeCalls.RenderTexture_Get_Custom_PropAntiAliasing((self != null ? ((global::UnityEngine.Object)self).m_CachedPtr : global::System.IntPtr.Zero), out __exceptionHandle);
+            if (__exceptionHandle != default(global::System.Int64))
             {
-                global::System.Exception ____result = (global::System.Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(__inArgs_resArray);
-                global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(__inArgs_resArray);
-                throw ____result;
+                global::System.Exception __exception = (global::System.Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(__exceptionHandle);
+                global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(__exceptionHandle);
+                throw __exception;
             }
             return __result;
         }
@@ -739,13 +739,13 @@ namespace UnityEngineProxy
         /// </summary>
         public static int CustomRenderTexture_Get_Custom_PropInitializationSource(object self)
         {
-            global::System.Int64 __inArgs_resArray = default(global::System.Int64);
-            int __result = PInvokeCalls.CustomRenderTexture_Get_Custom_PropInitializationSource((self != null ? ((global::UnityEngine.Object)self).m_CachedPtr : global::System.IntPtr.Zero), out __inArgs_resArray);
-            if (__inArgs_resArray != default(global::System.Int64))
+            global::System.Int64 __exceptionHandle = default(global::System.Int64);
+            int __result = PInvokeCalls.CustomRenderTexture_Get_Custom_PropInitializationSource((self != null ? ((global::UnityEngine.Object)self).m_CachedPtr : global::System.IntPtr.Zero), out __exceptionHandle);
+            if (__exceptionHandle != default(global::System.Int64))
             {
-                global::System.Exception ____result = (global::System.Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(__inArgs_resArray);
-                global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(__inArgs_resArray);
-                throw ____result;
+                global::System.Exception __exception = (global::System.Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(__exceptionHandle);
+                global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(__exceptionHandle);
+                throw __exception;
             }
             return __result;
         }
@@ -755,13 +755,13 @@ namespace UnityEngineProxy
         /// </summary>
         public static int CustomRenderTexture_Get_Custom_PropUpdateMode(object self)
         {
-            global::System.Int64 __inArgs_resArray = default(global::System.Int64);
-            int __result = PInvokeCalls.CustomRenderTexture_Get_Custom_PropUpdateMode((self != null ? ((global::UnityEngine.Object)self).m_CachedPtr : global::System.IntPtr.Zero), out __inArgs_resArray);
-            if (__inArgs_resArray != default(global::System.Int64))
+            global::System.Int64 __exceptionHandle = default(global::System.Int64);
+            int __result = PInvokeCalls.CustomRenderTexture_Get_Custom_PropUpdateMode((self != null ? ((global::UnityEngine.Object)self).m_CachedPtr : global::System.IntPtr.Zero), out __exceptionHandle);
+            if (__exceptionHandle != default(global::System.Int64))
             {
-                global::System.Exception ____result = (global::System.Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(__inArgs_resArray);
-                global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(__inArgs_resArray);
-                throw ____result;
+                global::System.Exception __exception = (global::System.Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(__exceptionHandle);
+                global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(__exceptionHandle);
+                throw __exception;
             }
             return __result;
         }
@@ -771,13 +771,13 @@ namespace UnityEngineProxy
         /// </summary>
         public static int CustomRenderTexture_Get_Custom_PropInitializationMode(object self)
         {
-            global::System.Int64 __inArgs_resArray = default(global::System.Int64);
-            int __result = PInvokeCalls.CustomRenderTexture_Get_Custom_PropInitializationMode((self != null ? ((global::UnityEngine.Object)self).m_CachedPtr : global::System.IntPtr.Zero), out __inArgs_resArray);
-            if (__inArgs_resArray != default(global::System.Int64))
+            global::System.Int64 __exceptionHandle = default(global::System.Int64);
+            int __result = PInvokeCalls.CustomRenderTexture_Get_Custom_PropInitializationMode((self != null ? ((global::UnityEngine.Object)self).m_CachedPtr : global::System.IntPtr.Zero), out __exceptionHandle);
+            if (__exceptionHandle != default(global::System.Int64))
             {
-                global::System.Exception ____result = (global::System.Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(__inArgs_resArray);
-                global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(__inArgs_resArray);
-                throw ____result;
+                global::System.Exception __exception = (global::System.Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(__exceptionHandle);
+                global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(__exceptionHandle);
+                throw __exception;
             }
             return __result;
         }
@@ -787,13 +787,13 @@ namespace UnityEngineProxy
         /// </summary>
         public static int CustomRenderTexture_Get_Custom_PropUpdateZoneSpace(object self)
         {
-            global::System.Int64 __inArgs_resArray = default(global::System.Int64);
-            int __result = PInvokeCalls.CustomRenderTexture_Get_Custom_PropUpdateZoneSpace((self != null ? ((global::UnityEngine.Object)self).m_CachedPtr : global::System.IntPtr.Zero), out __inArgs_resArray);
-            if (__inArgs_resArray != default(global::System.Int64))
+            global::System.Int64 __exceptionHandle = default(global::System.Int64);
+            int __result = PInvokeCalls.CustomRenderTexture_Get_Custom_PropUpdateZoneSpace((self != null ? ((global::UnityEngine.Object)self).m_CachedPtr : global::System.IntPtr.Zero), out __exceptionHandle);
+            if (__exceptionHandle != default(global::System.Int64))
             {
-                global::System.Exception ____result = (global::System.Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(__inArgs_resArray);
-                global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(__inArgs_resArray);
-                throw ____result;
+                global::System.Exception __exception = (global::System.Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(__exceptionHandle);
+                global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(__exceptionHandle);
+                throw __exception;
             }
             return __result;
         }
@@ -803,13 +803,13 @@ namespace UnityEngineProxy
         /// </summary>
         public static int CustomRenderTexture_Get_Custom_PropShaderPass(object self)
         {
-            global::System.Int64 __inArgs_resArray = default(global::System.Int64);
-            int __result = PInvokeCalls.CustomRenderTexture_Get_Custom_PropShaderPass((self != null ? ((global::UnityEngine.Object)self).m_CachedPtr : global::System.IntPtr.Zero), out __inArgs_resArray);
-            if (__inArgs_resArray != default(global::System.Int64))
+            global::System.Int64 __exceptionHandle = default(global::System.Int64);
+            int __result = PInvokeCalls.CustomRenderTexture_Get_Custom_PropShaderPass((self != null ? ((global::UnityEngine.Object)self).m_CachedPtr : global::System.IntPtr.Zero), out __exceptionHandle);
+            if (__exceptionHandle != default(global::System.Int64))
             {
-                global::System.Exception ____result = (global::System.Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(__inArgs_resArray);
-                global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(__inArgs_resArray);
-                throw ____result;
+                global::System.Exception __exception = (global::System.Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(__exceptionHandle);
+                global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(__exceptionHandle);
+                throw __exception;
             }
             return __result;
         }
@@ -819,13 +819,13 @@ namespace UnityEngineProxy
         /// </summary>
         public static int Object_Get_Custom_PropHideFlags(object self)
         {
-            global::System.Int64 __inArgs_resArray = default(global::System.Int64);
-            int __result = PInvokeCalls.Object_Get_Custom_PropHideFlags((self != null ? ((global::UnityEngine.Object)self).m_CachedPtr : global::System.IntPtr.Zero), out __inArgs_resArray);
-            if (__inArgs_resArray != default(global::System.Int64))
+            global::System.Int64 __exceptionHandle = default(global::System.Int64);
+            int __result = PInvokeCalls.Object_Get_Custom_PropHideFlags((self != null ? ((global::UnityEngine.Object)self).m_CachedPtr : global::System.IntPtr.Zero), out __exceptionHandle);
+            if (__exceptionHandle != default(global::System.Int64))
             {
-                global::System.Exception ____result = (global::System.Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(__inArgs_resArray);
-                global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(__inArgs_resArray);
-                throw ____result;
+                global::System.Exception __exception = (global::System.Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(__exceptionHandle);
+                global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(__exceptionHandle);
+                throw __exception;
             }
             return __result;
         }
@@ -835,13 +835,13 @@ namespace UnityEngineProxy
         /// </summary>
         public static int WindZone_Get_Custom_PropMode(object self)
         {
-            global::System.Int64 __inArgs_resArray = default(global::System.Int64);
-            int __result = PInvokeCalls.WindZone_Get_Custom_PropMode((self != null ? ((global::UnityEngine.Object)self).m_CachedPtr : global::System.IntPtr.Zero), out __inArgs_resArray);
-            if (__inArgs_resArray != default(global::System.Int64))
+            global::System.Int64 __exceptionHandle = default(global::System.Int64);
+            int __result = PInvokeCalls.WindZone_Get_Custom_PropMode((self != null ? ((global::UnityEngine.Object)self).m_CachedPtr : global::System.IntPtr.Zero), out __exceptionHandle);
+            if (__exceptionHandle != default(global::System.Int64))
             {
-                global::System.Exception ____result = (global::System.Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(__inArgs_resArray);
-                global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(__inArgs_resArray);
-                throw ____result;
+                global::System.Exception __exception = (global::System.Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(__exceptionHandle);
+                global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(__exceptionHandle);
+                throw __exception;
             }
             return __result;
         }
@@ -852,13 +852,13 @@ namespace UnityEngineProxy
         /// </summary>
         public static int Transform_Get_Custom_PropChildCount(object self)
         {
-            global::System.Int64 __inArgs_resArray = default(global::System.Int64);
-            int __result = PInvokeCalls.Transform_Get_Custom_PropChildCount((self != null ? ((global::UnityEngine.Object)self).m_CachedPtr : global::System.IntPtr.Zero), out __inArgs_resArray);
-            if (__inArgs_resArray != default(global::System.Int64))
+            global::System.Int64 __exceptionHandle = default(global::System.Int64);
+            int __result = PInvokeCalls.Transform_Get_Custom_PropChildCount((self != null ? ((global::UnityEngine.Object)self).m_CachedPtr : global::System.IntPtr.Zero), out __exceptionHandle);
+            if (__exceptionHandle != default(global::System.Int64))
             {
-                global::System.Exception ____result = (global::System.Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(__inArgs_resArray);
-                global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(__inArgs_resArray);
-                throw ____result;
+                global::System.Exception __exception = (global::System.Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(__exceptionHandle);
+                global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(__exceptionHandle);
+                throw __exception;
             }
             return __result;
         }
@@ -868,13 +868,13 @@ namespace UnityEngineProxy
         /// </summary>
         public static int Transform_CUSTOM_GetSiblingIndex(object self)
         {
-            global::System.Int64 __inArgs_resArray = default(global::System.Int64);
-            int __result = PInvokeCalls.Transform_CUSTOM_GetSiblingIndex((self != null ? ((global::UnityEngine.Object)self).m_CachedPtr : global::System.IntPtr.Zero), out __inArgs_resArray);
-            if (__inArgs_resArray != default(global::System.Int64))
+            global::System.Int64 __exceptionHandle = default(global::System.Int64);
+            int __result = PInvokeCalls.Transform_CUSTOM_GetSiblingIndex((self != null ? ((global::UnityEngine.Object)self).m_CachedPtr : global::System.IntPtr.Zero), out __exceptionHandle);
+            if (__exceptionHandle != default(global::System.Int64))
             {
-                global::System.Exception ____result = (global::System.Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(__inArgs_resArray);
-                global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(__inArgs_resArray);
-                throw ____result;
+                global::System.Exception __exception = (global::System.Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(__exceptionHandle);
+                global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(__exceptionHandle);
+                throw __exception;
             }
             return __result;
         }
@@ -885,13 +885,13 @@ namespace UnityEngineProxy
         /// </summary>
         public static int Transform_CUSTOM_GetChildCount(object self)
         {
-            global::System.Int64 __inArgs_resArray = default(global::System.Int64);
-            int __result = PInvokeCalls.Transform_CUSTOM_GetChildCount((self != null ? ((global::UnityEngine.Object)self).m_CachedPtr : global::System.IntPtr.Zero), out __inArgs_resArray);
-            if (__inArgs_resArray != default(global::System.Int64))
+            global::System.Int64 __exceptionHandle = default(global::System.Int64);
+            int __result = PInvokeCalls.Transform_CUSTOM_GetChildCount((self != null ? ((global::UnityEngine.Object)self).m_CachedPtr : global::System.IntPtr.Zero), out __exceptionHandle);
+            if (__exceptionHandle != default(global::System.Int64))
             {
-                global::System.Exception ____result = (global::System.Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(__inArgs_resArray);
-                global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(__inArgs_resArray);
-                throw ____result;
+                global::System.Exception __exception = (global::System.Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(__exceptionHandle);
+                global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(__exceptionHandle);
+                throw __exception;
             }
             return __result;
         }
@@ -901,13 +901,13 @@ namespace UnityEngineProxy
         /// </summary>
         public static int Transform_Get_Custom_PropHierarchyCapacity(object self)
         {
-            global::System.Int64 __inArgs_resArray = default(global::System.Int64);
-            int __result = PInvokeCalls.Transform_Get_Custom_PropHierarchyCapacity((self != null ? ((global::UnityEngine.Object)self).m_CachedPtr : global::System.IntPtr.Zero), out __inArgs_resArray);
-            if (__inArgs_resArray != default(global::System.Int64))
+            global::System.Int64 __exceptionHandle = default(global::System.Int64);
+            int __result = PInvokeCalls.Transform_Get_Custom_PropHierarchyCapacity((self != null ? ((global::UnityEngine.Object)self).m_CachedPtr : global::System.IntPtr.Zero), out __exceptionHandle);
+            if (__exceptionHandle != default(global::System.Int64))
             {
-                global::System.Exception ____result = (global::System.Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(__inArgs_resArray);
-                global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(__inArgs_resArray);
-                throw ____result;
+                global::System.Exception __exception = (global::System.Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(__exceptionHandle);
+                global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(__exceptionHandle);
+                throw __exception;
             }
             return __result;
         }
@@ -918,13 +918,13 @@ namespace UnityEngineProxy
         /// </summary>
         public static int Transform_Get_Custom_PropHierarchyCount(object self)
         {
-            global::System.Int64 __inArgs_resArray = default(global::System.Int64);
-            int __result = PInvokeCalls.Transform_Get_Custom_PropHierarchyCount((self != null ? ((global::UnityEngine.Object)self).m_CachedPtr : global::System.IntPtr.Zero), out __inArgs_resArray);
-            if (__inArgs_resArray != default(global::System.Int64))
+            global::System.Int64 __exceptionHandle = default(global::System.Int64);
+            int __result = PInvokeCalls.Transform_Get_Custom_PropHierarchyCount((self != null ? ((global::UnityEngine.Object)self).m_CachedPtr : global::System.IntPtr.Zero), out __exceptionHandle);
+            if (__exceptionHandle != default(global::System.Int64))
             {
-                global::System.Exception ____result = (global::System.Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(__inArgs_resArray);
-                global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(__inArgs_resArray);
-                throw ____result;
+                global::System.Exception __exception = (global::System.Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(__exceptionHandle);
+                global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(__exceptionHandle);
+                throw __exception;
             }
             return __result;
         }
@@ -935,13 +935,13 @@ namespace UnityEngineProxy
         /// </summary>
         public static int RectTransform_Get_Custom_PropDrivenProperties(object self)
         {
-            global::System.Int64 __inArgs_resArray = default(global::System.Int64);
-            int __result = PInvokeCalls.RectTransform_Get_Custom_PropDrivenProperties((self != null ? ((global::UnityEngine.Object)self).m_CachedPtr : global::System.IntPtr.Zero), out __inArgs_resArray);
-            if (__inArgs_resArray != default(global::System.Int64))
+            global::System.Int64 __exceptionHandle = default(global::System.Int64);
+            int __result = PInvokeCalls.RectTransform_Get_Custom_PropDrivenProperties((self != null ? ((global::UnityEngine.Object)self).m_CachedPtr : global::System.IntPtr.Zero), out __exceptionHandle);
+            if (__exceptionHandle != default(global::System.Int64))
             {
-                global::System.Exception ____result = (global::System.Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(__inArgs_resArray);
-                global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(__inArgs_resArray);
-                throw ____result;
+                global::System.Exception __exception = (global::System.Exception)global::WinRTBridge.GCHandledObjects.GCHandleToObject(__exceptionHandle);
+                global::WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(__exceptionHandle);
+                throw __exception;
             }
             return __result;
         }

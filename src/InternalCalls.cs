@@ -25,21 +25,21 @@ namespace UnityEngineProxy
             // Zero is the "no error" value. It is set before the call so that the check below
             // reads zero unless the native side writes something else. Every wrapper in this class
             // follows the same pattern: call, check for nonzero, convert, free, throw.
-            Int64 returnValue = 0;
-            InternalCalls.PInvokeCalls.GIDebugVisualisation_CUSTOM_ResetRuntimeInputTextures (out returnValue);
+            Int64 exceptionHandle = 0;
+            InternalCalls.PInvokeCalls.GIDebugVisualisation_CUSTOM_ResetRuntimeInputTextures (out exceptionHandle);
             // Only a nonzero value is treated as an error. A zero value passes silently, and the
             // wrapper returns as if the call worked.
-            if (returnValue != 0)
+            if (exceptionHandle != 0)
             {
-                // The native call reports failure by putting a nonzero handle in returnValue, and
+                // The native call reports failure by putting a nonzero handle in exceptionHandle, and
                 // that handle resolves to the managed exception to rethrow. The object must be
                 // read out before the handle is released on the next line. Reversing the two lines
                 // would look up a handle that has already been freed.
-                Exception ex = (Exception)GCHandledObjects.GCHandleToObject (returnValue);
+                Exception ex = (Exception)GCHandledObjects.GCHandleToObject (exceptionHandle);
                 // The handle is freed before the throw because nothing runs after "throw ex". If
                 // this line came after the throw, every reported error would leave one retained
                 // object behind.
-                GCHandledObjects.FreeRetainedGCHandledObject (returnValue);
+                GCHandledObjects.FreeRetainedGCHandledObject (exceptionHandle);
                 // Rethrowing the exception object keeps its type and message, so callers can catch
                 // the same exception types they would catch for a managed failure.
                 throw ex;
@@ -47,34 +47,34 @@ namespace UnityEngineProxy
         }
         public static void GIDebugVisualisation_CUSTOM_PlayCycleMode ()
         {
-            Int64 returnValue = 0;
-            InternalCalls.PInvokeCalls.GIDebugVisualisation_CUSTOM_PlayCycleMode (out returnValue);
-            if (returnValue != 0)
+            Int64 exceptionHandle = 0;
+            InternalCalls.PInvokeCalls.GIDebugVisualisation_CUSTOM_PlayCycleMode (out exceptionHandle);
+            if (exceptionHandle != 0)
             {
-                Exception ex = (Exception)GCHandledObjects.GCHandleToObject (returnValue);
-                GCHandledObjects.FreeRetainedGCHandledObject (returnValue);
+                Exception ex = (Exception)GCHandledObjects.GCHandleToObject (exceptionHandle);
+                GCHandledObjects.FreeRetainedGCHandledObject (exceptionHandle);
                 throw ex;
             }
         }
         public static void GIDebugVisualisation_CUSTOM_PauseCycleMode ()
         {
-            Int64 returnValue = 0;
-            InternalCalls.PInvokeCalls.GIDebugVisualisation_CUSTOM_PauseCycleMode (out returnValue);
-            if (returnValue != 0)
+            Int64 exceptionHandle = 0;
+            InternalCalls.PInvokeCalls.GIDebugVisualisation_CUSTOM_PauseCycleMode (out exceptionHandle);
+            if (exceptionHandle != 0)
             {
-                Exception ex = (Exception)GCHandledObjects.GCHandleToObject (returnValue);
-                GCHandledObjects.FreeRetainedGCHandledObject (returnValue);
+                Exception ex = (Exception)GCHandledObjects.GCHandleToObject (exceptionHandle);
+                GCHandledObjects.FreeRetainedGCHandledObject (exceptionHandle);
                 throw ex;
             }
         }
         public static void GIDebugVisualisation_CUSTOM_StopCycleMode ()
         {
-            Int64 returnValue = 0;
-            InternalCalls.PInvokeCalls.GIDebugVisualisation_CUSTOM_StopCycleMode (out returnValue);
-            if (returnValue != 0)
+            Int64 exceptionHandle = 0;
+            InternalCalls.PInvokeCalls.GIDebugVisualisation_CUSTOM_StopCycleMode (out exceptionHandle);
+            if (exceptionHandle != 0)
             {
-                Exception ex = (Exception)GCHandledObjects.GCHandleToObject (returnValue);
-                GCHandledObjects.FreeRetainedGCHandledObject (returnValue);
+                Exception ex = (Exception)GCHandledObjects.GCHandleToObject (exceptionHandle);
+                GCHandledObjects.FreeRetainedGCHandledObject (exceptionHandle);
                 throw ex;
             }
         }
@@ -84,12 +84,12 @@ namespace UnityEngineProxy
         /// </summary>
         public static void AndroidJNI_CUSTOM_ExceptionDescribe ()
         {
-            Int64 returnValue = 0;
-            InternalCalls.PInvokeCalls.AndroidJNI_CUSTOM_ExceptionDescribe (out returnValue);
-            if (returnValue != 0)
+            Int64 exceptionHandle = 0;
+            InternalCalls.PInvokeCalls.AndroidJNI_CUSTOM_ExceptionDescribe (out exceptionHandle);
+            if (exceptionHandle != 0)
             {
-                Exception ex = (Exception)GCHandledObjects.GCHandleToObject (returnValue);
-                GCHandledObjects.FreeRetainedGCHandledObject (returnValue);
+                Exception ex = (Exception)GCHandledObjects.GCHandleToObject (exceptionHandle);
+                GCHandledObjects.FreeRetainedGCHandledObject (exceptionHandle);
                 throw ex;
             }
         }
@@ -99,12 +99,12 @@ namespace UnityEngineProxy
         /// </summary>
         public static void AndroidJNI_CUSTOM_ExceptionClear ()
         {
-            Int64 returnValue = 0;
-            InternalCalls.PInvokeCalls.AndroidJNI_CUSTOM_ExceptionClear (out returnValue);
-            if (returnValue != 0)
+            Int64 exceptionHandle = 0;
+            InternalCalls.PInvokeCalls.AndroidJNI_CUSTOM_ExceptionClear (out exceptionHandle);
+            if (exceptionHandle != 0)
             {
-                Exception ex = (Exception)GCHandledObjects.GCHandleToObject (returnValue);
-                GCHandledObjects.FreeRetainedGCHandledObject (returnValue);
+                Exception ex = (Exception)GCHandledObjects.GCHandleToObject (exceptionHandle);
+                GCHandledObjects.FreeRetainedGCHandledObject (exceptionHandle);
                 throw ex;
             }
         }
@@ -114,33 +114,33 @@ namespace UnityEngineProxy
         /// </summary>
         public static bool GIDebugVisualisation_Get_Custom_PropCycleMode ()
         {
-            Int64 returnValue = 0;
+            Int64 exceptionHandle = 0;
             // The native result is stored first and returned only after the error check. If a
             // nonzero handle comes back, retVal is discarded and the method throws rather than
             // returning false. A false result therefore always means the native side reported
             // false, never that it failed.
-            Boolean retVal = InternalCalls.PInvokeCalls.GIDebugVisualisation_Get_Custom_PropCycleMode (out returnValue);
+            Boolean retVal = InternalCalls.PInvokeCalls.GIDebugVisualisation_Get_Custom_PropCycleMode (out exceptionHandle);
             // This check runs the same way as in the void wrappers. The getter throws before
             // returning whenever the handle is nonzero.
-            if (returnValue != 0)
+            if (exceptionHandle != 0)
             {
                 // The same ordering applies here: convert the handle, then free it, then throw.
-                Exception ex = (Exception)GCHandledObjects.GCHandleToObject (returnValue);
-                GCHandledObjects.FreeRetainedGCHandledObject (returnValue);
+                Exception ex = (Exception)GCHandledObjects.GCHandleToObject (exceptionHandle);
+                GCHandledObjects.FreeRetainedGCHandledObject (exceptionHandle);
                 throw ex;
             }
-            // This line is reached only when returnValue stayed zero, so retVal holds the value
+            // This line is reached only when exceptionHandle stayed zero, so retVal holds the value
             // the native call reported.
             return retVal;
         }
         public static bool GIDebugVisualisation_Get_Custom_PropPauseCycleMode ()
         {
-            Int64 returnValue = 0;
-            Boolean retVal = InternalCalls.PInvokeCalls.GIDebugVisualisation_Get_Custom_PropPauseCycleMode (out returnValue);
-            if (returnValue != 0)
+            Int64 exceptionHandle = 0;
+            Boolean retVal = InternalCalls.PInvokeCalls.GIDebugVisualisation_Get_Custom_PropPauseCycleMode (out exceptionHandle);
+            if (exceptionHandle != 0)
             {
-                Exception ex = (Exception)GCHandledObjects.GCHandleToObject (returnValue);
-                GCHandledObjects.FreeRetainedGCHandledObject (returnValue);
+                Exception ex = (Exception)GCHandledObjects.GCHandleToObject (exceptionHandle);
+                GCHandledObjects.FreeRetainedGCHandledObject (exceptionHandle);
                 throw ex;
             }
             return retVal;
@@ -150,12 +150,12 @@ namespace UnityEngineProxy
         /// </summary>
         public static bool AndroidJNIHelper_Get_Custom_PropDebug ()
         {
-            Int64 returnValue = 0;
-            Boolean retVal = InternalCalls.PInvokeCalls.AndroidJNIHelper_Get_Custom_PropDebug (out returnValue);
-            if (returnValue != 0)
+            Int64 exceptionHandle = 0;
+            Boolean retVal = InternalCalls.PInvokeCalls.AndroidJNIHelper_Get_Custom_PropDebug (out exceptionHandle);
+            if (exceptionHandle != 0)
             {
-                Exception ex = (Exception)GCHandledObjects.GCHandleToObject (returnValue);
-                GCHandledObjects.FreeRetainedGCHandledObject (returnValue);
+                Exception ex = (Exception)GCHandledObjects.GCHandleToObject (exceptionHandle);
+                GCHandledObjects.FreeRetainedGCHandledObject (exceptionHandle);
                 throw ex;
             }
             return retVal;
@@ -167,12 +167,12 @@ namespace UnityEngineProxy
         /// </summary>
         public static void Application_CUSTOM_Quit ()
         {
-            Int64 returnValue = 0;
-            InternalCalls.PInvokeCalls.Application_CUSTOM_Quit (out returnValue);
-            if (returnValue != 0)
+            Int64 exceptionHandle = 0;
+            InternalCalls.PInvokeCalls.Application_CUSTOM_Quit (out exceptionHandle);
+            if (exceptionHandle != 0)
             {
-                Exception ex = (Exception)GCHandledObjects.GCHandleToObject (returnValue);
-                GCHandledObjects.FreeRetainedGCHandledObject (returnValue);
+                Exception ex = (Exception)GCHandledObjects.GCHandleToObject (exceptionHandle);
+                GCHandledObjects.FreeRetainedGCHandledObject (exceptionHandle);
                 throw ex;
             }
         }
@@ -182,23 +182,23 @@ namespace UnityEngineProxy
         /// </summary>
         public static void Application_CUSTOM_CancelQuit ()
         {
-            Int64 returnValue = 0;
-            InternalCalls.PInvokeCalls.Application_CUSTOM_CancelQuit (out returnValue);
-            if (returnValue != 0)
+            Int64 exceptionHandle = 0;
+            InternalCalls.PInvokeCalls.Application_CUSTOM_CancelQuit (out exceptionHandle);
+            if (exceptionHandle != 0)
             {
-                Exception ex = (Exception)GCHandledObjects.GCHandleToObject (returnValue);
-                GCHandledObjects.FreeRetainedGCHandledObject (returnValue);
+                Exception ex = (Exception)GCHandledObjects.GCHandleToObject (exceptionHandle);
+                GCHandledObjects.FreeRetainedGCHandledObject (exceptionHandle);
                 throw ex;
             }
         }
         public static void Application_CUSTOM_Unload ()
         {
-            Int64 returnValue = 0;
-            InternalCalls.PInvokeCalls.Application_CUSTOM_Unload (out returnValue);
-            if (returnValue != 0)
+            Int64 exceptionHandle = 0;
+            InternalCalls.PInvokeCalls.Application_CUSTOM_Unload (out exceptionHandle);
+            if (exceptionHandle != 0)
             {
-                Exception ex = (Exception)GCHandledObjects.GCHandleToObject (returnValue);
-                GCHandledObjects.FreeRetainedGCHandledObject (returnValue);
+                Exception ex = (Exception)GCHandledObjects.GCHandleToObject (exceptionHandle);
+                GCHandledObjects.FreeRetainedGCHandledObject (exceptionHandle);
                 throw ex;
             }
         }
@@ -208,75 +208,75 @@ namespace UnityEngineProxy
         /// </summary>
         public static bool Application_Get_Custom_PropIsLoadingLevel ()
         {
-            Int64 returnValue = 0;
-            Boolean retVal = InternalCalls.PInvokeCalls.Application_Get_Custom_PropIsLoadingLevel (out returnValue);
-            if (returnValue != 0)
+            Int64 exceptionHandle = 0;
+            Boolean retVal = InternalCalls.PInvokeCalls.Application_Get_Custom_PropIsLoadingLevel (out exceptionHandle);
+            if (exceptionHandle != 0)
             {
-                Exception ex = (Exception)GCHandledObjects.GCHandleToObject (returnValue);
-                GCHandledObjects.FreeRetainedGCHandledObject (returnValue);
+                Exception ex = (Exception)GCHandledObjects.GCHandleToObject (exceptionHandle);
+                GCHandledObjects.FreeRetainedGCHandledObject (exceptionHandle);
                 throw ex;
             }
             return retVal;
         }
         /// <summary>
-        /// This is the same getter pattern. The retVal is ignored whenever returnValue is nonzero.
+        /// This is the same getter pattern. The retVal is ignored whenever exceptionHandle is nonzero.
         /// </summary>
         public static bool Application_Get_Custom_PropIsPlaying ()
         {
-            Int64 returnValue = 0;
-            Boolean retVal = InternalCalls.PInvokeCalls.Application_Get_Custom_PropIsPlaying (out returnValue);
-            if (returnValue != 0)
+            Int64 exceptionHandle = 0;
+            Boolean retVal = InternalCalls.PInvokeCalls.Application_Get_Custom_PropIsPlaying (out exceptionHandle);
+            if (exceptionHandle != 0)
             {
-                Exception ex = (Exception)GCHandledObjects.GCHandleToObject (returnValue);
-                GCHandledObjects.FreeRetainedGCHandledObject (returnValue);
+                Exception ex = (Exception)GCHandledObjects.GCHandleToObject (exceptionHandle);
+                GCHandledObjects.FreeRetainedGCHandledObject (exceptionHandle);
                 throw ex;
             }
             return retVal;
         }
         public static bool Application_Get_Custom_PropIsFocused ()
         {
-            Int64 returnValue = 0;
-            Boolean retVal = InternalCalls.PInvokeCalls.Application_Get_Custom_PropIsFocused (out returnValue);
-            if (returnValue != 0)
+            Int64 exceptionHandle = 0;
+            Boolean retVal = InternalCalls.PInvokeCalls.Application_Get_Custom_PropIsFocused (out exceptionHandle);
+            if (exceptionHandle != 0)
             {
-                Exception ex = (Exception)GCHandledObjects.GCHandleToObject (returnValue);
-                GCHandledObjects.FreeRetainedGCHandledObject (returnValue);
+                Exception ex = (Exception)GCHandledObjects.GCHandleToObject (exceptionHandle);
+                GCHandledObjects.FreeRetainedGCHandledObject (exceptionHandle);
                 throw ex;
             }
             return retVal;
         }
         public static bool Application_Get_Custom_PropIsEditor ()
         {
-            Int64 returnValue = 0;
-            Boolean retVal = InternalCalls.PInvokeCalls.Application_Get_Custom_PropIsEditor (out returnValue);
-            if (returnValue != 0)
+            Int64 exceptionHandle = 0;
+            Boolean retVal = InternalCalls.PInvokeCalls.Application_Get_Custom_PropIsEditor (out exceptionHandle);
+            if (exceptionHandle != 0)
             {
-                Exception ex = (Exception)GCHandledObjects.GCHandleToObject (returnValue);
-                GCHandledObjects.FreeRetainedGCHandledObject (returnValue);
+                Exception ex = (Exception)GCHandledObjects.GCHandleToObject (exceptionHandle);
+                GCHandledObjects.FreeRetainedGCHandledObject (exceptionHandle);
                 throw ex;
             }
             return retVal;
         }
         public static bool Application_Get_Custom_PropIsWebPlayer ()
         {
-            Int64 returnValue = 0;
-            Boolean retVal = InternalCalls.PInvokeCalls.Application_Get_Custom_PropIsWebPlayer (out returnValue);
-            if (returnValue != 0)
+            Int64 exceptionHandle = 0;
+            Boolean retVal = InternalCalls.PInvokeCalls.Application_Get_Custom_PropIsWebPlayer (out exceptionHandle);
+            if (exceptionHandle != 0)
             {
-                Exception ex = (Exception)GCHandledObjects.GCHandleToObject (returnValue);
-                GCHandledObjects.FreeRetainedGCHandledObject (returnValue);
+                Exception ex = (Exception)GCHandledObjects.GCHandleToObject (exceptionHandle);
+                GCHandledObjects.FreeRetainedGCHandledObject (exceptionHandle);
                 throw ex;
             }
             return retVal;
         }
         public static bool Application_Get_Custom_PropRunInBackground ()
         {
-            Int64 returnValue = 0;
-            Boolean retVal = InternalCalls.PInvokeCalls.Application_Get_Custom_PropRunInBackground (out returnValue);
-            if (returnValue != 0)
+            Int64 exceptionHandle = 0;
+            Boolean retVal = InternalCalls.PInvokeCalls.Application_Get_Custom_PropRunInBackground (out exceptionHandle);
+            if (exceptionHandle != 0)
             {
-                Exception ex = (Exception)GCHandledObjects.GCHandleToObject (returnValue);
-                GCHandledObjects.FreeRetainedGCHandledObject (returnValue);
+                Exception ex = (Exception)GCHandledObjects.GCHandleToObject (exceptionHandle);
+                GCHandledObjects.FreeRetainedGCHandledObject (exceptionHandle);
                 throw ex;
             }
             return retVal;
@@ -288,45 +288,45 @@ namespace UnityEngineProxy
         /// </summary>
         public static void Debug_CUSTOM_Break ()
         {
-            Int64 returnValue = 0;
-            InternalCalls.PInvokeCalls.Debug_CUSTOM_Break (out returnValue);
-            if (returnValue != 0)
+            Int64 exceptionHandle = 0;
+            InternalCalls.PInvokeCalls.Debug_CUSTOM_Break (out exceptionHandle);
+            if (exceptionHandle != 0)
             {
-                Exception ex = (Exception)GCHandledObjects.GCHandleToObject (returnValue);
-                GCHandledObjects.FreeRetainedGCHandledObject (returnValue);
+                Exception ex = (Exception)GCHandledObjects.GCHandleToObject (exceptionHandle);
+                GCHandledObjects.FreeRetainedGCHandledObject (exceptionHandle);
                 throw ex;
             }
         }
         public static void Debug_CUSTOM_DebugBreak ()
         {
-            Int64 returnValue = 0;
-            InternalCalls.PInvokeCalls.Debug_CUSTOM_DebugBreak (out returnValue);
-            if (returnValue != 0)
+            Int64 exceptionHandle = 0;
+            InternalCalls.PInvokeCalls.Debug_CUSTOM_DebugBreak (out exceptionHandle);
+            if (exceptionHandle != 0)
             {
-                Exception ex = (Exception)GCHandledObjects.GCHandleToObject (returnValue);
-                GCHandledObjects.FreeRetainedGCHandledObject (returnValue);
+                Exception ex = (Exception)GCHandledObjects.GCHandleToObject (exceptionHandle);
+                GCHandledObjects.FreeRetainedGCHandledObject (exceptionHandle);
                 throw ex;
             }
         }
         public static void Debug_CUSTOM_ClearDeveloperConsole ()
         {
-            Int64 returnValue = 0;
-            InternalCalls.PInvokeCalls.Debug_CUSTOM_ClearDeveloperConsole (out returnValue);
-            if (returnValue != 0)
+            Int64 exceptionHandle = 0;
+            InternalCalls.PInvokeCalls.Debug_CUSTOM_ClearDeveloperConsole (out exceptionHandle);
+            if (exceptionHandle != 0)
             {
-                Exception ex = (Exception)GCHandledObjects.GCHandleToObject (returnValue);
-                GCHandledObjects.FreeRetainedGCHandledObject (returnValue);
+                Exception ex = (Exception)GCHandledObjects.GCHandleToObject (exceptionHandle);
+                GCHandledObjects.FreeRetainedGCHandledObject (exceptionHandle);
                 throw ex;
             }
         }
         public static void Debug_CUSTOM_OpenConsoleFile ()
         {
-            Int64 returnValue = 0;
-            InternalCalls.PInvokeCalls.Debug_CUSTOM_OpenConsoleFile (out returnValue);
-            if (returnValue != 0)
+            Int64 exceptionHandle = 0;
+            InternalCalls.PInvokeCalls.Debug_CUSTOM_OpenConsoleFile (out exceptionHandle);
+            if (exceptionHandle != 0)
             {
-                Exception ex = (Exception)GCHandledObjects.GCHandleToObject (returnValue);
-                GCHandledObjects.FreeRetainedGCHandledObject (returnValue);
+                Exception ex = (Exception)GCHandledObjects.GCHandleToObject (exceptionHandle);
+                GCHandledObjects.FreeRetainedGCHandledObject (exceptionHandle);
                 throw ex;
             }
         }
@@ -337,12 +337,12 @@ namespace UnityEngineProxy
         /// </summary>
         public static void RenderSettings_CUSTOM_Reset ()
         {
-            Int64 returnValue = 0;
-            InternalCalls.PInvokeCalls.RenderSettings_CUSTOM_Reset (out returnValue);
-            if (returnValue != 0)
+            Int64 exceptionHandle = 0;
+            InternalCalls.PInvokeCalls.RenderSettings_CUSTOM_Reset (out exceptionHandle);
+            if (exceptionHandle != 0)
             {
-                Exception ex = (Exception)GCHandledObjects.GCHandleToObject (returnValue);
-                GCHandledObjects.FreeRetainedGCHandledObject (returnValue);
+                Exception ex = (Exception)GCHandledObjects.GCHandleToObject (exceptionHandle);
+                GCHandledObjects.FreeRetainedGCHandledObject (exceptionHandle);
                 throw ex;
             }
         }
@@ -352,34 +352,34 @@ namespace UnityEngineProxy
         /// </summary>
         public static void Graphics_CUSTOM_Internal_SetNullRT ()
         {
-            Int64 returnValue = 0;
-            InternalCalls.PInvokeCalls.Graphics_CUSTOM_Internal_SetNullRT (out returnValue);
-            if (returnValue != 0)
+            Int64 exceptionHandle = 0;
+            InternalCalls.PInvokeCalls.Graphics_CUSTOM_Internal_SetNullRT (out exceptionHandle);
+            if (exceptionHandle != 0)
             {
-                Exception ex = (Exception)GCHandledObjects.GCHandleToObject (returnValue);
-                GCHandledObjects.FreeRetainedGCHandledObject (returnValue);
+                Exception ex = (Exception)GCHandledObjects.GCHandleToObject (exceptionHandle);
+                GCHandledObjects.FreeRetainedGCHandledObject (exceptionHandle);
                 throw ex;
             }
         }
         public static void Graphics_CUSTOM_ClearRandomWriteTargets ()
         {
-            Int64 returnValue = 0;
-            InternalCalls.PInvokeCalls.Graphics_CUSTOM_ClearRandomWriteTargets (out returnValue);
-            if (returnValue != 0)
+            Int64 exceptionHandle = 0;
+            InternalCalls.PInvokeCalls.Graphics_CUSTOM_ClearRandomWriteTargets (out exceptionHandle);
+            if (exceptionHandle != 0)
             {
-                Exception ex = (Exception)GCHandledObjects.GCHandleToObject (returnValue);
-                GCHandledObjects.FreeRetainedGCHandledObject (returnValue);
+                Exception ex = (Exception)GCHandledObjects.GCHandleToObject (exceptionHandle);
+                GCHandledObjects.FreeRetainedGCHandledObject (exceptionHandle);
                 throw ex;
             }
         }
         public static void LightmapSettings_CUSTOM_Reset ()
         {
-            Int64 returnValue = 0;
-            InternalCalls.PInvokeCalls.LightmapSettings_CUSTOM_Reset (out returnValue);
-            if (returnValue != 0)
+            Int64 exceptionHandle = 0;
+            InternalCalls.PInvokeCalls.LightmapSettings_CUSTOM_Reset (out exceptionHandle);
+            if (exceptionHandle != 0)
             {
-                Exception ex = (Exception)GCHandledObjects.GCHandleToObject (returnValue);
-                GCHandledObjects.FreeRetainedGCHandledObject (returnValue);
+                Exception ex = (Exception)GCHandledObjects.GCHandleToObject (exceptionHandle);
+                GCHandledObjects.FreeRetainedGCHandledObject (exceptionHandle);
                 throw ex;
             }
         }
@@ -389,12 +389,12 @@ namespace UnityEngineProxy
         /// </summary>
         public static void GL_CUSTOM_End ()
         {
-            Int64 returnValue = 0;
-            InternalCalls.PInvokeCalls.GL_CUSTOM_End (out returnValue);
-            if (returnValue != 0)
+            Int64 exceptionHandle = 0;
+            InternalCalls.PInvokeCalls.GL_CUSTOM_End (out exceptionHandle);
+            if (exceptionHandle != 0)
             {
-                Exception ex = (Exception)GCHandledObjects.GCHandleToObject (returnValue);
-                GCHandledObjects.FreeRetainedGCHandledObject (returnValue);
+                Exception ex = (Exception)GCHandledObjects.GCHandleToObject (exceptionHandle);
+                GCHandledObjects.FreeRetainedGCHandledObject (exceptionHandle);
                 throw ex;
             }
         }
@@ -404,12 +404,12 @@ namespace UnityEngineProxy
         /// </summary>
         public static void GL_CUSTOM_PushMatrix ()
         {
-            Int64 returnValue = 0;
-            InternalCalls.PInvokeCalls.GL_CUSTOM_PushMatrix (out returnValue);
-            if (returnValue != 0)
+            Int64 exceptionHandle = 0;
+            InternalCalls.PInvokeCalls.GL_CUSTOM_PushMatrix (out exceptionHandle);
+            if (exceptionHandle != 0)
             {
-                Exception ex = (Exception)GCHandledObjects.GCHandleToObject (returnValue);
-                GCHandledObjects.FreeRetainedGCHandledObject (returnValue);
+                Exception ex = (Exception)GCHandledObjects.GCHandleToObject (exceptionHandle);
+                GCHandledObjects.FreeRetainedGCHandledObject (exceptionHandle);
                 throw ex;
             }
         }
@@ -419,78 +419,78 @@ namespace UnityEngineProxy
         /// </summary>
         public static void GL_CUSTOM_PopMatrix ()
         {
-            Int64 returnValue = 0;
-            InternalCalls.PInvokeCalls.GL_CUSTOM_PopMatrix (out returnValue);
-            if (returnValue != 0)
+            Int64 exceptionHandle = 0;
+            InternalCalls.PInvokeCalls.GL_CUSTOM_PopMatrix (out exceptionHandle);
+            if (exceptionHandle != 0)
             {
-                Exception ex = (Exception)GCHandledObjects.GCHandleToObject (returnValue);
-                GCHandledObjects.FreeRetainedGCHandledObject (returnValue);
+                Exception ex = (Exception)GCHandledObjects.GCHandleToObject (exceptionHandle);
+                GCHandledObjects.FreeRetainedGCHandledObject (exceptionHandle);
                 throw ex;
             }
         }
         public static void GL_CUSTOM_LoadIdentity ()
         {
-            Int64 returnValue = 0;
-            InternalCalls.PInvokeCalls.GL_CUSTOM_LoadIdentity (out returnValue);
-            if (returnValue != 0)
+            Int64 exceptionHandle = 0;
+            InternalCalls.PInvokeCalls.GL_CUSTOM_LoadIdentity (out exceptionHandle);
+            if (exceptionHandle != 0)
             {
-                Exception ex = (Exception)GCHandledObjects.GCHandleToObject (returnValue);
-                GCHandledObjects.FreeRetainedGCHandledObject (returnValue);
+                Exception ex = (Exception)GCHandledObjects.GCHandleToObject (exceptionHandle);
+                GCHandledObjects.FreeRetainedGCHandledObject (exceptionHandle);
                 throw ex;
             }
         }
         public static void GL_CUSTOM_LoadOrtho ()
         {
-            Int64 returnValue = 0;
-            InternalCalls.PInvokeCalls.GL_CUSTOM_LoadOrtho (out returnValue);
-            if (returnValue != 0)
+            Int64 exceptionHandle = 0;
+            InternalCalls.PInvokeCalls.GL_CUSTOM_LoadOrtho (out exceptionHandle);
+            if (exceptionHandle != 0)
             {
-                Exception ex = (Exception)GCHandledObjects.GCHandleToObject (returnValue);
-                GCHandledObjects.FreeRetainedGCHandledObject (returnValue);
+                Exception ex = (Exception)GCHandledObjects.GCHandleToObject (exceptionHandle);
+                GCHandledObjects.FreeRetainedGCHandledObject (exceptionHandle);
                 throw ex;
             }
         }
         public static void GL_CUSTOM_LoadPixelMatrix ()
         {
-            Int64 returnValue = 0;
-            InternalCalls.PInvokeCalls.GL_CUSTOM_LoadPixelMatrix (out returnValue);
-            if (returnValue != 0)
+            Int64 exceptionHandle = 0;
+            InternalCalls.PInvokeCalls.GL_CUSTOM_LoadPixelMatrix (out exceptionHandle);
+            if (exceptionHandle != 0)
             {
-                Exception ex = (Exception)GCHandledObjects.GCHandleToObject (returnValue);
-                GCHandledObjects.FreeRetainedGCHandledObject (returnValue);
+                Exception ex = (Exception)GCHandledObjects.GCHandleToObject (exceptionHandle);
+                GCHandledObjects.FreeRetainedGCHandledObject (exceptionHandle);
                 throw ex;
             }
         }
         public static void GL_CUSTOM_Flush ()
         {
-            Int64 returnValue = 0;
-            InternalCalls.PInvokeCalls.GL_CUSTOM_Flush (out returnValue);
-            if (returnValue != 0)
+            Int64 exceptionHandle = 0;
+            InternalCalls.PInvokeCalls.GL_CUSTOM_Flush (out exceptionHandle);
+            if (exceptionHandle != 0)
             {
-                Exception ex = (Exception)GCHandledObjects.GCHandleToObject (returnValue);
-                GCHandledObjects.FreeRetainedGCHandledObject (returnValue);
+                Exception ex = (Exception)GCHandledObjects.GCHandleToObject (exceptionHandle);
+                GCHandledObjects.FreeRetainedGCHandledObject (exceptionHandle);
                 throw ex;
             }
         }
         public static void GL_CUSTOM_InvalidateState ()
         {
-            Int64 returnValue = 0;
-            InternalCalls.PInvokeCalls.GL_CUSTOM_InvalidateState (out returnValue);
-            if (returnValue != 0)
+            Int64 exceptionHandle = 0;
+            InternalCalls.PInvokeCalls.GL_CUSTOM_InvalidateState (out exceptionHandle);
+            if (exceptionHandle != 0)
             {
-                Exception ex = (Exception)GCHandledObjects.GCHandleToObject (returnValue);
-                GCHandledObjects.FreeRetainedGCHandledObject (returnValue);
+                Exception ex = (Exception)GCHandledObjects.GCHandleToObject (exceptionHandle);
+                GCHandledObjects.FreeRetainedGCHandledObject (exceptionHandle);
                 throw ex;
             }
         }
         public static void GL_CUSTOM_RenderTargetBarrier ()
         {
-            Int64 returnValue = 0;
-            InternalCalls.PInvokeCalls.GL_CUSTOM_RenderTargetBarrier (out returnValue);
-            if (returnValue != 0)
+            Int64 exceptionHandle = 0;
+            InternalCalls.PInvokeCalls.GL_CUSTOM_RenderTargetBarrier (out exceptionHandle);
+            if (exceptionHandle != 0)
             {
-                Exception ex = (Exception)GCHandledObjects.GCHandleToObject (returnValue);
-                GCHandledObjects.FreeRetainedGCHandledObject (returnValue);
+                Exception ex = (Exception)GCHandledObjects.GCHandleToObject (exceptionHandle);
+                GCHandledObjects.FreeRetainedGCHandledObject (exceptionHandle);
                 throw ex;
             }
         }
@@ -499,12 +499,12 @@ namespace UnityEngineProxy
         /// </summary>
         public static void Handheld_CUSTOM_Vibrate ()
         {
-            Int64 returnValue = 0;
-            InternalCalls.PInvokeCalls.Handheld_CUSTOM_Vibrate (out returnValue);
-            if (returnValue != 0)
+            Int64 exceptionHandle = 0;
+            InternalCalls.PInvokeCalls.Handheld_CUSTOM_Vibrate (out exceptionHandle);
+            if (exceptionHandle != 0)
             {
-                Exception ex = (Exception)GCHandledObjects.GCHandleToObject (returnValue);
-                GCHandledObjects.FreeRetainedGCHandledObject (returnValue);
+                Exception ex = (Exception)GCHandledObjects.GCHandleToObject (exceptionHandle);
+                GCHandledObjects.FreeRetainedGCHandledObject (exceptionHandle);
                 throw ex;
             }
         }
@@ -514,67 +514,67 @@ namespace UnityEngineProxy
         /// </summary>
         public static void Handheld_CUSTOM_StartActivityIndicator ()
         {
-            Int64 returnValue = 0;
-            InternalCalls.PInvokeCalls.Handheld_CUSTOM_StartActivityIndicator (out returnValue);
-            if (returnValue != 0)
+            Int64 exceptionHandle = 0;
+            InternalCalls.PInvokeCalls.Handheld_CUSTOM_StartActivityIndicator (out exceptionHandle);
+            if (exceptionHandle != 0)
             {
-                Exception ex = (Exception)GCHandledObjects.GCHandleToObject (returnValue);
-                GCHandledObjects.FreeRetainedGCHandledObject (returnValue);
+                Exception ex = (Exception)GCHandledObjects.GCHandleToObject (exceptionHandle);
+                GCHandledObjects.FreeRetainedGCHandledObject (exceptionHandle);
                 throw ex;
             }
         }
         public static void Handheld_CUSTOM_StopActivityIndicator ()
         {
-            Int64 returnValue = 0;
-            InternalCalls.PInvokeCalls.Handheld_CUSTOM_StopActivityIndicator (out returnValue);
-            if (returnValue != 0)
+            Int64 exceptionHandle = 0;
+            InternalCalls.PInvokeCalls.Handheld_CUSTOM_StopActivityIndicator (out exceptionHandle);
+            if (exceptionHandle != 0)
             {
-                Exception ex = (Exception)GCHandledObjects.GCHandleToObject (returnValue);
-                GCHandledObjects.FreeRetainedGCHandledObject (returnValue);
+                Exception ex = (Exception)GCHandledObjects.GCHandleToObject (exceptionHandle);
+                GCHandledObjects.FreeRetainedGCHandledObject (exceptionHandle);
                 throw ex;
             }
         }
         public static void Handheld_CUSTOM_ClearShaderCache ()
         {
-            Int64 returnValue = 0;
-            InternalCalls.PInvokeCalls.Handheld_CUSTOM_ClearShaderCache (out returnValue);
-            if (returnValue != 0)
+            Int64 exceptionHandle = 0;
+            InternalCalls.PInvokeCalls.Handheld_CUSTOM_ClearShaderCache (out exceptionHandle);
+            if (exceptionHandle != 0)
             {
-                Exception ex = (Exception)GCHandledObjects.GCHandleToObject (returnValue);
-                GCHandledObjects.FreeRetainedGCHandledObject (returnValue);
+                Exception ex = (Exception)GCHandledObjects.GCHandleToObject (exceptionHandle);
+                GCHandledObjects.FreeRetainedGCHandledObject (exceptionHandle);
                 throw ex;
             }
         }
         public static void Input_CUSTOM_ResetInputAxes ()
         {
-            Int64 returnValue = 0;
-            InternalCalls.PInvokeCalls.Input_CUSTOM_ResetInputAxes (out returnValue);
-            if (returnValue != 0)
+            Int64 exceptionHandle = 0;
+            InternalCalls.PInvokeCalls.Input_CUSTOM_ResetInputAxes (out exceptionHandle);
+            if (exceptionHandle != 0)
             {
-                Exception ex = (Exception)GCHandledObjects.GCHandleToObject (returnValue);
-                GCHandledObjects.FreeRetainedGCHandledObject (returnValue);
+                Exception ex = (Exception)GCHandledObjects.GCHandleToObject (exceptionHandle);
+                GCHandledObjects.FreeRetainedGCHandledObject (exceptionHandle);
                 throw ex;
             }
         }
         public static void Light_CUSTOM_SetAllLightsFalloffToInverseSquared ()
         {
-            Int64 returnValue = 0;
-            InternalCalls.PInvokeCalls.Light_CUSTOM_SetAllLightsFalloffToInverseSquared (out returnValue);
-            if (returnValue != 0)
+            Int64 exceptionHandle = 0;
+            InternalCalls.PInvokeCalls.Light_CUSTOM_SetAllLightsFalloffToInverseSquared (out exceptionHandle);
+            if (exceptionHandle != 0)
             {
-                Exception ex = (Exception)GCHandledObjects.GCHandleToObject (returnValue);
-                GCHandledObjects.FreeRetainedGCHandledObject (returnValue);
+                Exception ex = (Exception)GCHandledObjects.GCHandleToObject (exceptionHandle);
+                GCHandledObjects.FreeRetainedGCHandledObject (exceptionHandle);
                 throw ex;
             }
         }
         public static void Light_CUSTOM_SetAllLightsFalloffToUnityLegacy ()
         {
-            Int64 returnValue = 0;
-            InternalCalls.PInvokeCalls.Light_CUSTOM_SetAllLightsFalloffToUnityLegacy (out returnValue);
-            if (returnValue != 0)
+            Int64 exceptionHandle = 0;
+            InternalCalls.PInvokeCalls.Light_CUSTOM_SetAllLightsFalloffToUnityLegacy (out exceptionHandle);
+            if (exceptionHandle != 0)
             {
-                Exception ex = (Exception)GCHandledObjects.GCHandleToObject (returnValue);
-                GCHandledObjects.FreeRetainedGCHandledObject (returnValue);
+                Exception ex = (Exception)GCHandledObjects.GCHandleToObject (exceptionHandle);
+                GCHandledObjects.FreeRetainedGCHandledObject (exceptionHandle);
                 throw ex;
             }
         }
@@ -584,12 +584,12 @@ namespace UnityEngineProxy
         /// </summary>
         public static void PlayerConnectionInternal_CUSTOM_Initialize ()
         {
-            Int64 returnValue = 0;
-            InternalCalls.PInvokeCalls.PlayerConnectionInternal_CUSTOM_Initialize (out returnValue);
-            if (returnValue != 0)
+            Int64 exceptionHandle = 0;
+            InternalCalls.PInvokeCalls.PlayerConnectionInternal_CUSTOM_Initialize (out exceptionHandle);
+            if (exceptionHandle != 0)
             {
-                Exception ex = (Exception)GCHandledObjects.GCHandleToObject (returnValue);
-                GCHandledObjects.FreeRetainedGCHandledObject (returnValue);
+                Exception ex = (Exception)GCHandledObjects.GCHandleToObject (exceptionHandle);
+                GCHandledObjects.FreeRetainedGCHandledObject (exceptionHandle);
                 throw ex;
             }
         }
@@ -599,12 +599,12 @@ namespace UnityEngineProxy
         /// </summary>
         public static void PlayerPrefs_CUSTOM_DeleteAll ()
         {
-            Int64 returnValue = 0;
-            InternalCalls.PInvokeCalls.PlayerPrefs_CUSTOM_DeleteAll (out returnValue);
-            if (returnValue != 0)
+            Int64 exceptionHandle = 0;
+            InternalCalls.PInvokeCalls.PlayerPrefs_CUSTOM_DeleteAll (out exceptionHandle);
+            if (exceptionHandle != 0)
             {
-                Exception ex = (Exception)GCHandledObjects.GCHandleToObject (returnValue);
-                GCHandledObjects.FreeRetainedGCHandledObject (returnValue);
+                Exception ex = (Exception)GCHandledObjects.GCHandleToObject (exceptionHandle);
+                GCHandledObjects.FreeRetainedGCHandledObject (exceptionHandle);
                 throw ex;
             }
         }
@@ -614,78 +614,78 @@ namespace UnityEngineProxy
         /// </summary>
         public static void PlayerPrefs_CUSTOM_Save ()
         {
-            Int64 returnValue = 0;
-            InternalCalls.PInvokeCalls.PlayerPrefs_CUSTOM_Save (out returnValue);
-            if (returnValue != 0)
+            Int64 exceptionHandle = 0;
+            InternalCalls.PInvokeCalls.PlayerPrefs_CUSTOM_Save (out exceptionHandle);
+            if (exceptionHandle != 0)
             {
-                Exception ex = (Exception)GCHandledObjects.GCHandleToObject (returnValue);
-                GCHandledObjects.FreeRetainedGCHandledObject (returnValue);
+                Exception ex = (Exception)GCHandledObjects.GCHandleToObject (exceptionHandle);
+                GCHandledObjects.FreeRetainedGCHandledObject (exceptionHandle);
                 throw ex;
             }
         }
         public static void Shader_CUSTOM_WarmupAllShaders ()
         {
-            Int64 returnValue = 0;
-            InternalCalls.PInvokeCalls.Shader_CUSTOM_WarmupAllShaders (out returnValue);
-            if (returnValue != 0)
+            Int64 exceptionHandle = 0;
+            InternalCalls.PInvokeCalls.Shader_CUSTOM_WarmupAllShaders (out exceptionHandle);
+            if (exceptionHandle != 0)
             {
-                Exception ex = (Exception)GCHandledObjects.GCHandleToObject (returnValue);
-                GCHandledObjects.FreeRetainedGCHandledObject (returnValue);
+                Exception ex = (Exception)GCHandledObjects.GCHandleToObject (exceptionHandle);
+                GCHandledObjects.FreeRetainedGCHandledObject (exceptionHandle);
                 throw ex;
             }
         }
         public static void ProceduralMaterial_CUSTOM_StopRebuilds ()
         {
-            Int64 returnValue = 0;
-            InternalCalls.PInvokeCalls.ProceduralMaterial_CUSTOM_StopRebuilds (out returnValue);
-            if (returnValue != 0)
+            Int64 exceptionHandle = 0;
+            InternalCalls.PInvokeCalls.ProceduralMaterial_CUSTOM_StopRebuilds (out exceptionHandle);
+            if (exceptionHandle != 0)
             {
-                Exception ex = (Exception)GCHandledObjects.GCHandleToObject (returnValue);
-                GCHandledObjects.FreeRetainedGCHandledObject (returnValue);
+                Exception ex = (Exception)GCHandledObjects.GCHandleToObject (exceptionHandle);
+                GCHandledObjects.FreeRetainedGCHandledObject (exceptionHandle);
                 throw ex;
             }
         }
         public static void DynamicGI_CUSTOM_UpdateEnvironment ()
         {
-            Int64 returnValue = 0;
-            InternalCalls.PInvokeCalls.DynamicGI_CUSTOM_UpdateEnvironment (out returnValue);
-            if (returnValue != 0)
+            Int64 exceptionHandle = 0;
+            InternalCalls.PInvokeCalls.DynamicGI_CUSTOM_UpdateEnvironment (out exceptionHandle);
+            if (exceptionHandle != 0)
             {
-                Exception ex = (Exception)GCHandledObjects.GCHandleToObject (returnValue);
-                GCHandledObjects.FreeRetainedGCHandledObject (returnValue);
+                Exception ex = (Exception)GCHandledObjects.GCHandleToObject (exceptionHandle);
+                GCHandledObjects.FreeRetainedGCHandledObject (exceptionHandle);
                 throw ex;
             }
         }
         public static void GUI_CUSTOM_InitializeGUIClipTexture ()
         {
-            Int64 returnValue = 0;
-            InternalCalls.PInvokeCalls.GUI_CUSTOM_InitializeGUIClipTexture (out returnValue);
-            if (returnValue != 0)
+            Int64 exceptionHandle = 0;
+            InternalCalls.PInvokeCalls.GUI_CUSTOM_InitializeGUIClipTexture (out exceptionHandle);
+            if (exceptionHandle != 0)
             {
-                Exception ex = (Exception)GCHandledObjects.GCHandleToObject (returnValue);
-                GCHandledObjects.FreeRetainedGCHandledObject (returnValue);
+                Exception ex = (Exception)GCHandledObjects.GCHandleToObject (exceptionHandle);
+                GCHandledObjects.FreeRetainedGCHandledObject (exceptionHandle);
                 throw ex;
             }
         }
         public static void GUI_CUSTOM_InternalRepaintEditorWindow ()
         {
-            Int64 returnValue = 0;
-            InternalCalls.PInvokeCalls.GUI_CUSTOM_InternalRepaintEditorWindow (out returnValue);
-            if (returnValue != 0)
+            Int64 exceptionHandle = 0;
+            InternalCalls.PInvokeCalls.GUI_CUSTOM_InternalRepaintEditorWindow (out exceptionHandle);
+            if (exceptionHandle != 0)
             {
-                Exception ex = (Exception)GCHandledObjects.GCHandleToObject (returnValue);
-                GCHandledObjects.FreeRetainedGCHandledObject (returnValue);
+                Exception ex = (Exception)GCHandledObjects.GCHandleToObject (exceptionHandle);
+                GCHandledObjects.FreeRetainedGCHandledObject (exceptionHandle);
                 throw ex;
             }
         }
         public static void GUI_CUSTOM_UnfocusWindow ()
         {
-            Int64 returnValue = 0;
-            InternalCalls.PInvokeCalls.GUI_CUSTOM_UnfocusWindow (out returnValue);
-            if (returnValue != 0)
+            Int64 exceptionHandle = 0;
+            InternalCalls.PInvokeCalls.GUI_CUSTOM_UnfocusWindow (out exceptionHandle);
+            if (exceptionHandle != 0)
             {
-                Exception ex = (Exception)GCHandledObjects.GCHandleToObject (returnValue);
-                GCHandledObjects.FreeRetainedGCHandledObject (returnValue);
+                Exception ex = (Exception)GCHandledObjects.GCHandleToObject (exceptionHandle);
+                GCHandledObjects.FreeRetainedGCHandledObject (exceptionHandle);
                 throw ex;
             }
         }
@@ -695,34 +695,34 @@ namespace UnityEngineProxy
         /// </summary>
         public static void GUI_CUSTOM_Internal_BeginWindows ()
         {
-            Int64 returnValue = 0;
-            InternalCalls.PInvokeCalls.GUI_CUSTOM_Internal_BeginWindows (out returnValue);
-            if (returnValue != 0)
+            Int64 exceptionHandle = 0;
+            InternalCalls.PInvokeCalls.GUI_CUSTOM_Internal_BeginWindows (out exceptionHandle);
+            if (exceptionHandle != 0)
             {
-                Exception ex = (Exception)GCHandledObjects.GCHandleToObject (returnValue);
-                GCHandledObjects.FreeRetainedGCHandledObject (returnValue);
+                Exception ex = (Exception)GCHandledObjects.GCHandleToObject (exceptionHandle);
+                GCHandledObjects.FreeRetainedGCHandledObject (exceptionHandle);
                 throw ex;
             }
         }
         public static void GUI_CUSTOM_Internal_EndWindows ()
         {
-            Int64 returnValue = 0;
-            InternalCalls.PInvokeCalls.GUI_CUSTOM_Internal_EndWindows (out returnValue);
-            if (returnValue != 0)
+            Int64 exceptionHandle = 0;
+            InternalCalls.PInvokeCalls.GUI_CUSTOM_Internal_EndWindows (out exceptionHandle);
+            if (exceptionHandle != 0)
             {
-                Exception ex = (Exception)GCHandledObjects.GCHandleToObject (returnValue);
-                GCHandledObjects.FreeRetainedGCHandledObject (returnValue);
+                Exception ex = (Exception)GCHandledObjects.GCHandleToObject (exceptionHandle);
+                GCHandledObjects.FreeRetainedGCHandledObject (exceptionHandle);
                 throw ex;
             }
         }
         public static void GUIUtility_CUSTOM_UpdateUndoName ()
         {
-            Int64 returnValue = 0;
-            InternalCalls.PInvokeCalls.GUIUtility_CUSTOM_UpdateUndoName (out returnValue);
-            if (returnValue != 0)
+            Int64 exceptionHandle = 0;
+            InternalCalls.PInvokeCalls.GUIUtility_CUSTOM_UpdateUndoName (out exceptionHandle);
+            if (exceptionHandle != 0)
             {
-                Exception ex = (Exception)GCHandledObjects.GCHandleToObject (returnValue);
-                GCHandledObjects.FreeRetainedGCHandledObject (returnValue);
+                Exception ex = (Exception)GCHandledObjects.GCHandleToObject (exceptionHandle);
+                GCHandledObjects.FreeRetainedGCHandledObject (exceptionHandle);
                 throw ex;
             }
         }
@@ -732,23 +732,23 @@ namespace UnityEngineProxy
         /// </summary>
         public static void GUIUtility_CUSTOM_Internal_ExitGUI ()
         {
-            Int64 returnValue = 0;
-            InternalCalls.PInvokeCalls.GUIUtility_CUSTOM_Internal_ExitGUI (out returnValue);
-            if (returnValue != 0)
+            Int64 exceptionHandle = 0;
+            InternalCalls.PInvokeCalls.GUIUtility_CUSTOM_Internal_ExitGUI (out exceptionHandle);
+            if (exceptionHandle != 0)
             {
-                Exception ex = (Exception)GCHandledObjects.GCHandleToObject (returnValue);
-                GCHandledObjects.FreeRetainedGCHandledObject (returnValue);
+                Exception ex = (Exception)GCHandledObjects.GCHandleToObject (exceptionHandle);
+                GCHandledObjects.FreeRetainedGCHandledObject (exceptionHandle);
                 throw ex;
             }
         }
         public static void GUIUtility_CUSTOM_Internal_EndContainer ()
         {
-            Int64 returnValue = 0;
-            InternalCalls.PInvokeCalls.GUIUtility_CUSTOM_Internal_EndContainer (out returnValue);
-            if (returnValue != 0)
+            Int64 exceptionHandle = 0;
+            InternalCalls.PInvokeCalls.GUIUtility_CUSTOM_Internal_EndContainer (out exceptionHandle);
+            if (exceptionHandle != 0)
             {
-                Exception ex = (Exception)GCHandledObjects.GCHandleToObject (returnValue);
-                GCHandledObjects.FreeRetainedGCHandledObject (returnValue);
+                Exception ex = (Exception)GCHandledObjects.GCHandleToObject (exceptionHandle);
+                GCHandledObjects.FreeRetainedGCHandledObject (exceptionHandle);
                 throw ex;
             }
         }
@@ -757,23 +757,23 @@ namespace UnityEngineProxy
         /// </summary>
         public static void GUIClip_CUSTOM_Internal_Pop ()
         {
-            Int64 returnValue = 0;
-            InternalCalls.PInvokeCalls.GUIClip_CUSTOM_Internal_Pop (out returnValue);
-            if (returnValue != 0)
+            Int64 exceptionHandle = 0;
+            InternalCalls.PInvokeCalls.GUIClip_CUSTOM_Internal_Pop (out exceptionHandle);
+            if (exceptionHandle != 0)
             {
-                Exception ex = (Exception)GCHandledObjects.GCHandleToObject (returnValue);
-                GCHandledObjects.FreeRetainedGCHandledObject (returnValue);
+                Exception ex = (Exception)GCHandledObjects.GCHandleToObject (exceptionHandle);
+                GCHandledObjects.FreeRetainedGCHandledObject (exceptionHandle);
                 throw ex;
             }
         }
         public static void GUIClip_CUSTOM_Reapply ()
         {
-            Int64 returnValue = 0;
-            InternalCalls.PInvokeCalls.GUIClip_CUSTOM_Reapply (out returnValue);
-            if (returnValue != 0)
+            Int64 exceptionHandle = 0;
+            InternalCalls.PInvokeCalls.GUIClip_CUSTOM_Reapply (out exceptionHandle);
+            if (exceptionHandle != 0)
             {
-                Exception ex = (Exception)GCHandledObjects.GCHandleToObject (returnValue);
-                GCHandledObjects.FreeRetainedGCHandledObject (returnValue);
+                Exception ex = (Exception)GCHandledObjects.GCHandleToObject (exceptionHandle);
+                GCHandledObjects.FreeRetainedGCHandledObject (exceptionHandle);
                 throw ex;
             }
         }
@@ -783,35 +783,35 @@ namespace UnityEngineProxy
         /// </summary>
         public static bool Application_CUSTOM_HasProLicense ()
         {
-            Int64 returnValue = 0;
-            Boolean retVal = InternalCalls.PInvokeCalls.Application_CUSTOM_HasProLicense (out returnValue);
-            if (returnValue != 0)
+            Int64 exceptionHandle = 0;
+            Boolean retVal = InternalCalls.PInvokeCalls.Application_CUSTOM_HasProLicense (out exceptionHandle);
+            if (exceptionHandle != 0)
             {
-                Exception ex = (Exception)GCHandledObjects.GCHandleToObject (returnValue);
-                GCHandledObjects.FreeRetainedGCHandledObject (returnValue);
+                Exception ex = (Exception)GCHandledObjects.GCHandleToObject (exceptionHandle);
+                GCHandledObjects.FreeRetainedGCHandledObject (exceptionHandle);
                 throw ex;
             }
             return retVal;
         }
         public static void VRTestMock_CUSTOM_Reset ()
         {
-            Int64 returnValue = 0;
-            InternalCalls.PInvokeCalls.VRTestMock_CUSTOM_Reset (out returnValue);
-            if (returnValue != 0)
+            Int64 exceptionHandle = 0;
+            InternalCalls.PInvokeCalls.VRTestMock_CUSTOM_Reset (out exceptionHandle);
+            if (exceptionHandle != 0)
             {
-                Exception ex = (Exception)GCHandledObjects.GCHandleToObject (returnValue);
-                GCHandledObjects.FreeRetainedGCHandledObject (returnValue);
+                Exception ex = (Exception)GCHandledObjects.GCHandleToObject (exceptionHandle);
+                GCHandledObjects.FreeRetainedGCHandledObject (exceptionHandle);
                 throw ex;
             }
         }
         public static void InputTracking_CUSTOM_Recenter ()
         {
-            Int64 returnValue = 0;
-            InternalCalls.PInvokeCalls.InputTracking_CUSTOM_Recenter (out returnValue);
-            if (returnValue != 0)
+            Int64 exceptionHandle = 0;
+            InternalCalls.PInvokeCalls.InputTracking_CUSTOM_Recenter (out exceptionHandle);
+            if (exceptionHandle != 0)
             {
-                Exception ex = (Exception)GCHandledObjects.GCHandleToObject (returnValue);
-                GCHandledObjects.FreeRetainedGCHandledObject (returnValue);
+                Exception ex = (Exception)GCHandledObjects.GCHandleToObject (exceptionHandle);
+                GCHandledObjects.FreeRetainedGCHandledObject (exceptionHandle);
                 throw ex;
             }
         }
@@ -821,12 +821,12 @@ namespace UnityEngineProxy
         /// </summary>
         public static void NetworkTransport_CUSTOM_InitWithNoParameters ()
         {
-            Int64 returnValue = 0;
-            InternalCalls.PInvokeCalls.NetworkTransport_CUSTOM_InitWithNoParameters (out returnValue);
-            if (returnValue != 0)
+            Int64 exceptionHandle = 0;
+            InternalCalls.PInvokeCalls.NetworkTransport_CUSTOM_InitWithNoParameters (out exceptionHandle);
+            if (exceptionHandle != 0)
             {
-                Exception ex = (Exception)GCHandledObjects.GCHandleToObject (returnValue);
-                GCHandledObjects.FreeRetainedGCHandledObject (returnValue);
+                Exception ex = (Exception)GCHandledObjects.GCHandleToObject (exceptionHandle);
+                GCHandledObjects.FreeRetainedGCHandledObject (exceptionHandle);
                 throw ex;
             }
         }
@@ -835,45 +835,45 @@ namespace UnityEngineProxy
         /// </summary>
         public static void NetworkTransport_CUSTOM_Shutdown ()
         {
-            Int64 returnValue = 0;
-            InternalCalls.PInvokeCalls.NetworkTransport_CUSTOM_Shutdown (out returnValue);
-            if (returnValue != 0)
+            Int64 exceptionHandle = 0;
+            InternalCalls.PInvokeCalls.NetworkTransport_CUSTOM_Shutdown (out exceptionHandle);
+            if (exceptionHandle != 0)
             {
-                Exception ex = (Exception)GCHandledObjects.GCHandleToObject (returnValue);
-                GCHandledObjects.FreeRetainedGCHandledObject (returnValue);
+                Exception ex = (Exception)GCHandledObjects.GCHandleToObject (exceptionHandle);
+                GCHandledObjects.FreeRetainedGCHandledObject (exceptionHandle);
                 throw ex;
             }
         }
         public static void NetworkTransport_CUSTOM_StopBroadcastDiscovery ()
         {
-            Int64 returnValue = 0;
-            InternalCalls.PInvokeCalls.NetworkTransport_CUSTOM_StopBroadcastDiscovery (out returnValue);
-            if (returnValue != 0)
+            Int64 exceptionHandle = 0;
+            InternalCalls.PInvokeCalls.NetworkTransport_CUSTOM_StopBroadcastDiscovery (out exceptionHandle);
+            if (exceptionHandle != 0)
             {
-                Exception ex = (Exception)GCHandledObjects.GCHandleToObject (returnValue);
-                GCHandledObjects.FreeRetainedGCHandledObject (returnValue);
+                Exception ex = (Exception)GCHandledObjects.GCHandleToObject (exceptionHandle);
+                GCHandledObjects.FreeRetainedGCHandledObject (exceptionHandle);
                 throw ex;
             }
         }
         public static void NavMesh_CUSTOM_AddOffMeshLinks ()
         {
-            Int64 returnValue = 0;
-            InternalCalls.PInvokeCalls.NavMesh_CUSTOM_AddOffMeshLinks (out returnValue);
-            if (returnValue != 0)
+            Int64 exceptionHandle = 0;
+            InternalCalls.PInvokeCalls.NavMesh_CUSTOM_AddOffMeshLinks (out exceptionHandle);
+            if (exceptionHandle != 0)
             {
-                Exception ex = (Exception)GCHandledObjects.GCHandleToObject (returnValue);
-                GCHandledObjects.FreeRetainedGCHandledObject (returnValue);
+                Exception ex = (Exception)GCHandledObjects.GCHandleToObject (exceptionHandle);
+                GCHandledObjects.FreeRetainedGCHandledObject (exceptionHandle);
                 throw ex;
             }
         }
         public static void NavMesh_CUSTOM_RestoreNavMesh ()
         {
-            Int64 returnValue = 0;
-            InternalCalls.PInvokeCalls.NavMesh_CUSTOM_RestoreNavMesh (out returnValue);
-            if (returnValue != 0)
+            Int64 exceptionHandle = 0;
+            InternalCalls.PInvokeCalls.NavMesh_CUSTOM_RestoreNavMesh (out exceptionHandle);
+            if (exceptionHandle != 0)
             {
-                Exception ex = (Exception)GCHandledObjects.GCHandleToObject (returnValue);
-                GCHandledObjects.FreeRetainedGCHandledObject (returnValue);
+                Exception ex = (Exception)GCHandledObjects.GCHandleToObject (exceptionHandle);
+                GCHandledObjects.FreeRetainedGCHandledObject (exceptionHandle);
                 throw ex;
             }
         }
@@ -883,12 +883,12 @@ namespace UnityEngineProxy
         /// </summary>
         public static void Profiler_CUSTOM_EndSample ()
         {
-            Int64 returnValue = 0;
-            InternalCalls.PInvokeCalls.Profiler_CUSTOM_EndSample (out returnValue);
-            if (returnValue != 0)
+            Int64 exceptionHandle = 0;
+            InternalCalls.PInvokeCalls.Profiler_CUSTOM_EndSample (out exceptionHandle);
+            if (exceptionHandle != 0)
             {
-                Exception ex = (Exception)GCHandledObjects.GCHandleToObject (returnValue);
-                GCHandledObjects.FreeRetainedGCHandledObject (returnValue);
+                Exception ex = (Exception)GCHandledObjects.GCHandleToObject (exceptionHandle);
+                GCHandledObjects.FreeRetainedGCHandledObject (exceptionHandle);
                 throw ex;
             }
         }
@@ -898,23 +898,23 @@ namespace UnityEngineProxy
         /// </summary>
         public static void PhraseRecognitionSystem_CUSTOM_Restart ()
         {
-            Int64 returnValue = 0;
-            InternalCalls.PInvokeCalls.PhraseRecognitionSystem_CUSTOM_Restart (out returnValue);
-            if (returnValue != 0)
+            Int64 exceptionHandle = 0;
+            InternalCalls.PInvokeCalls.PhraseRecognitionSystem_CUSTOM_Restart (out exceptionHandle);
+            if (exceptionHandle != 0)
             {
-                Exception ex = (Exception)GCHandledObjects.GCHandleToObject (returnValue);
-                GCHandledObjects.FreeRetainedGCHandledObject (returnValue);
+                Exception ex = (Exception)GCHandledObjects.GCHandleToObject (exceptionHandle);
+                GCHandledObjects.FreeRetainedGCHandledObject (exceptionHandle);
                 throw ex;
             }
         }
         public static void PhraseRecognitionSystem_CUSTOM_Shutdown ()
         {
-            Int64 returnValue = 0;
-            InternalCalls.PInvokeCalls.PhraseRecognitionSystem_CUSTOM_Shutdown (out returnValue);
-            if (returnValue != 0)
+            Int64 exceptionHandle = 0;
+            InternalCalls.PInvokeCalls.PhraseRecognitionSystem_CUSTOM_Shutdown (out exceptionHandle);
+            if (exceptionHandle != 0)
             {
-                Exception ex = (Exception)GCHandledObjects.GCHandleToObject (returnValue);
-                GCHandledObjects.FreeRetainedGCHandledObject (returnValue);
+                Exception ex = (Exception)GCHandledObjects.GCHandleToObject (exceptionHandle);
+                GCHandledObjects.FreeRetainedGCHandledObject (exceptionHandle);
                 throw ex;
             }
         }
@@ -924,12 +924,12 @@ namespace UnityEngineProxy
         /// </summary>
         public static void SplashScreen_CUSTOM_Begin ()
         {
-            Int64 returnValue = 0;
-            InternalCalls.PInvokeCalls.SplashScreen_CUSTOM_Begin (out returnValue);
-            if (returnValue != 0)
+            Int64 exceptionHandle = 0;
+            InternalCalls.PInvokeCalls.SplashScreen_CUSTOM_Begin (out exceptionHandle);
+            if (exceptionHandle != 0)
             {
-                Exception ex = (Exception)GCHandledObjects.GCHandleToObject (returnValue);
-                GCHandledObjects.FreeRetainedGCHandledObject (returnValue);
+                Exception ex = (Exception)GCHandledObjects.GCHandleToObject (exceptionHandle);
+                GCHandledObjects.FreeRetainedGCHandledObject (exceptionHandle);
                 throw ex;
             }
         }
@@ -938,12 +938,12 @@ namespace UnityEngineProxy
         /// </summary>
         public static void SplashScreen_CUSTOM_Draw ()
         {
-            Int64 returnValue = 0;
-            InternalCalls.PInvokeCalls.SplashScreen_CUSTOM_Draw (out returnValue);
-            if (returnValue != 0)
+            Int64 exceptionHandle = 0;
+            InternalCalls.PInvokeCalls.SplashScreen_CUSTOM_Draw (out exceptionHandle);
+            if (exceptionHandle != 0)
             {
-                Exception ex = (Exception)GCHandledObjects.GCHandleToObject (returnValue);
-                GCHandledObjects.FreeRetainedGCHandledObject (returnValue);
+                Exception ex = (Exception)GCHandledObjects.GCHandleToObject (exceptionHandle);
+                GCHandledObjects.FreeRetainedGCHandledObject (exceptionHandle);
                 throw ex;
             }
         }
