@@ -29,7 +29,7 @@ namespace UnityEngineProxy
                 {
                     // The exception is fetched before its handle is freed; once the handle is
                     // freed the id no longer resolves to the object.
-                    Exception typeException = (Exception)((object)GCHandledObjects.GCHandleToObject(typeExceptionGCHandleId));
+                    Exception typeException = (Exception)(GCHandledObjects.GCHandleToObject(typeExceptionGCHandleId));
                     // The retained handle is freed before the throw. Because throw leaves the
                     // method, no later point in this method could free it.
                     GCHandledObjects.FreeRetainedGCHandledObject(typeExceptionGCHandleId);
@@ -40,7 +40,7 @@ namespace UnityEngineProxy
                 // The return id becomes a plain object. Array-returning calls elsewhere in this
                 // class use GCHandleToPinnedArrayObject instead, so the two must match what the
                 // native entry point hands back.
-                object returnValue = (object)WinRTBridge.GCHandledObjects.GCHandleToObject(returnValueWinRTId);
+                object returnValue = WinRTBridge.GCHandledObjects.GCHandleToObject(returnValueWinRTId);
                 return returnValue;
             }
         }
@@ -60,11 +60,11 @@ namespace UnityEngineProxy
                 long returnValueWinRTId = PInvokeCalls.AssetBundle_CUSTOM_LoadAsync(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, new IntPtr(nameUnsafe), TypeInformation.GetTypeIdFromType(type), out typeExceptionGCHandleId);
                 if (typeExceptionGCHandleId != 0)
                 {
-                    Exception typeException = (Exception)((object)GCHandledObjects.GCHandleToObject(typeExceptionGCHandleId));
+                    Exception typeException = (Exception)(GCHandledObjects.GCHandleToObject(typeExceptionGCHandleId));
                     GCHandledObjects.FreeRetainedGCHandledObject(typeExceptionGCHandleId);
                     throw typeException;
                 }
-                object returnValue = (object)WinRTBridge.GCHandledObjects.GCHandleToObject(returnValueWinRTId);
+                object returnValue = WinRTBridge.GCHandledObjects.GCHandleToObject(returnValueWinRTId);
                 return returnValue;
             }
         }
@@ -81,11 +81,11 @@ namespace UnityEngineProxy
                 long returnValueWinRTId = PInvokeCalls.AssetBundle_CUSTOM_LoadAsset_Internal(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, new IntPtr(nameUnsafe), TypeInformation.GetTypeIdFromType(type), out typeExceptionGCHandleId);
                 if (typeExceptionGCHandleId != 0)
                 {
-                    Exception typeException = (Exception)((object)GCHandledObjects.GCHandleToObject(typeExceptionGCHandleId));
+                    Exception typeException = (Exception)(GCHandledObjects.GCHandleToObject(typeExceptionGCHandleId));
                     GCHandledObjects.FreeRetainedGCHandledObject(typeExceptionGCHandleId);
                     throw typeException;
                 }
-                object returnValue = (object)WinRTBridge.GCHandledObjects.GCHandleToObject(returnValueWinRTId);
+                object returnValue = WinRTBridge.GCHandledObjects.GCHandleToObject(returnValueWinRTId);
                 return returnValue;
             }
         }
@@ -102,11 +102,11 @@ namespace UnityEngineProxy
                 long returnValueWinRTId = PInvokeCalls.AssetBundle_CUSTOM_LoadAssetAsync_Internal(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, new IntPtr(nameUnsafe), TypeInformation.GetTypeIdFromType(type), out typeExceptionGCHandleId);
                 if (typeExceptionGCHandleId != 0)
                 {
-                    Exception typeException = (Exception)((object)GCHandledObjects.GCHandleToObject(typeExceptionGCHandleId));
+                    Exception typeException = (Exception)(GCHandledObjects.GCHandleToObject(typeExceptionGCHandleId));
                     GCHandledObjects.FreeRetainedGCHandledObject(typeExceptionGCHandleId);
                     throw typeException;
                 }
-                object returnValue = (object)WinRTBridge.GCHandledObjects.GCHandleToObject(returnValueWinRTId);
+                object returnValue = WinRTBridge.GCHandledObjects.GCHandleToObject(returnValueWinRTId);
                 return returnValue;
             }
         }
@@ -123,13 +123,13 @@ namespace UnityEngineProxy
                 long returnValueWinRTId = PInvokeCalls.AssetBundle_CUSTOM_LoadAssetWithSubAssets_Internal(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, new IntPtr(nameUnsafe), TypeInformation.GetTypeIdFromType(type), out typeExceptionGCHandleId);
                 if (typeExceptionGCHandleId != 0)
                 {
-                    Exception typeException = (Exception)((object)GCHandledObjects.GCHandleToObject(typeExceptionGCHandleId));
+                    Exception typeException = (Exception)(GCHandledObjects.GCHandleToObject(typeExceptionGCHandleId));
                     GCHandledObjects.FreeRetainedGCHandledObject(typeExceptionGCHandleId);
                     throw typeException;
                 }
                 // The array mapping differs from the single-object mapping used by the one-asset
                 // loaders; swapping them would misread the id.
-                object returnValue = (object)WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(returnValueWinRTId);
+                object returnValue = WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(returnValueWinRTId);
                 return returnValue;
             }
         }
@@ -146,11 +146,11 @@ namespace UnityEngineProxy
                 long returnValueWinRTId = PInvokeCalls.AssetBundle_CUSTOM_LoadAssetWithSubAssetsAsync_Internal(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, new IntPtr(nameUnsafe), TypeInformation.GetTypeIdFromType(type), out typeExceptionGCHandleId);
                 if (typeExceptionGCHandleId != 0)
                 {
-                    Exception typeException = (Exception)((object)GCHandledObjects.GCHandleToObject(typeExceptionGCHandleId));
+                    Exception typeException = (Exception)(GCHandledObjects.GCHandleToObject(typeExceptionGCHandleId));
                     GCHandledObjects.FreeRetainedGCHandledObject(typeExceptionGCHandleId);
                     throw typeException;
                 }
-                object returnValue = (object)WinRTBridge.GCHandledObjects.GCHandleToObject(returnValueWinRTId);
+                object returnValue = WinRTBridge.GCHandledObjects.GCHandleToObject(returnValueWinRTId);
                 return returnValue;
             }
         }
@@ -165,11 +165,11 @@ namespace UnityEngineProxy
             long returnValueWinRTId = PInvokeCalls.AssetBundle_CUSTOM_LoadAll(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, TypeInformation.GetTypeIdFromType(type), out typeExceptionGCHandleId);
             if (typeExceptionGCHandleId != 0)
             {
-                Exception typeException = (Exception)((object)GCHandledObjects.GCHandleToObject(typeExceptionGCHandleId));
+                Exception typeException = (Exception)(GCHandledObjects.GCHandleToObject(typeExceptionGCHandleId));
                 GCHandledObjects.FreeRetainedGCHandledObject(typeExceptionGCHandleId);
                 throw typeException;
             }
-            object returnValue = (object)WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(returnValueWinRTId);
+            object returnValue = WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(returnValueWinRTId);
             return returnValue;
         }
 
@@ -183,11 +183,11 @@ namespace UnityEngineProxy
             long returnValueWinRTId = PInvokeCalls.Camera_CUSTOM_GetCommandBuffers(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, evt, out typeExceptionGCHandleId);
             if (typeExceptionGCHandleId != 0)
             {
-                Exception typeException = (Exception)((object)GCHandledObjects.GCHandleToObject(typeExceptionGCHandleId));
+                Exception typeException = (Exception)(GCHandledObjects.GCHandleToObject(typeExceptionGCHandleId));
                 GCHandledObjects.FreeRetainedGCHandledObject(typeExceptionGCHandleId);
                 throw typeException;
             }
-            object returnValue = (object)WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(returnValueWinRTId);
+            object returnValue = WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(returnValueWinRTId);
             return returnValue;
         }
 
@@ -201,11 +201,11 @@ namespace UnityEngineProxy
             long returnValueWinRTId = PInvokeCalls.GameObject_CUSTOM_GetComponent(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, TypeInformation.GetTypeIdFromType(type), out typeExceptionGCHandleId);
             if (typeExceptionGCHandleId != 0)
             {
-                Exception typeException = (Exception)((object)GCHandledObjects.GCHandleToObject(typeExceptionGCHandleId));
+                Exception typeException = (Exception)(GCHandledObjects.GCHandleToObject(typeExceptionGCHandleId));
                 GCHandledObjects.FreeRetainedGCHandledObject(typeExceptionGCHandleId);
                 throw typeException;
             }
-            object returnValue = (object)WinRTBridge.GCHandledObjects.GCHandleToObject(returnValueWinRTId);
+            object returnValue = WinRTBridge.GCHandledObjects.GCHandleToObject(returnValueWinRTId);
             return returnValue;
         }
 
@@ -219,11 +219,11 @@ namespace UnityEngineProxy
             long returnValueWinRTId = PInvokeCalls.GameObject_CUSTOM_GetComponentInParent(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, TypeInformation.GetTypeIdFromType(type), out typeExceptionGCHandleId);
             if (typeExceptionGCHandleId != 0)
             {
-                Exception typeException = (Exception)((object)GCHandledObjects.GCHandleToObject(typeExceptionGCHandleId));
+                Exception typeException = (Exception)(GCHandledObjects.GCHandleToObject(typeExceptionGCHandleId));
                 GCHandledObjects.FreeRetainedGCHandledObject(typeExceptionGCHandleId);
                 throw typeException;
             }
-            object returnValue = (object)WinRTBridge.GCHandledObjects.GCHandleToObject(returnValueWinRTId);
+            object returnValue = WinRTBridge.GCHandledObjects.GCHandleToObject(returnValueWinRTId);
             return returnValue;
         }
 
@@ -237,11 +237,11 @@ namespace UnityEngineProxy
             long returnValueWinRTId = PInvokeCalls.GameObject_CUSTOM_Internal_AddComponentWithType(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, TypeInformation.GetTypeIdFromType(componentType), out typeExceptionGCHandleId);
             if (typeExceptionGCHandleId != 0)
             {
-                Exception typeException = (Exception)((object)GCHandledObjects.GCHandleToObject(typeExceptionGCHandleId));
+                Exception typeException = (Exception)(GCHandledObjects.GCHandleToObject(typeExceptionGCHandleId));
                 GCHandledObjects.FreeRetainedGCHandledObject(typeExceptionGCHandleId);
                 throw typeException;
             }
-            object returnValue = (object)WinRTBridge.GCHandledObjects.GCHandleToObject(returnValueWinRTId);
+            object returnValue = WinRTBridge.GCHandledObjects.GCHandleToObject(returnValueWinRTId);
             return returnValue;
         }
 
@@ -254,11 +254,11 @@ namespace UnityEngineProxy
             long returnValueWinRTId = PInvokeCalls.Light_CUSTOM_GetCommandBuffers(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, evt, out typeExceptionGCHandleId);
             if (typeExceptionGCHandleId != 0)
             {
-                Exception typeException = (Exception)((object)GCHandledObjects.GCHandleToObject(typeExceptionGCHandleId));
+                Exception typeException = (Exception)(GCHandledObjects.GCHandleToObject(typeExceptionGCHandleId));
                 GCHandledObjects.FreeRetainedGCHandledObject(typeExceptionGCHandleId);
                 throw typeException;
             }
-            object returnValue = (object)WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(returnValueWinRTId);
+            object returnValue = WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(returnValueWinRTId);
             return returnValue;
         }
 
@@ -272,11 +272,11 @@ namespace UnityEngineProxy
             long returnValueWinRTId = PInvokeCalls.Mesh_CUSTOM_GetTrianglesImpl(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, submesh, out typeExceptionGCHandleId);
             if (typeExceptionGCHandleId != 0)
             {
-                Exception typeException = (Exception)((object)GCHandledObjects.GCHandleToObject(typeExceptionGCHandleId));
+                Exception typeException = (Exception)(GCHandledObjects.GCHandleToObject(typeExceptionGCHandleId));
                 GCHandledObjects.FreeRetainedGCHandledObject(typeExceptionGCHandleId);
                 throw typeException;
             }
-            object returnValue = (object)WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(returnValueWinRTId);
+            object returnValue = WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(returnValueWinRTId);
             return returnValue;
         }
 
@@ -290,11 +290,11 @@ namespace UnityEngineProxy
             long returnValueWinRTId = PInvokeCalls.Mesh_CUSTOM_GetIndicesImpl(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, submesh, out typeExceptionGCHandleId);
             if (typeExceptionGCHandleId != 0)
             {
-                Exception typeException = (Exception)((object)GCHandledObjects.GCHandleToObject(typeExceptionGCHandleId));
+                Exception typeException = (Exception)(GCHandledObjects.GCHandleToObject(typeExceptionGCHandleId));
                 GCHandledObjects.FreeRetainedGCHandledObject(typeExceptionGCHandleId);
                 throw typeException;
             }
-            object returnValue = (object)WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(returnValueWinRTId);
+            object returnValue = WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(returnValueWinRTId);
             return returnValue;
         }
 
@@ -311,11 +311,11 @@ namespace UnityEngineProxy
                 long returnValueWinRTId = PInvokeCalls.Resources_CUSTOM_Load(new IntPtr(pathUnsafe), TypeInformation.GetTypeIdFromType(systemTypeInstance), out typeExceptionGCHandleId);
                 if (typeExceptionGCHandleId != 0)
                 {
-                    Exception typeException = (Exception)((object)GCHandledObjects.GCHandleToObject(typeExceptionGCHandleId));
+                    Exception typeException = (Exception)(GCHandledObjects.GCHandleToObject(typeExceptionGCHandleId));
                     GCHandledObjects.FreeRetainedGCHandledObject(typeExceptionGCHandleId);
                     throw typeException;
                 }
-                object returnValue = (object)WinRTBridge.GCHandledObjects.GCHandleToObject(returnValueWinRTId);
+                object returnValue = WinRTBridge.GCHandledObjects.GCHandleToObject(returnValueWinRTId);
                 return returnValue;
             }
         }
@@ -331,11 +331,11 @@ namespace UnityEngineProxy
                 long returnValueWinRTId = PInvokeCalls.Resources_CUSTOM_LoadAsync(new IntPtr(pathUnsafe), TypeInformation.GetTypeIdFromType(type), out typeExceptionGCHandleId);
                 if (typeExceptionGCHandleId != 0)
                 {
-                    Exception typeException = (Exception)((object)GCHandledObjects.GCHandleToObject(typeExceptionGCHandleId));
+                    Exception typeException = (Exception)(GCHandledObjects.GCHandleToObject(typeExceptionGCHandleId));
                     GCHandledObjects.FreeRetainedGCHandledObject(typeExceptionGCHandleId);
                     throw typeException;
                 }
-                object returnValue = (object)WinRTBridge.GCHandledObjects.GCHandleToObject(returnValueWinRTId);
+                object returnValue = WinRTBridge.GCHandledObjects.GCHandleToObject(returnValueWinRTId);
                 return returnValue;
             }
         }
@@ -351,11 +351,11 @@ namespace UnityEngineProxy
                 long returnValueWinRTId = PInvokeCalls.Resources_CUSTOM_LoadAll(new IntPtr(pathUnsafe), TypeInformation.GetTypeIdFromType(systemTypeInstance), out typeExceptionGCHandleId);
                 if (typeExceptionGCHandleId != 0)
                 {
-                    Exception typeException = (Exception)((object)GCHandledObjects.GCHandleToObject(typeExceptionGCHandleId));
+                    Exception typeException = (Exception)(GCHandledObjects.GCHandleToObject(typeExceptionGCHandleId));
                     GCHandledObjects.FreeRetainedGCHandledObject(typeExceptionGCHandleId);
                     throw typeException;
                 }
-                object returnValue = (object)WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(returnValueWinRTId);
+                object returnValue = WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(returnValueWinRTId);
                 return returnValue;
             }
         }
@@ -370,11 +370,11 @@ namespace UnityEngineProxy
             long returnValueWinRTId = PInvokeCalls.Material_CUSTOM_GetTextureImpl(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, nameID, out typeExceptionGCHandleId);
             if (typeExceptionGCHandleId != 0)
             {
-                Exception typeException = (Exception)((object)GCHandledObjects.GCHandleToObject(typeExceptionGCHandleId));
+                Exception typeException = (Exception)(GCHandledObjects.GCHandleToObject(typeExceptionGCHandleId));
                 GCHandledObjects.FreeRetainedGCHandledObject(typeExceptionGCHandleId);
                 throw typeException;
             }
-            object returnValue = (object)WinRTBridge.GCHandledObjects.GCHandleToObject(returnValueWinRTId);
+            object returnValue = WinRTBridge.GCHandledObjects.GCHandleToObject(returnValueWinRTId);
             return returnValue;
         }
 
@@ -387,11 +387,11 @@ namespace UnityEngineProxy
             long returnValueWinRTId = PInvokeCalls.Material_CUSTOM_GetFloatArrayImpl(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, nameID, out typeExceptionGCHandleId);
             if (typeExceptionGCHandleId != 0)
             {
-                Exception typeException = (Exception)((object)GCHandledObjects.GCHandleToObject(typeExceptionGCHandleId));
+                Exception typeException = (Exception)(GCHandledObjects.GCHandleToObject(typeExceptionGCHandleId));
                 GCHandledObjects.FreeRetainedGCHandledObject(typeExceptionGCHandleId);
                 throw typeException;
             }
-            object returnValue = (object)WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(returnValueWinRTId);
+            object returnValue = WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(returnValueWinRTId);
             return returnValue;
         }
 
@@ -404,11 +404,11 @@ namespace UnityEngineProxy
             long returnValueWinRTId = PInvokeCalls.Material_CUSTOM_GetVectorArrayImpl(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, nameID, out typeExceptionGCHandleId);
             if (typeExceptionGCHandleId != 0)
             {
-                Exception typeException = (Exception)((object)GCHandledObjects.GCHandleToObject(typeExceptionGCHandleId));
+                Exception typeException = (Exception)(GCHandledObjects.GCHandleToObject(typeExceptionGCHandleId));
                 GCHandledObjects.FreeRetainedGCHandledObject(typeExceptionGCHandleId);
                 throw typeException;
             }
-            object returnValue = (object)WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(returnValueWinRTId);
+            object returnValue = WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(returnValueWinRTId);
             return returnValue;
         }
 
@@ -421,11 +421,11 @@ namespace UnityEngineProxy
             long returnValueWinRTId = PInvokeCalls.Material_CUSTOM_GetMatrixArrayImpl(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, nameID, out typeExceptionGCHandleId);
             if (typeExceptionGCHandleId != 0)
             {
-                Exception typeException = (Exception)((object)GCHandledObjects.GCHandleToObject(typeExceptionGCHandleId));
+                Exception typeException = (Exception)(GCHandledObjects.GCHandleToObject(typeExceptionGCHandleId));
                 GCHandledObjects.FreeRetainedGCHandledObject(typeExceptionGCHandleId);
                 throw typeException;
             }
-            object returnValue = (object)WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(returnValueWinRTId);
+            object returnValue = WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(returnValueWinRTId);
             return returnValue;
         }
 
@@ -438,11 +438,11 @@ namespace UnityEngineProxy
             long returnValueWinRTId = PInvokeCalls.Material_CUSTOM_GetColorArrayImpl(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, nameID, out typeExceptionGCHandleId);
             if (typeExceptionGCHandleId != 0)
             {
-                Exception typeException = (Exception)((object)GCHandledObjects.GCHandleToObject(typeExceptionGCHandleId));
+                Exception typeException = (Exception)(GCHandledObjects.GCHandleToObject(typeExceptionGCHandleId));
                 GCHandledObjects.FreeRetainedGCHandledObject(typeExceptionGCHandleId);
                 throw typeException;
             }
-            object returnValue = (object)WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(returnValueWinRTId);
+            object returnValue = WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(returnValueWinRTId);
             return returnValue;
         }
 
@@ -455,11 +455,11 @@ namespace UnityEngineProxy
             long returnValueWinRTId = PInvokeCalls.Texture2D_CUSTOM_GetPixels32(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, miplevel, out typeExceptionGCHandleId);
             if (typeExceptionGCHandleId != 0)
             {
-                Exception typeException = (Exception)((object)GCHandledObjects.GCHandleToObject(typeExceptionGCHandleId));
+                Exception typeException = (Exception)(GCHandledObjects.GCHandleToObject(typeExceptionGCHandleId));
                 GCHandledObjects.FreeRetainedGCHandledObject(typeExceptionGCHandleId);
                 throw typeException;
             }
-            object returnValue = (object)WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(returnValueWinRTId);
+            object returnValue = WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(returnValueWinRTId);
             return returnValue;
         }
 
@@ -472,11 +472,11 @@ namespace UnityEngineProxy
             long returnValueWinRTId = PInvokeCalls.Texture3D_CUSTOM_GetPixels(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, miplevel, out typeExceptionGCHandleId);
             if (typeExceptionGCHandleId != 0)
             {
-                Exception typeException = (Exception)((object)GCHandledObjects.GCHandleToObject(typeExceptionGCHandleId));
+                Exception typeException = (Exception)(GCHandledObjects.GCHandleToObject(typeExceptionGCHandleId));
                 GCHandledObjects.FreeRetainedGCHandledObject(typeExceptionGCHandleId);
                 throw typeException;
             }
-            object returnValue = (object)WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(returnValueWinRTId);
+            object returnValue = WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(returnValueWinRTId);
             return returnValue;
         }
 
@@ -489,11 +489,11 @@ namespace UnityEngineProxy
             long returnValueWinRTId = PInvokeCalls.Texture3D_CUSTOM_GetPixels32(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, miplevel, out typeExceptionGCHandleId);
             if (typeExceptionGCHandleId != 0)
             {
-                Exception typeException = (Exception)((object)GCHandledObjects.GCHandleToObject(typeExceptionGCHandleId));
+                Exception typeException = (Exception)(GCHandledObjects.GCHandleToObject(typeExceptionGCHandleId));
                 GCHandledObjects.FreeRetainedGCHandledObject(typeExceptionGCHandleId);
                 throw typeException;
             }
-            object returnValue = (object)WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(returnValueWinRTId);
+            object returnValue = WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(returnValueWinRTId);
             return returnValue;
         }
 
@@ -507,11 +507,11 @@ namespace UnityEngineProxy
             long returnValueWinRTId = PInvokeCalls.Transform_CUSTOM_GetChild(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, index, out typeExceptionGCHandleId);
             if (typeExceptionGCHandleId != 0)
             {
-                Exception typeException = (Exception)((object)GCHandledObjects.GCHandleToObject(typeExceptionGCHandleId));
+                Exception typeException = (Exception)(GCHandledObjects.GCHandleToObject(typeExceptionGCHandleId));
                 GCHandledObjects.FreeRetainedGCHandledObject(typeExceptionGCHandleId);
                 throw typeException;
             }
-            object returnValue = (object)WinRTBridge.GCHandledObjects.GCHandleToObject(returnValueWinRTId);
+            object returnValue = WinRTBridge.GCHandledObjects.GCHandleToObject(returnValueWinRTId);
             return returnValue;
         }
 
@@ -524,11 +524,11 @@ namespace UnityEngineProxy
             long returnValueWinRTId = PInvokeCalls.ParticleSystem_CUSTOM_GetCustomParticleDataInternalWinRT(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, streamIndex, out typeExceptionGCHandleId);
             if (typeExceptionGCHandleId != 0)
             {
-                Exception typeException = (Exception)((object)GCHandledObjects.GCHandleToObject(typeExceptionGCHandleId));
+                Exception typeException = (Exception)(GCHandledObjects.GCHandleToObject(typeExceptionGCHandleId));
                 GCHandledObjects.FreeRetainedGCHandledObject(typeExceptionGCHandleId);
                 throw typeException;
             }
-            object returnValue = (object)WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(returnValueWinRTId);
+            object returnValue = WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(returnValueWinRTId);
             return returnValue;
         }
 
@@ -542,11 +542,11 @@ namespace UnityEngineProxy
             long returnValueWinRTId = PInvokeCalls.ParticleSystem_CollisionModule_CUSTOM_GetPlane(system == null ? IntPtr.Zero : ((UnityEngine.Object)system).m_CachedPtr, index, out typeExceptionGCHandleId);
             if (typeExceptionGCHandleId != 0)
             {
-                Exception typeException = (Exception)((object)GCHandledObjects.GCHandleToObject(typeExceptionGCHandleId));
+                Exception typeException = (Exception)(GCHandledObjects.GCHandleToObject(typeExceptionGCHandleId));
                 GCHandledObjects.FreeRetainedGCHandledObject(typeExceptionGCHandleId);
                 throw typeException;
             }
-            object returnValue = (object)WinRTBridge.GCHandledObjects.GCHandleToObject(returnValueWinRTId);
+            object returnValue = WinRTBridge.GCHandledObjects.GCHandleToObject(returnValueWinRTId);
             return returnValue;
         }
 
@@ -559,11 +559,11 @@ namespace UnityEngineProxy
             long returnValueWinRTId = PInvokeCalls.ParticleSystem_TriggerModule_CUSTOM_GetCollider(system == null ? IntPtr.Zero : ((UnityEngine.Object)system).m_CachedPtr, index, out typeExceptionGCHandleId);
             if (typeExceptionGCHandleId != 0)
             {
-                Exception typeException = (Exception)((object)GCHandledObjects.GCHandleToObject(typeExceptionGCHandleId));
+                Exception typeException = (Exception)(GCHandledObjects.GCHandleToObject(typeExceptionGCHandleId));
                 GCHandledObjects.FreeRetainedGCHandledObject(typeExceptionGCHandleId);
                 throw typeException;
             }
-            object returnValue = (object)WinRTBridge.GCHandledObjects.GCHandleToObject(returnValueWinRTId);
+            object returnValue = WinRTBridge.GCHandledObjects.GCHandleToObject(returnValueWinRTId);
             return returnValue;
         }
 
@@ -576,11 +576,11 @@ namespace UnityEngineProxy
             long returnValueWinRTId = PInvokeCalls.ParticleSystem_SubEmittersModule_CUSTOM_GetBirth(system == null ? IntPtr.Zero : ((UnityEngine.Object)system).m_CachedPtr, index, out typeExceptionGCHandleId);
             if (typeExceptionGCHandleId != 0)
             {
-                Exception typeException = (Exception)((object)GCHandledObjects.GCHandleToObject(typeExceptionGCHandleId));
+                Exception typeException = (Exception)(GCHandledObjects.GCHandleToObject(typeExceptionGCHandleId));
                 GCHandledObjects.FreeRetainedGCHandledObject(typeExceptionGCHandleId);
                 throw typeException;
             }
-            object returnValue = (object)WinRTBridge.GCHandledObjects.GCHandleToObject(returnValueWinRTId);
+            object returnValue = WinRTBridge.GCHandledObjects.GCHandleToObject(returnValueWinRTId);
             return returnValue;
         }
 
@@ -593,11 +593,11 @@ namespace UnityEngineProxy
             long returnValueWinRTId = PInvokeCalls.ParticleSystem_SubEmittersModule_CUSTOM_GetCollision(system == null ? IntPtr.Zero : ((UnityEngine.Object)system).m_CachedPtr, index, out typeExceptionGCHandleId);
             if (typeExceptionGCHandleId != 0)
             {
-                Exception typeException = (Exception)((object)GCHandledObjects.GCHandleToObject(typeExceptionGCHandleId));
+                Exception typeException = (Exception)(GCHandledObjects.GCHandleToObject(typeExceptionGCHandleId));
                 GCHandledObjects.FreeRetainedGCHandledObject(typeExceptionGCHandleId);
                 throw typeException;
             }
-            object returnValue = (object)WinRTBridge.GCHandledObjects.GCHandleToObject(returnValueWinRTId);
+            object returnValue = WinRTBridge.GCHandledObjects.GCHandleToObject(returnValueWinRTId);
             return returnValue;
         }
 
@@ -610,11 +610,11 @@ namespace UnityEngineProxy
             long returnValueWinRTId = PInvokeCalls.ParticleSystem_SubEmittersModule_CUSTOM_GetDeath(system == null ? IntPtr.Zero : ((UnityEngine.Object)system).m_CachedPtr, index, out typeExceptionGCHandleId);
             if (typeExceptionGCHandleId != 0)
             {
-                Exception typeException = (Exception)((object)GCHandledObjects.GCHandleToObject(typeExceptionGCHandleId));
+                Exception typeException = (Exception)(GCHandledObjects.GCHandleToObject(typeExceptionGCHandleId));
                 GCHandledObjects.FreeRetainedGCHandledObject(typeExceptionGCHandleId);
                 throw typeException;
             }
-            object returnValue = (object)WinRTBridge.GCHandledObjects.GCHandleToObject(returnValueWinRTId);
+            object returnValue = WinRTBridge.GCHandledObjects.GCHandleToObject(returnValueWinRTId);
             return returnValue;
         }
 
@@ -627,11 +627,11 @@ namespace UnityEngineProxy
             long returnValueWinRTId = PInvokeCalls.ParticleSystem_SubEmittersModule_CUSTOM_GetSubEmitterSystem(system == null ? IntPtr.Zero : ((UnityEngine.Object)system).m_CachedPtr, index, out typeExceptionGCHandleId);
             if (typeExceptionGCHandleId != 0)
             {
-                Exception typeException = (Exception)((object)GCHandledObjects.GCHandleToObject(typeExceptionGCHandleId));
+                Exception typeException = (Exception)(GCHandledObjects.GCHandleToObject(typeExceptionGCHandleId));
                 GCHandledObjects.FreeRetainedGCHandledObject(typeExceptionGCHandleId);
                 throw typeException;
             }
-            object returnValue = (object)WinRTBridge.GCHandledObjects.GCHandleToObject(returnValueWinRTId);
+            object returnValue = WinRTBridge.GCHandledObjects.GCHandleToObject(returnValueWinRTId);
             return returnValue;
         }
 
@@ -644,11 +644,11 @@ namespace UnityEngineProxy
             long returnValueWinRTId = PInvokeCalls.ParticleSystem_TextureSheetAnimationModule_CUSTOM_GetSprite(system == null ? IntPtr.Zero : ((UnityEngine.Object)system).m_CachedPtr, index, out typeExceptionGCHandleId);
             if (typeExceptionGCHandleId != 0)
             {
-                Exception typeException = (Exception)((object)GCHandledObjects.GCHandleToObject(typeExceptionGCHandleId));
+                Exception typeException = (Exception)(GCHandledObjects.GCHandleToObject(typeExceptionGCHandleId));
                 GCHandledObjects.FreeRetainedGCHandledObject(typeExceptionGCHandleId);
                 throw typeException;
             }
-            object returnValue = (object)WinRTBridge.GCHandledObjects.GCHandleToObject(returnValueWinRTId);
+            object returnValue = WinRTBridge.GCHandledObjects.GCHandleToObject(returnValueWinRTId);
             return returnValue;
         }
 
@@ -662,11 +662,11 @@ namespace UnityEngineProxy
             long returnValueWinRTId = PInvokeCalls.ParticleSystemExtensionsImpl_CUSTOM_GetTriggerParticlesInternalWinRT(ps == null ? IntPtr.Zero : ((UnityEngine.Object)ps).m_CachedPtr, type, out typeExceptionGCHandleId);
             if (typeExceptionGCHandleId != 0)
             {
-                Exception typeException = (Exception)((object)GCHandledObjects.GCHandleToObject(typeExceptionGCHandleId));
+                Exception typeException = (Exception)(GCHandledObjects.GCHandleToObject(typeExceptionGCHandleId));
                 GCHandledObjects.FreeRetainedGCHandledObject(typeExceptionGCHandleId);
                 throw typeException;
             }
-            object returnValue = (object)WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(returnValueWinRTId);
+            object returnValue = WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(returnValueWinRTId);
             return returnValue;
         }
 
@@ -679,11 +679,11 @@ namespace UnityEngineProxy
             long returnValueWinRTId = PInvokeCalls.PolygonCollider2D_CUSTOM_GetPath(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, index, out typeExceptionGCHandleId);
             if (typeExceptionGCHandleId != 0)
             {
-                Exception typeException = (Exception)((object)GCHandledObjects.GCHandleToObject(typeExceptionGCHandleId));
+                Exception typeException = (Exception)(GCHandledObjects.GCHandleToObject(typeExceptionGCHandleId));
                 GCHandledObjects.FreeRetainedGCHandledObject(typeExceptionGCHandleId);
                 throw typeException;
             }
-            object returnValue = (object)WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(returnValueWinRTId);
+            object returnValue = WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(returnValueWinRTId);
             return returnValue;
         }
 
@@ -696,11 +696,11 @@ namespace UnityEngineProxy
             long returnValueWinRTId = PInvokeCalls.AudioSource_CUSTOM_GetCustomCurve(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, type, out typeExceptionGCHandleId);
             if (typeExceptionGCHandleId != 0)
             {
-                Exception typeException = (Exception)((object)GCHandledObjects.GCHandleToObject(typeExceptionGCHandleId));
+                Exception typeException = (Exception)(GCHandledObjects.GCHandleToObject(typeExceptionGCHandleId));
                 GCHandledObjects.FreeRetainedGCHandledObject(typeExceptionGCHandleId);
                 throw typeException;
             }
-            object returnValue = (object)WinRTBridge.GCHandledObjects.GCHandleToObject(returnValueWinRTId);
+            object returnValue = WinRTBridge.GCHandledObjects.GCHandleToObject(returnValueWinRTId);
             return returnValue;
         }
 
@@ -713,11 +713,11 @@ namespace UnityEngineProxy
             long returnValueWinRTId = PInvokeCalls.Animation_CUSTOM_GetStateAtIndex(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, index, out typeExceptionGCHandleId);
             if (typeExceptionGCHandleId != 0)
             {
-                Exception typeException = (Exception)((object)GCHandledObjects.GCHandleToObject(typeExceptionGCHandleId));
+                Exception typeException = (Exception)(GCHandledObjects.GCHandleToObject(typeExceptionGCHandleId));
                 GCHandledObjects.FreeRetainedGCHandledObject(typeExceptionGCHandleId);
                 throw typeException;
             }
-            object returnValue = (object)WinRTBridge.GCHandledObjects.GCHandleToObject(returnValueWinRTId);
+            object returnValue = WinRTBridge.GCHandledObjects.GCHandleToObject(returnValueWinRTId);
             return returnValue;
         }
 
@@ -731,11 +731,11 @@ namespace UnityEngineProxy
             long returnValueWinRTId = PInvokeCalls.Animator_CUSTOM_GetBehaviour(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, TypeInformation.GetTypeIdFromType(type), out typeExceptionGCHandleId);
             if (typeExceptionGCHandleId != 0)
             {
-                Exception typeException = (Exception)((object)GCHandledObjects.GCHandleToObject(typeExceptionGCHandleId));
+                Exception typeException = (Exception)(GCHandledObjects.GCHandleToObject(typeExceptionGCHandleId));
                 GCHandledObjects.FreeRetainedGCHandledObject(typeExceptionGCHandleId);
                 throw typeException;
             }
-            object returnValue = (object)WinRTBridge.GCHandledObjects.GCHandleToObject(returnValueWinRTId);
+            object returnValue = WinRTBridge.GCHandledObjects.GCHandleToObject(returnValueWinRTId);
             return returnValue;
         }
 
@@ -748,11 +748,11 @@ namespace UnityEngineProxy
             long returnValueWinRTId = PInvokeCalls.Animator_CUSTOM_InternalGetBehaviours(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, TypeInformation.GetTypeIdFromType(type), out typeExceptionGCHandleId);
             if (typeExceptionGCHandleId != 0)
             {
-                Exception typeException = (Exception)((object)GCHandledObjects.GCHandleToObject(typeExceptionGCHandleId));
+                Exception typeException = (Exception)(GCHandledObjects.GCHandleToObject(typeExceptionGCHandleId));
                 GCHandledObjects.FreeRetainedGCHandledObject(typeExceptionGCHandleId);
                 throw typeException;
             }
-            object returnValue = (object)WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(returnValueWinRTId);
+            object returnValue = WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(returnValueWinRTId);
             return returnValue;
         }
 
@@ -765,11 +765,11 @@ namespace UnityEngineProxy
             long returnValueWinRTId = PInvokeCalls.Animator_CUSTOM_GetCurrentAnimatorClipInfo(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, layerIndex, out typeExceptionGCHandleId);
             if (typeExceptionGCHandleId != 0)
             {
-                Exception typeException = (Exception)((object)GCHandledObjects.GCHandleToObject(typeExceptionGCHandleId));
+                Exception typeException = (Exception)(GCHandledObjects.GCHandleToObject(typeExceptionGCHandleId));
                 GCHandledObjects.FreeRetainedGCHandledObject(typeExceptionGCHandleId);
                 throw typeException;
             }
-            object returnValue = (object)WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(returnValueWinRTId);
+            object returnValue = WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(returnValueWinRTId);
             return returnValue;
         }
 
@@ -782,11 +782,11 @@ namespace UnityEngineProxy
             long returnValueWinRTId = PInvokeCalls.Animator_CUSTOM_GetNextAnimatorClipInfo(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, layerIndex, out typeExceptionGCHandleId);
             if (typeExceptionGCHandleId != 0)
             {
-                Exception typeException = (Exception)((object)GCHandledObjects.GCHandleToObject(typeExceptionGCHandleId));
+                Exception typeException = (Exception)(GCHandledObjects.GCHandleToObject(typeExceptionGCHandleId));
                 GCHandledObjects.FreeRetainedGCHandledObject(typeExceptionGCHandleId);
                 throw typeException;
             }
-            object returnValue = (object)WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(returnValueWinRTId);
+            object returnValue = WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(returnValueWinRTId);
             return returnValue;
         }
 
@@ -799,11 +799,11 @@ namespace UnityEngineProxy
             long returnValueWinRTId = PInvokeCalls.Animator_CUSTOM_GetBoneTransformInternal(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, humanBoneId, out typeExceptionGCHandleId);
             if (typeExceptionGCHandleId != 0)
             {
-                Exception typeException = (Exception)((object)GCHandledObjects.GCHandleToObject(typeExceptionGCHandleId));
+                Exception typeException = (Exception)(GCHandledObjects.GCHandleToObject(typeExceptionGCHandleId));
                 GCHandledObjects.FreeRetainedGCHandledObject(typeExceptionGCHandleId);
                 throw typeException;
             }
-            object returnValue = (object)WinRTBridge.GCHandledObjects.GCHandleToObject(returnValueWinRTId);
+            object returnValue = WinRTBridge.GCHandledObjects.GCHandleToObject(returnValueWinRTId);
             return returnValue;
         }
     }

@@ -19,7 +19,7 @@ namespace UnityEngineProxy
             // A null self is sent as a zero pointer rather than throwing here, so the native side
             // receives the null case. A non-null self must be a UnityEngine.Object, or the cast
             // throws InvalidCastException before any native call is made.
-            PInvokeCalls.Camera_CUSTOM_INTERNAL_CALL_ScreenToWorldPoint(self != null ? (System.IntPtr)(((UnityEngine.Object)self).m_CachedPtr) : default, position, paramValue, out exceptionHandle);
+            PInvokeCalls.Camera_CUSTOM_INTERNAL_CALL_ScreenToWorldPoint(self != null ? ((UnityEngine.Object)self).m_CachedPtr : default, position, paramValue, out exceptionHandle);
             // Zero means the native call completed without error. Any other value is a handle to
             // an exception object.
             if (exceptionHandle != 0)
@@ -40,7 +40,7 @@ namespace UnityEngineProxy
         public static void Camera_CUSTOM_INTERNAL_CALL_ScreenToViewportPoint(object self, IntPtr position, IntPtr paramValue)
         {
             long exceptionHandle = 0;
-            PInvokeCalls.Camera_CUSTOM_INTERNAL_CALL_ScreenToViewportPoint(self != null ? (System.IntPtr)(((UnityEngine.Object)self).m_CachedPtr) : default, position, paramValue, out exceptionHandle);
+            PInvokeCalls.Camera_CUSTOM_INTERNAL_CALL_ScreenToViewportPoint(self != null ? ((UnityEngine.Object)self).m_CachedPtr : default, position, paramValue, out exceptionHandle);
             if (exceptionHandle != 0)
             {
                 System.Exception exception = (System.Exception)(GCHandledObjects.GCHandleToObject(exceptionHandle));
@@ -52,7 +52,7 @@ namespace UnityEngineProxy
         public static void Camera_CUSTOM_INTERNAL_CALL_ViewportToScreenPoint(object self, IntPtr position, IntPtr paramValue)
         {
             long exceptionHandle = 0;
-            PInvokeCalls.Camera_CUSTOM_INTERNAL_CALL_ViewportToScreenPoint(self != null ? (System.IntPtr)(((UnityEngine.Object)self).m_CachedPtr) : default, position, paramValue, out exceptionHandle);
+            PInvokeCalls.Camera_CUSTOM_INTERNAL_CALL_ViewportToScreenPoint(self != null ? ((UnityEngine.Object)self).m_CachedPtr : default, position, paramValue, out exceptionHandle);
             if (exceptionHandle != 0)
             {
                 System.Exception exception = (System.Exception)(GCHandledObjects.GCHandleToObject(exceptionHandle));
@@ -64,7 +64,7 @@ namespace UnityEngineProxy
         public static void Camera_CUSTOM_INTERNAL_CALL_ViewportPointToRay(object self, IntPtr position, IntPtr paramValue)
         {
             long exceptionHandle = 0;
-            PInvokeCalls.Camera_CUSTOM_INTERNAL_CALL_ViewportPointToRay(self != null ? (System.IntPtr)(((UnityEngine.Object)self).m_CachedPtr) : default, position, paramValue, out exceptionHandle);
+            PInvokeCalls.Camera_CUSTOM_INTERNAL_CALL_ViewportPointToRay(self != null ? ((UnityEngine.Object)self).m_CachedPtr : default, position, paramValue, out exceptionHandle);
             if (exceptionHandle != 0)
             {
                 System.Exception exception = (System.Exception)(GCHandledObjects.GCHandleToObject(exceptionHandle));
@@ -76,7 +76,7 @@ namespace UnityEngineProxy
         public static void Camera_CUSTOM_INTERNAL_CALL_ScreenPointToRay(object self, IntPtr position, IntPtr paramValue)
         {
             long exceptionHandle = 0;
-            PInvokeCalls.Camera_CUSTOM_INTERNAL_CALL_ScreenPointToRay(self != null ? (System.IntPtr)(((UnityEngine.Object)self).m_CachedPtr) : default, position, paramValue, out exceptionHandle);
+            PInvokeCalls.Camera_CUSTOM_INTERNAL_CALL_ScreenPointToRay(self != null ? ((UnityEngine.Object)self).m_CachedPtr : default, position, paramValue, out exceptionHandle);
             if (exceptionHandle != 0)
             {
                 System.Exception exception = (System.Exception)(GCHandledObjects.GCHandleToObject(exceptionHandle));
@@ -102,7 +102,7 @@ namespace UnityEngineProxy
                     // Both self and shader are converted the same way: null becomes a zero
                     // pointer, and anything else must be a UnityEngine.Object so the cast does not
                     // throw.
-                    PInvokeCalls.Camera_CUSTOM_RenderWithShader(self != null ? (System.IntPtr)(((UnityEngine.Object)self).m_CachedPtr) : default, shader != null ? (System.IntPtr)(((UnityEngine.Object)shader).m_CachedPtr) : default, (System.IntPtr)(pReplacementTag981), out exceptionHandle);
+                    PInvokeCalls.Camera_CUSTOM_RenderWithShader(self != null ? ((UnityEngine.Object)self).m_CachedPtr : default, shader != null ? ((UnityEngine.Object)shader).m_CachedPtr : default, (System.IntPtr)(pReplacementTag981), out exceptionHandle);
                     if (exceptionHandle != 0)
                     {
                         System.Exception exception = (System.Exception)(GCHandledObjects.GCHandleToObject(exceptionHandle));
@@ -120,7 +120,7 @@ namespace UnityEngineProxy
                 fixed (char *pReplacementTag984 = replacementTag)
                 {
                     long exceptionHandle = 0;
-                    PInvokeCalls.Camera_CUSTOM_SetReplacementShader(self != null ? (System.IntPtr)(((UnityEngine.Object)self).m_CachedPtr) : default, shader != null ? (System.IntPtr)(((UnityEngine.Object)shader).m_CachedPtr) : default, (System.IntPtr)(pReplacementTag984), out exceptionHandle);
+                    PInvokeCalls.Camera_CUSTOM_SetReplacementShader(self != null ? ((UnityEngine.Object)self).m_CachedPtr : default, shader != null ? ((UnityEngine.Object)shader).m_CachedPtr : default, (System.IntPtr)(pReplacementTag984), out exceptionHandle);
                     if (exceptionHandle != 0)
                     {
                         System.Exception exception = (System.Exception)(GCHandledObjects.GCHandleToObject(exceptionHandle));
@@ -134,7 +134,7 @@ namespace UnityEngineProxy
         public static void Camera_CUSTOM_INTERNAL_CALL_CalculateObliqueMatrix(object self, IntPtr clipPlane, IntPtr paramValue)
         {
             long exceptionHandle = 0;
-            PInvokeCalls.Camera_CUSTOM_INTERNAL_CALL_CalculateObliqueMatrix(self != null ? (System.IntPtr)(((UnityEngine.Object)self).m_CachedPtr) : default, clipPlane, paramValue, out exceptionHandle);
+            PInvokeCalls.Camera_CUSTOM_INTERNAL_CALL_CalculateObliqueMatrix(self != null ? ((UnityEngine.Object)self).m_CachedPtr : default, clipPlane, paramValue, out exceptionHandle);
             if (exceptionHandle != 0)
             {
                 System.Exception exception = (System.Exception)(GCHandledObjects.GCHandleToObject(exceptionHandle));
@@ -201,7 +201,7 @@ namespace UnityEngineProxy
                 fixed (char *pPropertyPath994 = propertyPath)
                 {
                     long exceptionHandle = 0;
-                    PInvokeCalls.DrivenPropertyManager_CUSTOM_RegisterPropertyInternal(driver != null ? (System.IntPtr)(((UnityEngine.Object)driver).m_CachedPtr) : default, target != null ? (System.IntPtr)(((UnityEngine.Object)target).m_CachedPtr) : default, (System.IntPtr)(pPropertyPath994), out exceptionHandle);
+                    PInvokeCalls.DrivenPropertyManager_CUSTOM_RegisterPropertyInternal(driver != null ? ((UnityEngine.Object)driver).m_CachedPtr : default, target != null ? ((UnityEngine.Object)target).m_CachedPtr : default, (System.IntPtr)(pPropertyPath994), out exceptionHandle);
                     if (exceptionHandle != 0)
                     {
                         System.Exception exception = (System.Exception)(GCHandledObjects.GCHandleToObject(exceptionHandle));
@@ -223,7 +223,7 @@ namespace UnityEngineProxy
                 fixed (char *pPropertyPath996 = propertyPath)
                 {
                     long exceptionHandle = 0;
-                    PInvokeCalls.DrivenPropertyManager_CUSTOM_UnregisterPropertyInternal(driver != null ? (System.IntPtr)(((UnityEngine.Object)driver).m_CachedPtr) : default, target != null ? (System.IntPtr)(((UnityEngine.Object)target).m_CachedPtr) : default, (System.IntPtr)(pPropertyPath996), out exceptionHandle);
+                    PInvokeCalls.DrivenPropertyManager_CUSTOM_UnregisterPropertyInternal(driver != null ? ((UnityEngine.Object)driver).m_CachedPtr : default, target != null ? ((UnityEngine.Object)target).m_CachedPtr : default, (System.IntPtr)(pPropertyPath996), out exceptionHandle);
                     if (exceptionHandle != 0)
                     {
                         System.Exception exception = (System.Exception)(GCHandledObjects.GCHandleToObject(exceptionHandle));
@@ -241,7 +241,7 @@ namespace UnityEngineProxy
         public static void LightProbes_CUSTOM_INTERNAL_CALL_GetInterpolatedProbe(IntPtr position, object renderer, IntPtr probe)
         {
             long exceptionHandle = 0;
-            PInvokeCalls.LightProbes_CUSTOM_INTERNAL_CALL_GetInterpolatedProbe(position, renderer != null ? (System.IntPtr)(((UnityEngine.Object)renderer).m_CachedPtr) : default, probe, out exceptionHandle);
+            PInvokeCalls.LightProbes_CUSTOM_INTERNAL_CALL_GetInterpolatedProbe(position, renderer != null ? ((UnityEngine.Object)renderer).m_CachedPtr : default, probe, out exceptionHandle);
             if (exceptionHandle != 0)
             {
                 System.Exception exception = (System.Exception)(GCHandledObjects.GCHandleToObject(exceptionHandle));
@@ -257,7 +257,7 @@ namespace UnityEngineProxy
         public static void GUIElement_CUSTOM_INTERNAL_CALL_GetScreenRect(object self, object camera, IntPtr paramValue)
         {
             long exceptionHandle = 0;
-            PInvokeCalls.GUIElement_CUSTOM_INTERNAL_CALL_GetScreenRect(self != null ? (System.IntPtr)(((UnityEngine.Object)self).m_CachedPtr) : default, camera != null ? (System.IntPtr)(((UnityEngine.Object)camera).m_CachedPtr) : default, paramValue, out exceptionHandle);
+            PInvokeCalls.GUIElement_CUSTOM_INTERNAL_CALL_GetScreenRect(self != null ? ((UnityEngine.Object)self).m_CachedPtr : default, camera != null ? ((UnityEngine.Object)camera).m_CachedPtr : default, paramValue, out exceptionHandle);
             if (exceptionHandle != 0)
             {
                 System.Exception exception = (System.Exception)(GCHandledObjects.GCHandleToObject(exceptionHandle));
@@ -353,7 +353,7 @@ namespace UnityEngineProxy
                 fixed (char *pname1012 = name)
                 {
                     long exceptionHandle = 0;
-                    PInvokeCalls.RuntimeUndo_CUSTOM_SetTransformParent(transform != null ? (System.IntPtr)(((UnityEngine.Object)transform).m_CachedPtr) : default, newParent != null ? (System.IntPtr)(((UnityEngine.Object)newParent).m_CachedPtr) : default, (System.IntPtr)(pname1012), out exceptionHandle);
+                    PInvokeCalls.RuntimeUndo_CUSTOM_SetTransformParent(transform != null ? ((UnityEngine.Object)transform).m_CachedPtr : default, newParent != null ? ((UnityEngine.Object)newParent).m_CachedPtr : default, (System.IntPtr)(pname1012), out exceptionHandle);
                     if (exceptionHandle != 0)
                     {
                         System.Exception exception = (System.Exception)(GCHandledObjects.GCHandleToObject(exceptionHandle));
@@ -381,7 +381,7 @@ namespace UnityEngineProxy
                         long exceptionHandle = 0;
                         // Either string may be null. Each null string arrives as a null pointer,
                         // independently of the other.
-                        PInvokeCalls.Material_CUSTOM_SetOverrideTag(self != null ? (System.IntPtr)(((UnityEngine.Object)self).m_CachedPtr) : default, (System.IntPtr)(ptag1014), (System.IntPtr)(pval1014), out exceptionHandle);
+                        PInvokeCalls.Material_CUSTOM_SetOverrideTag(self != null ? ((UnityEngine.Object)self).m_CachedPtr : default, (System.IntPtr)(ptag1014), (System.IntPtr)(pval1014), out exceptionHandle);
                         if (exceptionHandle != 0)
                         {
                             System.Exception exception = (System.Exception)(GCHandledObjects.GCHandleToObject(exceptionHandle));
@@ -404,7 +404,7 @@ namespace UnityEngineProxy
                 fixed (char *pinputName1016 = inputName)
                 {
                     long exceptionHandle = 0;
-                    PInvokeCalls.ProceduralMaterial_CUSTOM_INTERNAL_CALL_GetProceduralVector(self != null ? (System.IntPtr)(((UnityEngine.Object)self).m_CachedPtr) : default, (System.IntPtr)(pinputName1016), paramValue, out exceptionHandle);
+                    PInvokeCalls.ProceduralMaterial_CUSTOM_INTERNAL_CALL_GetProceduralVector(self != null ? ((UnityEngine.Object)self).m_CachedPtr : default, (System.IntPtr)(pinputName1016), paramValue, out exceptionHandle);
                     if (exceptionHandle != 0)
                     {
                         System.Exception exception = (System.Exception)(GCHandledObjects.GCHandleToObject(exceptionHandle));
@@ -422,7 +422,7 @@ namespace UnityEngineProxy
                 fixed (char *pinputName1018 = inputName)
                 {
                     long exceptionHandle = 0;
-                    PInvokeCalls.ProceduralMaterial_CUSTOM_INTERNAL_CALL_SetProceduralVector(self != null ? (System.IntPtr)(((UnityEngine.Object)self).m_CachedPtr) : default, (System.IntPtr)(pinputName1018), paramValue, out exceptionHandle);
+                    PInvokeCalls.ProceduralMaterial_CUSTOM_INTERNAL_CALL_SetProceduralVector(self != null ? ((UnityEngine.Object)self).m_CachedPtr : default, (System.IntPtr)(pinputName1018), paramValue, out exceptionHandle);
                     if (exceptionHandle != 0)
                     {
                         System.Exception exception = (System.Exception)(GCHandledObjects.GCHandleToObject(exceptionHandle));
@@ -440,7 +440,7 @@ namespace UnityEngineProxy
                 fixed (char *pinputName1020 = inputName)
                 {
                     long exceptionHandle = 0;
-                    PInvokeCalls.ProceduralMaterial_CUSTOM_INTERNAL_CALL_GetProceduralColor(self != null ? (System.IntPtr)(((UnityEngine.Object)self).m_CachedPtr) : default, (System.IntPtr)(pinputName1020), paramValue, out exceptionHandle);
+                    PInvokeCalls.ProceduralMaterial_CUSTOM_INTERNAL_CALL_GetProceduralColor(self != null ? ((UnityEngine.Object)self).m_CachedPtr : default, (System.IntPtr)(pinputName1020), paramValue, out exceptionHandle);
                     if (exceptionHandle != 0)
                     {
                         System.Exception exception = (System.Exception)(GCHandledObjects.GCHandleToObject(exceptionHandle));
@@ -458,7 +458,7 @@ namespace UnityEngineProxy
                 fixed (char *pinputName1022 = inputName)
                 {
                     long exceptionHandle = 0;
-                    PInvokeCalls.ProceduralMaterial_CUSTOM_INTERNAL_CALL_SetProceduralColor(self != null ? (System.IntPtr)(((UnityEngine.Object)self).m_CachedPtr) : default, (System.IntPtr)(pinputName1022), paramValue, out exceptionHandle);
+                    PInvokeCalls.ProceduralMaterial_CUSTOM_INTERNAL_CALL_SetProceduralColor(self != null ? ((UnityEngine.Object)self).m_CachedPtr : default, (System.IntPtr)(pinputName1022), paramValue, out exceptionHandle);
                     if (exceptionHandle != 0)
                     {
                         System.Exception exception = (System.Exception)(GCHandledObjects.GCHandleToObject(exceptionHandle));
@@ -480,7 +480,7 @@ namespace UnityEngineProxy
                 fixed (char *pinputName1024 = inputName)
                 {
                     long exceptionHandle = 0;
-                    PInvokeCalls.ProceduralMaterial_CUSTOM_SetProceduralTexture(self != null ? (System.IntPtr)(((UnityEngine.Object)self).m_CachedPtr) : default, (System.IntPtr)(pinputName1024), paramValue != null ? (System.IntPtr)(((UnityEngine.Object)paramValue).m_CachedPtr) : default, out exceptionHandle);
+                    PInvokeCalls.ProceduralMaterial_CUSTOM_SetProceduralTexture(self != null ? ((UnityEngine.Object)self).m_CachedPtr : default, (System.IntPtr)(pinputName1024), paramValue != null ? ((UnityEngine.Object)paramValue).m_CachedPtr : default, out exceptionHandle);
                     if (exceptionHandle != 0)
                     {
                         System.Exception exception = (System.Exception)(GCHandledObjects.GCHandleToObject(exceptionHandle));
@@ -497,7 +497,7 @@ namespace UnityEngineProxy
         public static void Transform_CUSTOM_INTERNAL_CALL_SetPositionAndRotation(object self, IntPtr position, IntPtr rotation)
         {
             long exceptionHandle = 0;
-            PInvokeCalls.Transform_CUSTOM_INTERNAL_CALL_SetPositionAndRotation(self != null ? (System.IntPtr)(((UnityEngine.Object)self).m_CachedPtr) : default, position, rotation, out exceptionHandle);
+            PInvokeCalls.Transform_CUSTOM_INTERNAL_CALL_SetPositionAndRotation(self != null ? ((UnityEngine.Object)self).m_CachedPtr : default, position, rotation, out exceptionHandle);
             if (exceptionHandle != 0)
             {
                 System.Exception exception = (System.Exception)(GCHandledObjects.GCHandleToObject(exceptionHandle));
@@ -513,7 +513,7 @@ namespace UnityEngineProxy
         public static void Transform_CUSTOM_INTERNAL_CALL_LookAt(object self, IntPtr worldPosition, IntPtr worldUp)
         {
             long exceptionHandle = 0;
-            PInvokeCalls.Transform_CUSTOM_INTERNAL_CALL_LookAt(self != null ? (System.IntPtr)(((UnityEngine.Object)self).m_CachedPtr) : default, worldPosition, worldUp, out exceptionHandle);
+            PInvokeCalls.Transform_CUSTOM_INTERNAL_CALL_LookAt(self != null ? ((UnityEngine.Object)self).m_CachedPtr : default, worldPosition, worldUp, out exceptionHandle);
             if (exceptionHandle != 0)
             {
                 System.Exception exception = (System.Exception)(GCHandledObjects.GCHandleToObject(exceptionHandle));
@@ -528,7 +528,7 @@ namespace UnityEngineProxy
         public static void Transform_CUSTOM_INTERNAL_CALL_TransformDirection(object self, IntPtr direction, IntPtr paramValue)
         {
             long exceptionHandle = 0;
-            PInvokeCalls.Transform_CUSTOM_INTERNAL_CALL_TransformDirection(self != null ? (System.IntPtr)(((UnityEngine.Object)self).m_CachedPtr) : default, direction, paramValue, out exceptionHandle);
+            PInvokeCalls.Transform_CUSTOM_INTERNAL_CALL_TransformDirection(self != null ? ((UnityEngine.Object)self).m_CachedPtr : default, direction, paramValue, out exceptionHandle);
             if (exceptionHandle != 0)
             {
                 System.Exception exception = (System.Exception)(GCHandledObjects.GCHandleToObject(exceptionHandle));
@@ -540,7 +540,7 @@ namespace UnityEngineProxy
         public static void Transform_CUSTOM_INTERNAL_CALL_InverseTransformDirection(object self, IntPtr direction, IntPtr paramValue)
         {
             long exceptionHandle = 0;
-            PInvokeCalls.Transform_CUSTOM_INTERNAL_CALL_InverseTransformDirection(self != null ? (System.IntPtr)(((UnityEngine.Object)self).m_CachedPtr) : default, direction, paramValue, out exceptionHandle);
+            PInvokeCalls.Transform_CUSTOM_INTERNAL_CALL_InverseTransformDirection(self != null ? ((UnityEngine.Object)self).m_CachedPtr : default, direction, paramValue, out exceptionHandle);
             if (exceptionHandle != 0)
             {
                 System.Exception exception = (System.Exception)(GCHandledObjects.GCHandleToObject(exceptionHandle));
@@ -552,7 +552,7 @@ namespace UnityEngineProxy
         public static void Transform_CUSTOM_INTERNAL_CALL_TransformVector(object self, IntPtr vector, IntPtr paramValue)
         {
             long exceptionHandle = 0;
-            PInvokeCalls.Transform_CUSTOM_INTERNAL_CALL_TransformVector(self != null ? (System.IntPtr)(((UnityEngine.Object)self).m_CachedPtr) : default, vector, paramValue, out exceptionHandle);
+            PInvokeCalls.Transform_CUSTOM_INTERNAL_CALL_TransformVector(self != null ? ((UnityEngine.Object)self).m_CachedPtr : default, vector, paramValue, out exceptionHandle);
             if (exceptionHandle != 0)
             {
                 System.Exception exception = (System.Exception)(GCHandledObjects.GCHandleToObject(exceptionHandle));
@@ -564,7 +564,7 @@ namespace UnityEngineProxy
         public static void Transform_CUSTOM_INTERNAL_CALL_InverseTransformVector(object self, IntPtr vector, IntPtr paramValue)
         {
             long exceptionHandle = 0;
-            PInvokeCalls.Transform_CUSTOM_INTERNAL_CALL_InverseTransformVector(self != null ? (System.IntPtr)(((UnityEngine.Object)self).m_CachedPtr) : default, vector, paramValue, out exceptionHandle);
+            PInvokeCalls.Transform_CUSTOM_INTERNAL_CALL_InverseTransformVector(self != null ? ((UnityEngine.Object)self).m_CachedPtr : default, vector, paramValue, out exceptionHandle);
             if (exceptionHandle != 0)
             {
                 System.Exception exception = (System.Exception)(GCHandledObjects.GCHandleToObject(exceptionHandle));
@@ -576,7 +576,7 @@ namespace UnityEngineProxy
         public static void Transform_CUSTOM_INTERNAL_CALL_TransformPoint(object self, IntPtr position, IntPtr paramValue)
         {
             long exceptionHandle = 0;
-            PInvokeCalls.Transform_CUSTOM_INTERNAL_CALL_TransformPoint(self != null ? (System.IntPtr)(((UnityEngine.Object)self).m_CachedPtr) : default, position, paramValue, out exceptionHandle);
+            PInvokeCalls.Transform_CUSTOM_INTERNAL_CALL_TransformPoint(self != null ? ((UnityEngine.Object)self).m_CachedPtr : default, position, paramValue, out exceptionHandle);
             if (exceptionHandle != 0)
             {
                 System.Exception exception = (System.Exception)(GCHandledObjects.GCHandleToObject(exceptionHandle));
@@ -588,7 +588,7 @@ namespace UnityEngineProxy
         public static void Transform_CUSTOM_INTERNAL_CALL_InverseTransformPoint(object self, IntPtr position, IntPtr paramValue)
         {
             long exceptionHandle = 0;
-            PInvokeCalls.Transform_CUSTOM_INTERNAL_CALL_InverseTransformPoint(self != null ? (System.IntPtr)(((UnityEngine.Object)self).m_CachedPtr) : default, position, paramValue, out exceptionHandle);
+            PInvokeCalls.Transform_CUSTOM_INTERNAL_CALL_InverseTransformPoint(self != null ? ((UnityEngine.Object)self).m_CachedPtr : default, position, paramValue, out exceptionHandle);
             if (exceptionHandle != 0)
             {
                 System.Exception exception = (System.Exception)(GCHandledObjects.GCHandleToObject(exceptionHandle));
@@ -604,7 +604,7 @@ namespace UnityEngineProxy
         public static void ParticleSystem_Particle_CUSTOM_INTERNAL_CALL_GetCurrentSize3D(object system, IntPtr particle, IntPtr paramValue)
         {
             long exceptionHandle = 0;
-            PInvokeCalls.ParticleSystem_Particle_CUSTOM_INTERNAL_CALL_GetCurrentSize3D(system != null ? (System.IntPtr)(((UnityEngine.Object)system).m_CachedPtr) : default, particle, paramValue, out exceptionHandle);
+            PInvokeCalls.ParticleSystem_Particle_CUSTOM_INTERNAL_CALL_GetCurrentSize3D(system != null ? ((UnityEngine.Object)system).m_CachedPtr : default, particle, paramValue, out exceptionHandle);
             if (exceptionHandle != 0)
             {
                 System.Exception exception = (System.Exception)(GCHandledObjects.GCHandleToObject(exceptionHandle));
@@ -616,7 +616,7 @@ namespace UnityEngineProxy
         public static void ParticleSystem_Particle_CUSTOM_INTERNAL_CALL_GetCurrentColor(object system, IntPtr particle, IntPtr paramValue)
         {
             long exceptionHandle = 0;
-            PInvokeCalls.ParticleSystem_Particle_CUSTOM_INTERNAL_CALL_GetCurrentColor(system != null ? (System.IntPtr)(((UnityEngine.Object)system).m_CachedPtr) : default, particle, paramValue, out exceptionHandle);
+            PInvokeCalls.ParticleSystem_Particle_CUSTOM_INTERNAL_CALL_GetCurrentColor(system != null ? ((UnityEngine.Object)system).m_CachedPtr : default, particle, paramValue, out exceptionHandle);
             if (exceptionHandle != 0)
             {
                 System.Exception exception = (System.Exception)(GCHandledObjects.GCHandleToObject(exceptionHandle));
@@ -631,7 +631,7 @@ namespace UnityEngineProxy
         public static void Rigidbody_CUSTOM_INTERNAL_CALL_ClosestPointOnBounds(object self, IntPtr position, IntPtr paramValue)
         {
             long exceptionHandle = 0;
-            PInvokeCalls.Rigidbody_CUSTOM_INTERNAL_CALL_ClosestPointOnBounds(self != null ? (System.IntPtr)(((UnityEngine.Object)self).m_CachedPtr) : default, position, paramValue, out exceptionHandle);
+            PInvokeCalls.Rigidbody_CUSTOM_INTERNAL_CALL_ClosestPointOnBounds(self != null ? ((UnityEngine.Object)self).m_CachedPtr : default, position, paramValue, out exceptionHandle);
             if (exceptionHandle != 0)
             {
                 System.Exception exception = (System.Exception)(GCHandledObjects.GCHandleToObject(exceptionHandle));
@@ -643,7 +643,7 @@ namespace UnityEngineProxy
         public static void Rigidbody_CUSTOM_INTERNAL_CALL_GetRelativePointVelocity(object self, IntPtr relativePoint, IntPtr paramValue)
         {
             long exceptionHandle = 0;
-            PInvokeCalls.Rigidbody_CUSTOM_INTERNAL_CALL_GetRelativePointVelocity(self != null ? (System.IntPtr)(((UnityEngine.Object)self).m_CachedPtr) : default, relativePoint, paramValue, out exceptionHandle);
+            PInvokeCalls.Rigidbody_CUSTOM_INTERNAL_CALL_GetRelativePointVelocity(self != null ? ((UnityEngine.Object)self).m_CachedPtr : default, relativePoint, paramValue, out exceptionHandle);
             if (exceptionHandle != 0)
             {
                 System.Exception exception = (System.Exception)(GCHandledObjects.GCHandleToObject(exceptionHandle));
@@ -655,7 +655,7 @@ namespace UnityEngineProxy
         public static void Rigidbody_CUSTOM_INTERNAL_CALL_GetPointVelocity(object self, IntPtr worldPoint, IntPtr paramValue)
         {
             long exceptionHandle = 0;
-            PInvokeCalls.Rigidbody_CUSTOM_INTERNAL_CALL_GetPointVelocity(self != null ? (System.IntPtr)(((UnityEngine.Object)self).m_CachedPtr) : default, worldPoint, paramValue, out exceptionHandle);
+            PInvokeCalls.Rigidbody_CUSTOM_INTERNAL_CALL_GetPointVelocity(self != null ? ((UnityEngine.Object)self).m_CachedPtr : default, worldPoint, paramValue, out exceptionHandle);
             if (exceptionHandle != 0)
             {
                 System.Exception exception = (System.Exception)(GCHandledObjects.GCHandleToObject(exceptionHandle));
@@ -670,7 +670,7 @@ namespace UnityEngineProxy
         public static void Rigidbody2D_CUSTOM_INTERNAL_CALL_Internal_GetPoint(object rigidbody, IntPtr point, IntPtr paramValue)
         {
             long exceptionHandle = 0;
-            PInvokeCalls.Rigidbody2D_CUSTOM_INTERNAL_CALL_Internal_GetPoint(rigidbody != null ? (System.IntPtr)(((UnityEngine.Object)rigidbody).m_CachedPtr) : default, point, paramValue, out exceptionHandle);
+            PInvokeCalls.Rigidbody2D_CUSTOM_INTERNAL_CALL_Internal_GetPoint(rigidbody != null ? ((UnityEngine.Object)rigidbody).m_CachedPtr : default, point, paramValue, out exceptionHandle);
             if (exceptionHandle != 0)
             {
                 System.Exception exception = (System.Exception)(GCHandledObjects.GCHandleToObject(exceptionHandle));
@@ -682,7 +682,7 @@ namespace UnityEngineProxy
         public static void Rigidbody2D_CUSTOM_INTERNAL_CALL_Internal_GetRelativePoint(object rigidbody, IntPtr relativePoint, IntPtr paramValue)
         {
             long exceptionHandle = 0;
-            PInvokeCalls.Rigidbody2D_CUSTOM_INTERNAL_CALL_Internal_GetRelativePoint(rigidbody != null ? (System.IntPtr)(((UnityEngine.Object)rigidbody).m_CachedPtr) : default, relativePoint, paramValue, out exceptionHandle);
+            PInvokeCalls.Rigidbody2D_CUSTOM_INTERNAL_CALL_Internal_GetRelativePoint(rigidbody != null ? ((UnityEngine.Object)rigidbody).m_CachedPtr : default, relativePoint, paramValue, out exceptionHandle);
             if (exceptionHandle != 0)
             {
                 System.Exception exception = (System.Exception)(GCHandledObjects.GCHandleToObject(exceptionHandle));
@@ -694,7 +694,7 @@ namespace UnityEngineProxy
         public static void Rigidbody2D_CUSTOM_INTERNAL_CALL_Internal_GetVector(object rigidbody, IntPtr vector, IntPtr paramValue)
         {
             long exceptionHandle = 0;
-            PInvokeCalls.Rigidbody2D_CUSTOM_INTERNAL_CALL_Internal_GetVector(rigidbody != null ? (System.IntPtr)(((UnityEngine.Object)rigidbody).m_CachedPtr) : default, vector, paramValue, out exceptionHandle);
+            PInvokeCalls.Rigidbody2D_CUSTOM_INTERNAL_CALL_Internal_GetVector(rigidbody != null ? ((UnityEngine.Object)rigidbody).m_CachedPtr : default, vector, paramValue, out exceptionHandle);
             if (exceptionHandle != 0)
             {
                 System.Exception exception = (System.Exception)(GCHandledObjects.GCHandleToObject(exceptionHandle));
@@ -706,7 +706,7 @@ namespace UnityEngineProxy
         public static void Rigidbody2D_CUSTOM_INTERNAL_CALL_Internal_GetRelativeVector(object rigidbody, IntPtr relativeVector, IntPtr paramValue)
         {
             long exceptionHandle = 0;
-            PInvokeCalls.Rigidbody2D_CUSTOM_INTERNAL_CALL_Internal_GetRelativeVector(rigidbody != null ? (System.IntPtr)(((UnityEngine.Object)rigidbody).m_CachedPtr) : default, relativeVector, paramValue, out exceptionHandle);
+            PInvokeCalls.Rigidbody2D_CUSTOM_INTERNAL_CALL_Internal_GetRelativeVector(rigidbody != null ? ((UnityEngine.Object)rigidbody).m_CachedPtr : default, relativeVector, paramValue, out exceptionHandle);
             if (exceptionHandle != 0)
             {
                 System.Exception exception = (System.Exception)(GCHandledObjects.GCHandleToObject(exceptionHandle));
@@ -718,7 +718,7 @@ namespace UnityEngineProxy
         public static void Rigidbody2D_CUSTOM_INTERNAL_CALL_Internal_GetPointVelocity(object rigidbody, IntPtr point, IntPtr paramValue)
         {
             long exceptionHandle = 0;
-            PInvokeCalls.Rigidbody2D_CUSTOM_INTERNAL_CALL_Internal_GetPointVelocity(rigidbody != null ? (System.IntPtr)(((UnityEngine.Object)rigidbody).m_CachedPtr) : default, point, paramValue, out exceptionHandle);
+            PInvokeCalls.Rigidbody2D_CUSTOM_INTERNAL_CALL_Internal_GetPointVelocity(rigidbody != null ? ((UnityEngine.Object)rigidbody).m_CachedPtr : default, point, paramValue, out exceptionHandle);
             if (exceptionHandle != 0)
             {
                 System.Exception exception = (System.Exception)(GCHandledObjects.GCHandleToObject(exceptionHandle));
@@ -730,7 +730,7 @@ namespace UnityEngineProxy
         public static void Rigidbody2D_CUSTOM_INTERNAL_CALL_Internal_GetRelativePointVelocity(object rigidbody, IntPtr relativePoint, IntPtr paramValue)
         {
             long exceptionHandle = 0;
-            PInvokeCalls.Rigidbody2D_CUSTOM_INTERNAL_CALL_Internal_GetRelativePointVelocity(rigidbody != null ? (System.IntPtr)(((UnityEngine.Object)rigidbody).m_CachedPtr) : default, relativePoint, paramValue, out exceptionHandle);
+            PInvokeCalls.Rigidbody2D_CUSTOM_INTERNAL_CALL_Internal_GetRelativePointVelocity(rigidbody != null ? ((UnityEngine.Object)rigidbody).m_CachedPtr : default, relativePoint, paramValue, out exceptionHandle);
             if (exceptionHandle != 0)
             {
                 System.Exception exception = (System.Exception)(GCHandledObjects.GCHandleToObject(exceptionHandle));
@@ -746,7 +746,7 @@ namespace UnityEngineProxy
         public static void WheelCollider_CUSTOM_GetWorldPose(object self, IntPtr pos, IntPtr quat)
         {
             long exceptionHandle = 0;
-            PInvokeCalls.WheelCollider_CUSTOM_GetWorldPose(self != null ? (System.IntPtr)(((UnityEngine.Object)self).m_CachedPtr) : default, pos, quat, out exceptionHandle);
+            PInvokeCalls.WheelCollider_CUSTOM_GetWorldPose(self != null ? ((UnityEngine.Object)self).m_CachedPtr : default, pos, quat, out exceptionHandle);
             if (exceptionHandle != 0)
             {
                 System.Exception exception = (System.Exception)(GCHandledObjects.GCHandleToObject(exceptionHandle));

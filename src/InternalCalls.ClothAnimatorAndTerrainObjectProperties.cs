@@ -39,7 +39,7 @@ namespace UnityEngineProxy {
 
     // Array-valued properties must be converted with GCHandleToPinnedArrayObject. Swapping in
     // GCHandleToObject, or the reverse, would interpret the returned handle the wrong way.
-    object returnManagedValue = (object)GCHandledObjects.GCHandleToPinnedArrayObject(returnValue);
+    object returnManagedValue = GCHandledObjects.GCHandleToPinnedArrayObject(returnValue);
     return returnManagedValue;
 }
 /// <summary>
@@ -62,7 +62,7 @@ public static object Joint2D_Get_Custom_PropAttachedRigidbody (object self)
 
     // A reference-typed property is converted with GCHandleToObject. The method does not release
     // the result handle, so whatever retention the bridge applies to it is left unchanged.
-    object returnManagedValue = (object)GCHandledObjects.GCHandleToObject(returnValue);
+    object returnManagedValue = GCHandledObjects.GCHandleToObject(returnValue);
     return returnManagedValue;
 }
 /// <summary>
@@ -79,7 +79,7 @@ public static object Joint2D_Get_Custom_PropConnectedBody (object self)
         throw exception;
     }
 
-    object returnManagedValue = (object)GCHandledObjects.GCHandleToObject(returnValue);
+    object returnManagedValue = GCHandledObjects.GCHandleToObject(returnValue);
     return returnManagedValue;
 }
 /// <summary>
@@ -98,7 +98,7 @@ public static object Cloth_Get_Custom_PropVertices (object self)
     }
 
     // Vertex data is array-valued, so it goes through the pinned-array path.
-    object returnManagedValue = (object)GCHandledObjects.GCHandleToPinnedArrayObject(returnValue);
+    object returnManagedValue = GCHandledObjects.GCHandleToPinnedArrayObject(returnValue);
     return returnManagedValue;
 }
 /// <summary>
@@ -115,7 +115,7 @@ public static object Cloth_Get_Custom_PropNormals (object self)
         throw exception;
     }
 
-    object returnManagedValue = (object)GCHandledObjects.GCHandleToPinnedArrayObject(returnValue);
+    object returnManagedValue = GCHandledObjects.GCHandleToPinnedArrayObject(returnValue);
     return returnManagedValue;
 }
 /// <summary>
@@ -132,7 +132,7 @@ public static object Cloth_Get_Custom_PropCoefficients (object self)
         throw exception;
     }
 
-    object returnManagedValue = (object)GCHandledObjects.GCHandleToPinnedArrayObject(returnValue);
+    object returnManagedValue = GCHandledObjects.GCHandleToPinnedArrayObject(returnValue);
     return returnManagedValue;
 }
 /// <summary>
@@ -152,7 +152,7 @@ public static object Cloth_Get_Custom_PropCapsuleColliders (object self)
 
     // Even object-element arrays use GCHandleToPinnedArrayObject here. The choice of conversion
     // follows the property's array shape, not its element type.
-    object returnManagedValue = (object)GCHandledObjects.GCHandleToPinnedArrayObject(returnValue);
+    object returnManagedValue = GCHandledObjects.GCHandleToPinnedArrayObject(returnValue);
     return returnManagedValue;
 }
 /// <summary>
@@ -169,7 +169,7 @@ public static object Cloth_Get_Custom_PropSphereColliders (object self)
         throw exception;
     }
 
-    object returnManagedValue = (object)GCHandledObjects.GCHandleToPinnedArrayObject(returnValue);
+    object returnManagedValue = GCHandledObjects.GCHandleToPinnedArrayObject(returnValue);
     return returnManagedValue;
 }
 /// <summary>
@@ -186,7 +186,7 @@ public static object AudioSource_Get_Custom_PropClip (object self)
         throw exception;
     }
 
-    object returnManagedValue = (object)GCHandledObjects.GCHandleToObject(returnValue);
+    object returnManagedValue = GCHandledObjects.GCHandleToObject(returnValue);
     return returnManagedValue;
 }
 /// <summary>
@@ -203,7 +203,7 @@ public static object AudioSource_Get_Custom_PropOutputAudioMixerGroup (object se
         throw exception;
     }
 
-    object returnManagedValue = (object)GCHandledObjects.GCHandleToObject(returnValue);
+    object returnManagedValue = GCHandledObjects.GCHandleToObject(returnValue);
     return returnManagedValue;
 }
 /// <summary>
@@ -220,7 +220,7 @@ public static object AudioLowPassFilter_Get_Custom_PropCustomCutoffCurve (object
         throw exception;
     }
 
-    object returnManagedValue = (object)GCHandledObjects.GCHandleToObject(returnValue);
+    object returnManagedValue = GCHandledObjects.GCHandleToObject(returnValue);
     return returnManagedValue;
 }
 /// <summary>
@@ -237,7 +237,7 @@ public static object MovieTexture_Get_Custom_PropAudioClip (object self)
         throw exception;
     }
 
-    object returnManagedValue = (object)GCHandledObjects.GCHandleToObject(returnValue);
+    object returnManagedValue = GCHandledObjects.GCHandleToObject(returnValue);
     return returnManagedValue;
 }
 /// <summary>
@@ -256,7 +256,7 @@ public static object AnimationClip_CUSTOM_GetEventsInternal (object self)
     }
 
     // The events arrive as an array through the pinned-array conversion.
-    object returnManagedValue = (object)GCHandledObjects.GCHandleToPinnedArrayObject(returnValue);
+    object returnManagedValue = GCHandledObjects.GCHandleToPinnedArrayObject(returnValue);
     return returnManagedValue;
 }
 /// <summary>
@@ -273,7 +273,7 @@ public static object Animation_Get_Custom_PropClip (object self)
         throw exception;
     }
 
-    object returnManagedValue = (object)GCHandledObjects.GCHandleToObject(returnValue);
+    object returnManagedValue = GCHandledObjects.GCHandleToObject(returnValue);
     return returnManagedValue;
 }
 /// <summary>
@@ -291,7 +291,7 @@ public static object Animator_Get_Custom_PropParameters (object self)
     }
 
     // Array result, so the pinned-array conversion is used.
-    object returnManagedValue = (object)GCHandledObjects.GCHandleToPinnedArrayObject(returnValue);
+    object returnManagedValue = GCHandledObjects.GCHandleToPinnedArrayObject(returnValue);
     return returnManagedValue;
 }
 /// <summary>
@@ -308,7 +308,7 @@ public static object Animator_Get_Custom_PropAvatarRoot (object self)
         throw exception;
     }
 
-    object returnManagedValue = (object)GCHandledObjects.GCHandleToObject(returnValue);
+    object returnManagedValue = GCHandledObjects.GCHandleToObject(returnValue);
     return returnManagedValue;
 }
 /// <summary>
@@ -325,7 +325,7 @@ public static object Animator_Get_Custom_PropRuntimeAnimatorController (object s
         throw exception;
     }
 
-    object returnManagedValue = (object)GCHandledObjects.GCHandleToObject(returnValue);
+    object returnManagedValue = GCHandledObjects.GCHandleToObject(returnValue);
     return returnManagedValue;
 }
 /// <summary>
@@ -342,7 +342,7 @@ public static object Animator_Get_Custom_PropAvatar (object self)
         throw exception;
     }
 
-    object returnManagedValue = (object)GCHandledObjects.GCHandleToObject(returnValue);
+    object returnManagedValue = GCHandledObjects.GCHandleToObject(returnValue);
     return returnManagedValue;
 }
 /// <summary>
@@ -360,7 +360,7 @@ public static object AnimatorOverrideController_Get_Custom_PropRuntimeAnimatorCo
         throw exception;
     }
 
-    object returnManagedValue = (object)GCHandledObjects.GCHandleToObject(returnValue);
+    object returnManagedValue = GCHandledObjects.GCHandleToObject(returnValue);
     return returnManagedValue;
 }
 /// <summary>
@@ -378,7 +378,7 @@ public static object RuntimeAnimatorController_Get_Custom_PropAnimationClips (ob
     }
 
     // Pinned-array conversion for the clip list.
-    object returnManagedValue = (object)GCHandledObjects.GCHandleToPinnedArrayObject(returnValue);
+    object returnManagedValue = GCHandledObjects.GCHandleToPinnedArrayObject(returnValue);
     return returnManagedValue;
 }
 /// <summary>
@@ -396,7 +396,7 @@ public static object TerrainData_Get_Custom_PropDetailPrototypes (object self)
     }
 
     // Prototype lists are arrays.
-    object returnManagedValue = (object)GCHandledObjects.GCHandleToPinnedArrayObject(returnValue);
+    object returnManagedValue = GCHandledObjects.GCHandleToPinnedArrayObject(returnValue);
     return returnManagedValue;
 }
 /// <summary>
@@ -413,7 +413,7 @@ public static object TerrainData_Get_Custom_PropTreeInstances (object self)
         throw exception;
     }
 
-    object returnManagedValue = (object)GCHandledObjects.GCHandleToPinnedArrayObject(returnValue);
+    object returnManagedValue = GCHandledObjects.GCHandleToPinnedArrayObject(returnValue);
     return returnManagedValue;
 }
 /// <summary>
@@ -430,7 +430,7 @@ public static object TerrainData_Get_Custom_PropTreePrototypes (object self)
         throw exception;
     }
 
-    object returnManagedValue = (object)GCHandledObjects.GCHandleToPinnedArrayObject(returnValue);
+    object returnManagedValue = GCHandledObjects.GCHandleToPinnedArrayObject(returnValue);
     return returnManagedValue;
 }
 /// <summary>
@@ -447,7 +447,7 @@ public static object TerrainData_Get_Custom_PropSplatPrototypes (object self)
         throw exception;
     }
 
-    object returnManagedValue = (object)GCHandledObjects.GCHandleToPinnedArrayObject(returnValue);
+    object returnManagedValue = GCHandledObjects.GCHandleToPinnedArrayObject(returnValue);
     return returnManagedValue;
 }
 /// <summary>
@@ -464,7 +464,7 @@ public static object Terrain_CUSTOM_GetTerrainDataInternal (object self)
         throw exception;
     }
 
-    object returnManagedValue = (object)GCHandledObjects.GCHandleToObject(returnValue);
+    object returnManagedValue = GCHandledObjects.GCHandleToObject(returnValue);
     return returnManagedValue;
 }
 /// <summary>
@@ -481,7 +481,7 @@ public static object Terrain_Get_Custom_PropTerrainData (object self)
         throw exception;
     }
 
-    object returnManagedValue = (object)GCHandledObjects.GCHandleToObject(returnValue);
+    object returnManagedValue = GCHandledObjects.GCHandleToObject(returnValue);
     return returnManagedValue;
 }
 /// <summary>
@@ -498,7 +498,7 @@ public static object Terrain_Get_Custom_PropMaterialTemplate (object self)
         throw exception;
     }
 
-    object returnManagedValue = (object)GCHandledObjects.GCHandleToObject(returnValue);
+    object returnManagedValue = GCHandledObjects.GCHandleToObject(returnValue);
     return returnManagedValue;
 }
 /// <summary>
@@ -518,7 +518,7 @@ public static object Terrain_CUSTOM_CreateTerrainGameObject (object assignTerrai
     }
 
     // The created object is handed back as object. Callers must cast it themselves.
-    object returnManagedValue = (object)GCHandledObjects.GCHandleToObject(returnValue);
+    object returnManagedValue = GCHandledObjects.GCHandleToObject(returnValue);
     return returnManagedValue;
 }
 /// <summary>
@@ -535,7 +535,7 @@ public static object Tree_Get_Custom_PropData (object self)
         throw exception;
     }
 
-    object returnManagedValue = (object)GCHandledObjects.GCHandleToObject(returnValue);
+    object returnManagedValue = GCHandledObjects.GCHandleToObject(returnValue);
     return returnManagedValue;
 }
 /// <summary>
@@ -552,7 +552,7 @@ public static object GUIText_Get_Custom_PropMaterial (object self)
         throw exception;
     }
 
-    object returnManagedValue = (object)GCHandledObjects.GCHandleToObject(returnValue);
+    object returnManagedValue = GCHandledObjects.GCHandleToObject(returnValue);
     return returnManagedValue;
 }
 /// <summary>
@@ -569,7 +569,7 @@ public static object GUIText_Get_Custom_PropFont (object self)
         throw exception;
     }
 
-    object returnManagedValue = (object)GCHandledObjects.GCHandleToObject(returnValue);
+    object returnManagedValue = GCHandledObjects.GCHandleToObject(returnValue);
     return returnManagedValue;
 }
 /// <summary>
@@ -586,7 +586,7 @@ public static object TextMesh_Get_Custom_PropFont (object self)
         throw exception;
     }
 
-    object returnManagedValue = (object)GCHandledObjects.GCHandleToObject(returnValue);
+    object returnManagedValue = GCHandledObjects.GCHandleToObject(returnValue);
     return returnManagedValue;
 }
 /// <summary>
@@ -603,7 +603,7 @@ public static object Font_Get_Custom_PropMaterial (object self)
         throw exception;
     }
 
-    object returnManagedValue = (object)GCHandledObjects.GCHandleToObject(returnValue);
+    object returnManagedValue = GCHandledObjects.GCHandleToObject(returnValue);
     return returnManagedValue;
 }
 /// <summary>
@@ -620,7 +620,7 @@ public static object Font_Get_Custom_PropFontNames (object self)
         throw exception;
     }
 
-    object returnManagedValue = (object)GCHandledObjects.GCHandleToPinnedArrayObject(returnValue);
+    object returnManagedValue = GCHandledObjects.GCHandleToPinnedArrayObject(returnValue);
     return returnManagedValue;
 }
 /// <summary>
@@ -637,7 +637,7 @@ public static object Font_Get_Custom_PropCharacterInfo (object self)
         throw exception;
     }
 
-    object returnManagedValue = (object)GCHandledObjects.GCHandleToPinnedArrayObject(returnValue);
+    object returnManagedValue = GCHandledObjects.GCHandleToPinnedArrayObject(returnValue);
     return returnManagedValue;
 }
 /// <summary>
@@ -654,7 +654,7 @@ public static object Canvas_Get_Custom_PropWorldCamera (object self)
         throw exception;
     }
 
-    object returnManagedValue = (object)GCHandledObjects.GCHandleToObject(returnValue);
+    object returnManagedValue = GCHandledObjects.GCHandleToObject(returnValue);
     return returnManagedValue;
 }
 /// <summary>
@@ -671,7 +671,7 @@ public static object Canvas_Get_Custom_PropRootCanvas (object self)
         throw exception;
     }
 
-    object returnManagedValue = (object)GCHandledObjects.GCHandleToObject(returnValue);
+    object returnManagedValue = GCHandledObjects.GCHandleToObject(returnValue);
     return returnManagedValue;
 }
 /// <summary>
@@ -688,7 +688,7 @@ public static object TerrainCollider_Get_Custom_PropTerrainData (object self)
         throw exception;
     }
 
-    object returnManagedValue = (object)GCHandledObjects.GCHandleToObject(returnValue);
+    object returnManagedValue = GCHandledObjects.GCHandleToObject(returnValue);
     return returnManagedValue;
 }
 /// <summary>
@@ -706,7 +706,7 @@ public static object ImageConversion_CUSTOM_EncodeToPNG (object tex)
     }
 
     // The PNG data is returned through the pinned-array conversion.
-    object returnManagedValue = (object)GCHandledObjects.GCHandleToPinnedArrayObject(returnValue);
+    object returnManagedValue = GCHandledObjects.GCHandleToPinnedArrayObject(returnValue);
     return returnManagedValue;
 }
 /// <summary>
@@ -723,7 +723,7 @@ public static object ParticleEmitter_Get_Custom_PropParticles (object self)
         throw exception;
     }
 
-    object returnManagedValue = (object)GCHandledObjects.GCHandleToPinnedArrayObject(returnValue);
+    object returnManagedValue = GCHandledObjects.GCHandleToPinnedArrayObject(returnValue);
     return returnManagedValue;
 }
 /// <summary>
@@ -740,7 +740,7 @@ public static object ParticleAnimator_Get_Custom_PropColorAnimation (object self
         throw exception;
     }
 
-    object returnManagedValue = (object)GCHandledObjects.GCHandleToPinnedArrayObject(returnValue);
+    object returnManagedValue = GCHandledObjects.GCHandleToPinnedArrayObject(returnValue);
     return returnManagedValue;
 }
 /// <summary>
@@ -757,7 +757,7 @@ public static object ParticleRenderer_Get_Custom_PropUvTiles (object self)
         throw exception;
     }
 
-    object returnManagedValue = (object)GCHandledObjects.GCHandleToPinnedArrayObject(returnValue);
+    object returnManagedValue = GCHandledObjects.GCHandleToPinnedArrayObject(returnValue);
     return returnManagedValue;
 }
 /// <summary>
@@ -774,7 +774,7 @@ public static object SpriteMask_Get_Custom_PropSprite (object self)
         throw exception;
     }
 
-    object returnManagedValue = (object)GCHandledObjects.GCHandleToObject(returnValue);
+    object returnManagedValue = GCHandledObjects.GCHandleToObject(returnValue);
     return returnManagedValue;
 }
 /// <summary>
@@ -791,7 +791,7 @@ public static object VideoPlayer_Get_Custom_PropClip (object self)
         throw exception;
     }
 
-    object returnManagedValue = (object)GCHandledObjects.GCHandleToObject(returnValue);
+    object returnManagedValue = GCHandledObjects.GCHandleToObject(returnValue);
     return returnManagedValue;
 }
 /// <summary>
@@ -808,7 +808,7 @@ public static object VideoPlayer_Get_Custom_PropTargetCamera (object self)
         throw exception;
     }
 
-    object returnManagedValue = (object)GCHandledObjects.GCHandleToObject(returnValue);
+    object returnManagedValue = GCHandledObjects.GCHandleToObject(returnValue);
     return returnManagedValue;
 }
 /// <summary>
@@ -825,7 +825,7 @@ public static object VideoPlayer_Get_Custom_PropTargetTexture (object self)
         throw exception;
     }
 
-    object returnManagedValue = (object)GCHandledObjects.GCHandleToObject(returnValue);
+    object returnManagedValue = GCHandledObjects.GCHandleToObject(returnValue);
     return returnManagedValue;
 }
 /// <summary>
@@ -843,7 +843,7 @@ public static object VideoPlayer_Get_Custom_PropTargetMaterialRenderer (object s
         throw exception;
     }
 
-    object returnManagedValue = (object)GCHandledObjects.GCHandleToObject(returnValue);
+    object returnManagedValue = GCHandledObjects.GCHandleToObject(returnValue);
     return returnManagedValue;
 }
     }

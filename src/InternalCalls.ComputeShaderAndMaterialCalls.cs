@@ -21,7 +21,7 @@ namespace UnityEngineProxy
                 System.Int64 exceptionGCHandleToThrow = (System.Int64)0;
                 // A null self becomes IntPtr.Zero. A non-null self is cast to UnityEngine.Object,
                 // so any other type throws InvalidCastException here, before the native call.
-                var result = InternalCalls.PInvokeCalls.Animation_CUSTOM_Play(self != null ? (System.IntPtr)((UnityEngine.Object)self).m_CachedPtr : (System.IntPtr.Zero), (System.IntPtr)animationPtr, mode, out exceptionGCHandleToThrow);
+                var result = InternalCalls.PInvokeCalls.Animation_CUSTOM_Play(self != null ? ((UnityEngine.Object)self).m_CachedPtr : (System.IntPtr.Zero), (System.IntPtr)animationPtr, mode, out exceptionGCHandleToThrow);
                 // A nonzero handle means the native side failed and produced a managed exception.
                 // Zero means success, and the result is then meaningful.
                 if (exceptionGCHandleToThrow != (System.Int64)0)
@@ -69,7 +69,7 @@ namespace UnityEngineProxy
         {
             System.Int64 exceptionGCHandleToThrow = (System.Int64)0;
             // A null camera becomes IntPtr.Zero rather than throwing on the managed side.
-            var result = InternalCalls.PInvokeCalls.CullResults_CUSTOM_GetCullingParameters_Internal(camera != null ? (System.IntPtr)((UnityEngine.Object)camera).m_CachedPtr : (System.IntPtr.Zero), cullingParameters, managedCullingParametersSize, out exceptionGCHandleToThrow);
+            var result = InternalCalls.PInvokeCalls.CullResults_CUSTOM_GetCullingParameters_Internal(camera != null ? ((UnityEngine.Object)camera).m_CachedPtr : (System.IntPtr.Zero), cullingParameters, managedCullingParametersSize, out exceptionGCHandleToThrow);
             if (exceptionGCHandleToThrow != (System.Int64)0)
             {
                 var exceptionObject = (System.Exception)GCHandledObjects.GCHandleToObject(exceptionGCHandleToThrow);
@@ -91,7 +91,7 @@ namespace UnityEngineProxy
             // handle. It is released on both the success and failure paths.
             System.Int64 bufferGCHandle = GCHandledObjects.ObjectToGCHandleRetain(buffer);
             System.Int64 exceptionGCHandleToThrow = (System.Int64)0;
-            InternalCalls.PInvokeCalls.Camera_CUSTOM_AddCommandBuffer(self != null ? (System.IntPtr)((UnityEngine.Object)self).m_CachedPtr : (System.IntPtr.Zero), evt, bufferGCHandle, out exceptionGCHandleToThrow);
+            InternalCalls.PInvokeCalls.Camera_CUSTOM_AddCommandBuffer(self != null ? ((UnityEngine.Object)self).m_CachedPtr : (System.IntPtr.Zero), evt, bufferGCHandle, out exceptionGCHandleToThrow);
             if (exceptionGCHandleToThrow != (System.Int64)0)
             {
                 var exceptionObject = (System.Exception)GCHandledObjects.GCHandleToObject(exceptionGCHandleToThrow);
@@ -111,7 +111,7 @@ namespace UnityEngineProxy
             // exactly one free on every exit.
             System.Int64 bufferGCHandle = GCHandledObjects.ObjectToGCHandleRetain(buffer);
             System.Int64 exceptionGCHandleToThrow = (System.Int64)0;
-            InternalCalls.PInvokeCalls.Camera_CUSTOM_RemoveCommandBuffer(self != null ? (System.IntPtr)((UnityEngine.Object)self).m_CachedPtr : (System.IntPtr.Zero), evt, bufferGCHandle, out exceptionGCHandleToThrow);
+            InternalCalls.PInvokeCalls.Camera_CUSTOM_RemoveCommandBuffer(self != null ? ((UnityEngine.Object)self).m_CachedPtr : (System.IntPtr.Zero), evt, bufferGCHandle, out exceptionGCHandleToThrow);
             if (exceptionGCHandleToThrow != (System.Int64)0)
             {
                 var exceptionObject = (System.Exception)GCHandledObjects.GCHandleToObject(exceptionGCHandleToThrow);
@@ -134,7 +134,7 @@ namespace UnityEngineProxy
             System.Int64 resultListGCHandle = GCHandledObjects.ObjectToGCHandleRetain(resultList);
             System.Int64 exceptionGCHandleToThrow = (System.Int64)0;
             // searchType is sent as a numeric type id, not as a managed Type object.
-            InternalCalls.PInvokeCalls.Component_CUSTOM_GetComponentsForListInternal(self != null ? (System.IntPtr)((UnityEngine.Object)self).m_CachedPtr : (System.IntPtr.Zero), TypeInformation.GetTypeIdFromType(searchType), resultListGCHandle, out exceptionGCHandleToThrow);
+            InternalCalls.PInvokeCalls.Component_CUSTOM_GetComponentsForListInternal(self != null ? ((UnityEngine.Object)self).m_CachedPtr : (System.IntPtr.Zero), TypeInformation.GetTypeIdFromType(searchType), resultListGCHandle, out exceptionGCHandleToThrow);
             if (exceptionGCHandleToThrow != (System.Int64)0)
             {
                 var exceptionObject = (System.Exception)GCHandledObjects.GCHandleToObject(exceptionGCHandleToThrow);
@@ -155,7 +155,7 @@ namespace UnityEngineProxy
             System.Int64 exceptionGCHandleToThrow = (System.Int64)0;
             // The array handle is created inline and not kept, so this method cannot free it
             // afterwards.
-            InternalCalls.PInvokeCalls.ComputeShader_CUSTOM_Internal_SetFloats(self != null ? (System.IntPtr)((UnityEngine.Object)self).m_CachedPtr : (System.IntPtr.Zero), nameID, GCHandledObjects.ArrayToGCHandle(values), out exceptionGCHandleToThrow);
+            InternalCalls.PInvokeCalls.ComputeShader_CUSTOM_Internal_SetFloats(self != null ? ((UnityEngine.Object)self).m_CachedPtr : (System.IntPtr.Zero), nameID, GCHandledObjects.ArrayToGCHandle(values), out exceptionGCHandleToThrow);
             if (exceptionGCHandleToThrow != (System.Int64)0)
             {
                 var exceptionObject = (System.Exception)GCHandledObjects.GCHandleToObject(exceptionGCHandleToThrow);
@@ -166,7 +166,7 @@ namespace UnityEngineProxy
         public static void ComputeShader_CUSTOM_Internal_SetInts(System.Object self, Int32 nameID, System.Object values)
         {
             System.Int64 exceptionGCHandleToThrow = (System.Int64)0;
-            InternalCalls.PInvokeCalls.ComputeShader_CUSTOM_Internal_SetInts(self != null ? (System.IntPtr)((UnityEngine.Object)self).m_CachedPtr : (System.IntPtr.Zero), nameID, GCHandledObjects.ArrayToGCHandle(values), out exceptionGCHandleToThrow);
+            InternalCalls.PInvokeCalls.ComputeShader_CUSTOM_Internal_SetInts(self != null ? ((UnityEngine.Object)self).m_CachedPtr : (System.IntPtr.Zero), nameID, GCHandledObjects.ArrayToGCHandle(values), out exceptionGCHandleToThrow);
             if (exceptionGCHandleToThrow != (System.Int64)0)
             {
                 var exceptionObject = (System.Exception)GCHandledObjects.GCHandleToObject(exceptionGCHandleToThrow);
@@ -182,7 +182,7 @@ namespace UnityEngineProxy
         {
             System.Int64 bufferGCHandle = GCHandledObjects.ObjectToGCHandleRetain(buffer);
             System.Int64 exceptionGCHandleToThrow = (System.Int64)0;
-            InternalCalls.PInvokeCalls.Light_CUSTOM_RemoveCommandBuffer(self != null ? (System.IntPtr)((UnityEngine.Object)self).m_CachedPtr : (System.IntPtr.Zero), evt, bufferGCHandle, out exceptionGCHandleToThrow);
+            InternalCalls.PInvokeCalls.Light_CUSTOM_RemoveCommandBuffer(self != null ? ((UnityEngine.Object)self).m_CachedPtr : (System.IntPtr.Zero), evt, bufferGCHandle, out exceptionGCHandleToThrow);
             if (exceptionGCHandleToThrow != (System.Int64)0)
             {
                 var exceptionObject = (System.Exception)GCHandledObjects.GCHandleToObject(exceptionGCHandleToThrow);
@@ -199,7 +199,7 @@ namespace UnityEngineProxy
         {
             System.Int64 paramValueGCHandle = GCHandledObjects.ObjectToGCHandleRetain(paramValue);
             System.Int64 exceptionGCHandleToThrow = (System.Int64)0;
-            InternalCalls.PInvokeCalls.Material_CUSTOM_SetBufferImpl(self != null ? (System.IntPtr)((UnityEngine.Object)self).m_CachedPtr : (System.IntPtr.Zero), nameID, paramValueGCHandle, out exceptionGCHandleToThrow);
+            InternalCalls.PInvokeCalls.Material_CUSTOM_SetBufferImpl(self != null ? ((UnityEngine.Object)self).m_CachedPtr : (System.IntPtr.Zero), nameID, paramValueGCHandle, out exceptionGCHandleToThrow);
             if (exceptionGCHandleToThrow != (System.Int64)0)
             {
                 var exceptionObject = (System.Exception)GCHandledObjects.GCHandleToObject(exceptionGCHandleToThrow);
@@ -215,7 +215,7 @@ namespace UnityEngineProxy
         public static void Material_CUSTOM_SetFloatArrayImpl(System.Object self, Int32 nameID, System.Object values)
         {
             System.Int64 exceptionGCHandleToThrow = (System.Int64)0;
-            InternalCalls.PInvokeCalls.Material_CUSTOM_SetFloatArrayImpl(self != null ? (System.IntPtr)((UnityEngine.Object)self).m_CachedPtr : (System.IntPtr.Zero), nameID, GCHandledObjects.ArrayToGCHandle(values), out exceptionGCHandleToThrow);
+            InternalCalls.PInvokeCalls.Material_CUSTOM_SetFloatArrayImpl(self != null ? ((UnityEngine.Object)self).m_CachedPtr : (System.IntPtr.Zero), nameID, GCHandledObjects.ArrayToGCHandle(values), out exceptionGCHandleToThrow);
             if (exceptionGCHandleToThrow != (System.Int64)0)
             {
                 var exceptionObject = (System.Exception)GCHandledObjects.GCHandleToObject(exceptionGCHandleToThrow);
@@ -226,7 +226,7 @@ namespace UnityEngineProxy
         public static void Material_CUSTOM_SetVectorArrayImpl(System.Object self, Int32 nameID, System.Object values)
         {
             System.Int64 exceptionGCHandleToThrow = (System.Int64)0;
-            InternalCalls.PInvokeCalls.Material_CUSTOM_SetVectorArrayImpl(self != null ? (System.IntPtr)((UnityEngine.Object)self).m_CachedPtr : (System.IntPtr.Zero), nameID, GCHandledObjects.ArrayToGCHandle(values), out exceptionGCHandleToThrow);
+            InternalCalls.PInvokeCalls.Material_CUSTOM_SetVectorArrayImpl(self != null ? ((UnityEngine.Object)self).m_CachedPtr : (System.IntPtr.Zero), nameID, GCHandledObjects.ArrayToGCHandle(values), out exceptionGCHandleToThrow);
             if (exceptionGCHandleToThrow != (System.Int64)0)
             {
                 var exceptionObject = (System.Exception)GCHandledObjects.GCHandleToObject(exceptionGCHandleToThrow);
@@ -237,7 +237,7 @@ namespace UnityEngineProxy
         public static void Material_CUSTOM_SetMatrixArrayImpl(System.Object self, Int32 nameID, System.Object values)
         {
             System.Int64 exceptionGCHandleToThrow = (System.Int64)0;
-            InternalCalls.PInvokeCalls.Material_CUSTOM_SetMatrixArrayImpl(self != null ? (System.IntPtr)((UnityEngine.Object)self).m_CachedPtr : (System.IntPtr.Zero), nameID, GCHandledObjects.ArrayToGCHandle(values), out exceptionGCHandleToThrow);
+            InternalCalls.PInvokeCalls.Material_CUSTOM_SetMatrixArrayImpl(self != null ? ((UnityEngine.Object)self).m_CachedPtr : (System.IntPtr.Zero), nameID, GCHandledObjects.ArrayToGCHandle(values), out exceptionGCHandleToThrow);
             if (exceptionGCHandleToThrow != (System.Int64)0)
             {
                 var exceptionObject = (System.Exception)GCHandledObjects.GCHandleToObject(exceptionGCHandleToThrow);
@@ -248,7 +248,7 @@ namespace UnityEngineProxy
         public static void Material_CUSTOM_SetColorArrayImpl(System.Object self, Int32 nameID, System.Object values)
         {
             System.Int64 exceptionGCHandleToThrow = (System.Int64)0;
-            InternalCalls.PInvokeCalls.Material_CUSTOM_SetColorArrayImpl(self != null ? (System.IntPtr)((UnityEngine.Object)self).m_CachedPtr : (System.IntPtr.Zero), nameID, GCHandledObjects.ArrayToGCHandle(values), out exceptionGCHandleToThrow);
+            InternalCalls.PInvokeCalls.Material_CUSTOM_SetColorArrayImpl(self != null ? ((UnityEngine.Object)self).m_CachedPtr : (System.IntPtr.Zero), nameID, GCHandledObjects.ArrayToGCHandle(values), out exceptionGCHandleToThrow);
             if (exceptionGCHandleToThrow != (System.Int64)0)
             {
                 var exceptionObject = (System.Exception)GCHandledObjects.GCHandleToObject(exceptionGCHandleToThrow);
@@ -263,7 +263,7 @@ namespace UnityEngineProxy
         public static void ShaderVariantCollection_ShaderVariant_CUSTOM_Internal_CheckVariant(System.Object shader, Int32 passType, System.Object keywords)
         {
             System.Int64 exceptionGCHandleToThrow = (System.Int64)0;
-            InternalCalls.PInvokeCalls.ShaderVariantCollection_ShaderVariant_CUSTOM_Internal_CheckVariant(shader != null ? (System.IntPtr)((UnityEngine.Object)shader).m_CachedPtr : (System.IntPtr.Zero), passType, GCHandledObjects.ArrayToGCHandle(keywords), out exceptionGCHandleToThrow);
+            InternalCalls.PInvokeCalls.ShaderVariantCollection_ShaderVariant_CUSTOM_Internal_CheckVariant(shader != null ? ((UnityEngine.Object)shader).m_CachedPtr : (System.IntPtr.Zero), passType, GCHandledObjects.ArrayToGCHandle(keywords), out exceptionGCHandleToThrow);
             if (exceptionGCHandleToThrow != (System.Int64)0)
             {
                 var exceptionObject = (System.Exception)GCHandledObjects.GCHandleToObject(exceptionGCHandleToThrow);
@@ -278,7 +278,7 @@ namespace UnityEngineProxy
         public static void PolygonCollider2D_CUSTOM_SetPath(System.Object self, Int32 index, System.Object points)
         {
             System.Int64 exceptionGCHandleToThrow = (System.Int64)0;
-            InternalCalls.PInvokeCalls.PolygonCollider2D_CUSTOM_SetPath(self != null ? (System.IntPtr)((UnityEngine.Object)self).m_CachedPtr : (System.IntPtr.Zero), index, GCHandledObjects.ArrayToGCHandle(points), out exceptionGCHandleToThrow);
+            InternalCalls.PInvokeCalls.PolygonCollider2D_CUSTOM_SetPath(self != null ? ((UnityEngine.Object)self).m_CachedPtr : (System.IntPtr.Zero), index, GCHandledObjects.ArrayToGCHandle(points), out exceptionGCHandleToThrow);
             if (exceptionGCHandleToThrow != (System.Int64)0)
             {
                 var exceptionObject = (System.Exception)GCHandledObjects.GCHandleToObject(exceptionGCHandleToThrow);
@@ -293,7 +293,7 @@ namespace UnityEngineProxy
         {
             System.Int64 curveGCHandle = GCHandledObjects.ObjectToGCHandleRetain(curve);
             System.Int64 exceptionGCHandleToThrow = (System.Int64)0;
-            InternalCalls.PInvokeCalls.AudioSource_CUSTOM_SetCustomCurve(self != null ? (System.IntPtr)((UnityEngine.Object)self).m_CachedPtr : (System.IntPtr.Zero), type, curveGCHandle, out exceptionGCHandleToThrow);
+            InternalCalls.PInvokeCalls.AudioSource_CUSTOM_SetCustomCurve(self != null ? ((UnityEngine.Object)self).m_CachedPtr : (System.IntPtr.Zero), type, curveGCHandle, out exceptionGCHandleToThrow);
             if (exceptionGCHandleToThrow != (System.Int64)0)
             {
                 var exceptionObject = (System.Exception)GCHandledObjects.GCHandleToObject(exceptionGCHandleToThrow);
@@ -311,7 +311,7 @@ namespace UnityEngineProxy
         public static System.Object Camera_CUSTOM_INTERNAL_CALL_RaycastTry(System.Object self, IntPtr ray, Single distance, Int32 layerMask)
         {
             System.Int64 exceptionGCHandleToThrow = (System.Int64)0;
-            var result = InternalCalls.PInvokeCalls.Camera_CUSTOM_INTERNAL_CALL_RaycastTry(self != null ? (System.IntPtr)((UnityEngine.Object)self).m_CachedPtr : (System.IntPtr.Zero), ray, distance, layerMask, out exceptionGCHandleToThrow);
+            var result = InternalCalls.PInvokeCalls.Camera_CUSTOM_INTERNAL_CALL_RaycastTry(self != null ? ((UnityEngine.Object)self).m_CachedPtr : (System.IntPtr.Zero), ray, distance, layerMask, out exceptionGCHandleToThrow);
             if (exceptionGCHandleToThrow != (System.Int64)0)
             {
                 var exceptionObject = (System.Exception)GCHandledObjects.GCHandleToObject(exceptionGCHandleToThrow);
@@ -326,7 +326,7 @@ namespace UnityEngineProxy
         public static System.Object Camera_CUSTOM_INTERNAL_CALL_RaycastTry2D(System.Object self, IntPtr ray, Single distance, Int32 layerMask)
         {
             System.Int64 exceptionGCHandleToThrow = (System.Int64)0;
-            var result = InternalCalls.PInvokeCalls.Camera_CUSTOM_INTERNAL_CALL_RaycastTry2D(self != null ? (System.IntPtr)((UnityEngine.Object)self).m_CachedPtr : (System.IntPtr.Zero), ray, distance, layerMask, out exceptionGCHandleToThrow);
+            var result = InternalCalls.PInvokeCalls.Camera_CUSTOM_INTERNAL_CALL_RaycastTry2D(self != null ? ((UnityEngine.Object)self).m_CachedPtr : (System.IntPtr.Zero), ray, distance, layerMask, out exceptionGCHandleToThrow);
             if (exceptionGCHandleToThrow != (System.Int64)0)
             {
                 var exceptionObject = (System.Exception)GCHandledObjects.GCHandleToObject(exceptionGCHandleToThrow);
@@ -344,7 +344,7 @@ namespace UnityEngineProxy
         public static System.Object Rigidbody_CUSTOM_INTERNAL_CALL_SweepTestAll(System.Object self, IntPtr direction, Single maxDistance, Int32 queryTriggerInteraction)
         {
             System.Int64 exceptionGCHandleToThrow = (System.Int64)0;
-            var result = InternalCalls.PInvokeCalls.Rigidbody_CUSTOM_INTERNAL_CALL_SweepTestAll(self != null ? (System.IntPtr)((UnityEngine.Object)self).m_CachedPtr : (System.IntPtr.Zero), direction, maxDistance, queryTriggerInteraction, out exceptionGCHandleToThrow);
+            var result = InternalCalls.PInvokeCalls.Rigidbody_CUSTOM_INTERNAL_CALL_SweepTestAll(self != null ? ((UnityEngine.Object)self).m_CachedPtr : (System.IntPtr.Zero), direction, maxDistance, queryTriggerInteraction, out exceptionGCHandleToThrow);
             if (exceptionGCHandleToThrow != (System.Int64)0)
             {
                 var exceptionObject = (System.Exception)GCHandledObjects.GCHandleToObject(exceptionGCHandleToThrow);
@@ -369,7 +369,7 @@ namespace UnityEngineProxy
                 // handle remain valid during the native call.
                 System.Int64 paramValueGCHandle = GCHandledObjects.ObjectToGCHandleRetain(paramValue);
                 System.Int64 exceptionGCHandleToThrow = (System.Int64)0;
-                InternalCalls.PInvokeCalls.Component_CUSTOM_SendMessageUpwards(self != null ? (System.IntPtr)((UnityEngine.Object)self).m_CachedPtr : (System.IntPtr.Zero), (System.IntPtr)methodNamePtr, paramValueGCHandle, options, out exceptionGCHandleToThrow);
+                InternalCalls.PInvokeCalls.Component_CUSTOM_SendMessageUpwards(self != null ? ((UnityEngine.Object)self).m_CachedPtr : (System.IntPtr.Zero), (System.IntPtr)methodNamePtr, paramValueGCHandle, options, out exceptionGCHandleToThrow);
                 if (exceptionGCHandleToThrow != (System.Int64)0)
                 {
                     var exceptionObject = (System.Exception)GCHandledObjects.GCHandleToObject(exceptionGCHandleToThrow);
@@ -393,7 +393,7 @@ namespace UnityEngineProxy
             {
                 System.Int64 paramValueGCHandle = GCHandledObjects.ObjectToGCHandleRetain(paramValue);
                 System.Int64 exceptionGCHandleToThrow = (System.Int64)0;
-                InternalCalls.PInvokeCalls.Component_CUSTOM_SendMessage(self != null ? (System.IntPtr)((UnityEngine.Object)self).m_CachedPtr : (System.IntPtr.Zero), (System.IntPtr)methodNamePtr, paramValueGCHandle, options, out exceptionGCHandleToThrow);
+                InternalCalls.PInvokeCalls.Component_CUSTOM_SendMessage(self != null ? ((UnityEngine.Object)self).m_CachedPtr : (System.IntPtr.Zero), (System.IntPtr)methodNamePtr, paramValueGCHandle, options, out exceptionGCHandleToThrow);
                 if (exceptionGCHandleToThrow != (System.Int64)0)
                 {
                     var exceptionObject = (System.Exception)GCHandledObjects.GCHandleToObject(exceptionGCHandleToThrow);
@@ -414,7 +414,7 @@ namespace UnityEngineProxy
             {
                 System.Int64 parameterGCHandle = GCHandledObjects.ObjectToGCHandleRetain(parameter);
                 System.Int64 exceptionGCHandleToThrow = (System.Int64)0;
-                InternalCalls.PInvokeCalls.Component_CUSTOM_BroadcastMessage(self != null ? (System.IntPtr)((UnityEngine.Object)self).m_CachedPtr : (System.IntPtr.Zero), (System.IntPtr)methodNamePtr, parameterGCHandle, options, out exceptionGCHandleToThrow);
+                InternalCalls.PInvokeCalls.Component_CUSTOM_BroadcastMessage(self != null ? ((UnityEngine.Object)self).m_CachedPtr : (System.IntPtr.Zero), (System.IntPtr)methodNamePtr, parameterGCHandle, options, out exceptionGCHandleToThrow);
                 if (exceptionGCHandleToThrow != (System.Int64)0)
                 {
                     var exceptionObject = (System.Exception)GCHandledObjects.GCHandleToObject(exceptionGCHandleToThrow);
@@ -435,7 +435,7 @@ namespace UnityEngineProxy
             {
                 System.Int64 paramValueGCHandle = GCHandledObjects.ObjectToGCHandleRetain(paramValue);
                 System.Int64 exceptionGCHandleToThrow = (System.Int64)0;
-                InternalCalls.PInvokeCalls.GameObject_CUSTOM_SendMessageUpwards(self != null ? (System.IntPtr)((UnityEngine.Object)self).m_CachedPtr : (System.IntPtr.Zero), (System.IntPtr)methodNamePtr, paramValueGCHandle, options, out exceptionGCHandleToThrow);
+                InternalCalls.PInvokeCalls.GameObject_CUSTOM_SendMessageUpwards(self != null ? ((UnityEngine.Object)self).m_CachedPtr : (System.IntPtr.Zero), (System.IntPtr)methodNamePtr, paramValueGCHandle, options, out exceptionGCHandleToThrow);
                 if (exceptionGCHandleToThrow != (System.Int64)0)
                 {
                     var exceptionObject = (System.Exception)GCHandledObjects.GCHandleToObject(exceptionGCHandleToThrow);
@@ -456,7 +456,7 @@ namespace UnityEngineProxy
             {
                 System.Int64 paramValueGCHandle = GCHandledObjects.ObjectToGCHandleRetain(paramValue);
                 System.Int64 exceptionGCHandleToThrow = (System.Int64)0;
-                InternalCalls.PInvokeCalls.GameObject_CUSTOM_SendMessage(self != null ? (System.IntPtr)((UnityEngine.Object)self).m_CachedPtr : (System.IntPtr.Zero), (System.IntPtr)methodNamePtr, paramValueGCHandle, options, out exceptionGCHandleToThrow);
+                InternalCalls.PInvokeCalls.GameObject_CUSTOM_SendMessage(self != null ? ((UnityEngine.Object)self).m_CachedPtr : (System.IntPtr.Zero), (System.IntPtr)methodNamePtr, paramValueGCHandle, options, out exceptionGCHandleToThrow);
                 if (exceptionGCHandleToThrow != (System.Int64)0)
                 {
                     var exceptionObject = (System.Exception)GCHandledObjects.GCHandleToObject(exceptionGCHandleToThrow);
@@ -476,7 +476,7 @@ namespace UnityEngineProxy
             {
                 System.Int64 parameterGCHandle = GCHandledObjects.ObjectToGCHandleRetain(parameter);
                 System.Int64 exceptionGCHandleToThrow = (System.Int64)0;
-                InternalCalls.PInvokeCalls.GameObject_CUSTOM_BroadcastMessage(self != null ? (System.IntPtr)((UnityEngine.Object)self).m_CachedPtr : (System.IntPtr.Zero), (System.IntPtr)methodNamePtr, parameterGCHandle, options, out exceptionGCHandleToThrow);
+                InternalCalls.PInvokeCalls.GameObject_CUSTOM_BroadcastMessage(self != null ? ((UnityEngine.Object)self).m_CachedPtr : (System.IntPtr.Zero), (System.IntPtr)methodNamePtr, parameterGCHandle, options, out exceptionGCHandleToThrow);
                 if (exceptionGCHandleToThrow != (System.Int64)0)
                 {
                     var exceptionObject = (System.Exception)GCHandledObjects.GCHandleToObject(exceptionGCHandleToThrow);
@@ -494,7 +494,7 @@ namespace UnityEngineProxy
         public static void ComputeShader_CUSTOM_GetKernelThreadGroupSizes(System.Object self, Int32 kernelIndex, IntPtr x, IntPtr y, IntPtr z)
         {
             System.Int64 exceptionGCHandleToThrow = (System.Int64)0;
-            InternalCalls.PInvokeCalls.ComputeShader_CUSTOM_GetKernelThreadGroupSizes(self != null ? (System.IntPtr)((UnityEngine.Object)self).m_CachedPtr : (System.IntPtr.Zero), kernelIndex, x, y, z, out exceptionGCHandleToThrow);
+            InternalCalls.PInvokeCalls.ComputeShader_CUSTOM_GetKernelThreadGroupSizes(self != null ? ((UnityEngine.Object)self).m_CachedPtr : (System.IntPtr.Zero), kernelIndex, x, y, z, out exceptionGCHandleToThrow);
             if (exceptionGCHandleToThrow != (System.Int64)0)
             {
                 var exceptionObject = (System.Exception)GCHandledObjects.GCHandleToObject(exceptionGCHandleToThrow);
@@ -509,7 +509,7 @@ namespace UnityEngineProxy
         public static void Gizmos_CUSTOM_INTERNAL_CALL_DrawMesh(System.Object mesh, Int32 submeshIndex, IntPtr position, IntPtr rotation, IntPtr scale)
         {
             System.Int64 exceptionGCHandleToThrow = (System.Int64)0;
-            InternalCalls.PInvokeCalls.Gizmos_CUSTOM_INTERNAL_CALL_DrawMesh(mesh != null ? (System.IntPtr)((UnityEngine.Object)mesh).m_CachedPtr : (System.IntPtr.Zero), submeshIndex, position, rotation, scale, out exceptionGCHandleToThrow);
+            InternalCalls.PInvokeCalls.Gizmos_CUSTOM_INTERNAL_CALL_DrawMesh(mesh != null ? ((UnityEngine.Object)mesh).m_CachedPtr : (System.IntPtr.Zero), submeshIndex, position, rotation, scale, out exceptionGCHandleToThrow);
             if (exceptionGCHandleToThrow != (System.Int64)0)
             {
                 var exceptionObject = (System.Exception)GCHandledObjects.GCHandleToObject(exceptionGCHandleToThrow);
@@ -520,7 +520,7 @@ namespace UnityEngineProxy
         public static void Gizmos_CUSTOM_INTERNAL_CALL_DrawWireMesh(System.Object mesh, Int32 submeshIndex, IntPtr position, IntPtr rotation, IntPtr scale)
         {
             System.Int64 exceptionGCHandleToThrow = (System.Int64)0;
-            InternalCalls.PInvokeCalls.Gizmos_CUSTOM_INTERNAL_CALL_DrawWireMesh(mesh != null ? (System.IntPtr)((UnityEngine.Object)mesh).m_CachedPtr : (System.IntPtr.Zero), submeshIndex, position, rotation, scale, out exceptionGCHandleToThrow);
+            InternalCalls.PInvokeCalls.Gizmos_CUSTOM_INTERNAL_CALL_DrawWireMesh(mesh != null ? ((UnityEngine.Object)mesh).m_CachedPtr : (System.IntPtr.Zero), submeshIndex, position, rotation, scale, out exceptionGCHandleToThrow);
             if (exceptionGCHandleToThrow != (System.Int64)0)
             {
                 var exceptionObject = (System.Exception)GCHandledObjects.GCHandleToObject(exceptionGCHandleToThrow);
@@ -535,7 +535,7 @@ namespace UnityEngineProxy
         public static void Avatar_CUSTOM_INTERNAL_CALL_GetZYPostQ(System.Object self, Int32 humanId, IntPtr parentQ, IntPtr q, IntPtr paramValue)
         {
             System.Int64 exceptionGCHandleToThrow = (System.Int64)0;
-            InternalCalls.PInvokeCalls.Avatar_CUSTOM_INTERNAL_CALL_GetZYPostQ(self != null ? (System.IntPtr)((UnityEngine.Object)self).m_CachedPtr : (System.IntPtr.Zero), humanId, parentQ, q, paramValue, out exceptionGCHandleToThrow);
+            InternalCalls.PInvokeCalls.Avatar_CUSTOM_INTERNAL_CALL_GetZYPostQ(self != null ? ((UnityEngine.Object)self).m_CachedPtr : (System.IntPtr.Zero), humanId, parentQ, q, paramValue, out exceptionGCHandleToThrow);
             if (exceptionGCHandleToThrow != (System.Int64)0)
             {
                 var exceptionObject = (System.Exception)GCHandledObjects.GCHandleToObject(exceptionGCHandleToThrow);
@@ -550,7 +550,7 @@ namespace UnityEngineProxy
         public static void ComputeShader_CUSTOM_SetTexture(System.Object self, Int32 kernelIndex, Int32 nameID, System.Object texture)
         {
             System.Int64 exceptionGCHandleToThrow = (System.Int64)0;
-            InternalCalls.PInvokeCalls.ComputeShader_CUSTOM_SetTexture(self != null ? (System.IntPtr)((UnityEngine.Object)self).m_CachedPtr : (System.IntPtr.Zero), kernelIndex, nameID, texture != null ? (System.IntPtr)(((UnityEngine.Object)texture).m_CachedPtr) : (System.IntPtr.Zero), out exceptionGCHandleToThrow);
+            InternalCalls.PInvokeCalls.ComputeShader_CUSTOM_SetTexture(self != null ? ((UnityEngine.Object)self).m_CachedPtr : (System.IntPtr.Zero), kernelIndex, nameID, texture != null ? ((UnityEngine.Object)texture).m_CachedPtr : (System.IntPtr.Zero), out exceptionGCHandleToThrow);
             if (exceptionGCHandleToThrow != (System.Int64)0)
             {
                 var exceptionObject = (System.Exception)GCHandledObjects.GCHandleToObject(exceptionGCHandleToThrow);
@@ -564,7 +564,7 @@ namespace UnityEngineProxy
         public static void Texture2D_CUSTOM_INTERNAL_CALL_SetPixel(System.Object self, Int32 x, Int32 y, IntPtr color)
         {
             System.Int64 exceptionGCHandleToThrow = (System.Int64)0;
-            InternalCalls.PInvokeCalls.Texture2D_CUSTOM_INTERNAL_CALL_SetPixel(self != null ? (System.IntPtr)((UnityEngine.Object)self).m_CachedPtr : (System.IntPtr.Zero), x, y, color, out exceptionGCHandleToThrow);
+            InternalCalls.PInvokeCalls.Texture2D_CUSTOM_INTERNAL_CALL_SetPixel(self != null ? ((UnityEngine.Object)self).m_CachedPtr : (System.IntPtr.Zero), x, y, color, out exceptionGCHandleToThrow);
             if (exceptionGCHandleToThrow != (System.Int64)0)
             {
                 var exceptionObject = (System.Exception)GCHandledObjects.GCHandleToObject(exceptionGCHandleToThrow);
@@ -578,7 +578,7 @@ namespace UnityEngineProxy
         public static void Texture2D_CUSTOM_INTERNAL_CALL_GetPixel(System.Object self, Int32 x, Int32 y, IntPtr paramValue)
         {
             System.Int64 exceptionGCHandleToThrow = (System.Int64)0;
-            InternalCalls.PInvokeCalls.Texture2D_CUSTOM_INTERNAL_CALL_GetPixel(self != null ? (System.IntPtr)((UnityEngine.Object)self).m_CachedPtr : (System.IntPtr.Zero), x, y, paramValue, out exceptionGCHandleToThrow);
+            InternalCalls.PInvokeCalls.Texture2D_CUSTOM_INTERNAL_CALL_GetPixel(self != null ? ((UnityEngine.Object)self).m_CachedPtr : (System.IntPtr.Zero), x, y, paramValue, out exceptionGCHandleToThrow);
             if (exceptionGCHandleToThrow != (System.Int64)0)
             {
                 var exceptionObject = (System.Exception)GCHandledObjects.GCHandleToObject(exceptionGCHandleToThrow);
@@ -592,7 +592,7 @@ namespace UnityEngineProxy
         public static void ParticleSystem_CustomDataModule_CUSTOM_SetVector(System.Object system, Int32 stream, Int32 component, IntPtr curve)
         {
             System.Int64 exceptionGCHandleToThrow = (System.Int64)0;
-            InternalCalls.PInvokeCalls.ParticleSystem_CustomDataModule_CUSTOM_SetVector(system != null ? (System.IntPtr)((UnityEngine.Object)system).m_CachedPtr : (System.IntPtr.Zero), stream, component, curve, out exceptionGCHandleToThrow);
+            InternalCalls.PInvokeCalls.ParticleSystem_CustomDataModule_CUSTOM_SetVector(system != null ? ((UnityEngine.Object)system).m_CachedPtr : (System.IntPtr.Zero), stream, component, curve, out exceptionGCHandleToThrow);
             if (exceptionGCHandleToThrow != (System.Int64)0)
             {
                 var exceptionObject = (System.Exception)GCHandledObjects.GCHandleToObject(exceptionGCHandleToThrow);
@@ -603,7 +603,7 @@ namespace UnityEngineProxy
         public static void ParticleSystem_CustomDataModule_CUSTOM_GetVector(System.Object system, Int32 stream, Int32 component, IntPtr curve)
         {
             System.Int64 exceptionGCHandleToThrow = (System.Int64)0;
-            InternalCalls.PInvokeCalls.ParticleSystem_CustomDataModule_CUSTOM_GetVector(system != null ? (System.IntPtr)((UnityEngine.Object)system).m_CachedPtr : (System.IntPtr.Zero), stream, component, curve, out exceptionGCHandleToThrow);
+            InternalCalls.PInvokeCalls.ParticleSystem_CustomDataModule_CUSTOM_GetVector(system != null ? ((UnityEngine.Object)system).m_CachedPtr : (System.IntPtr.Zero), stream, component, curve, out exceptionGCHandleToThrow);
             if (exceptionGCHandleToThrow != (System.Int64)0)
             {
                 var exceptionObject = (System.Exception)GCHandledObjects.GCHandleToObject(exceptionGCHandleToThrow);
@@ -617,7 +617,7 @@ namespace UnityEngineProxy
         public static void WebCamTexture_CUSTOM_INTERNAL_CALL_GetPixel(System.Object self, Int32 x, Int32 y, IntPtr paramValue)
         {
             System.Int64 exceptionGCHandleToThrow = (System.Int64)0;
-            InternalCalls.PInvokeCalls.WebCamTexture_CUSTOM_INTERNAL_CALL_GetPixel(self != null ? (System.IntPtr)((UnityEngine.Object)self).m_CachedPtr : (System.IntPtr.Zero), x, y, paramValue, out exceptionGCHandleToThrow);
+            InternalCalls.PInvokeCalls.WebCamTexture_CUSTOM_INTERNAL_CALL_GetPixel(self != null ? ((UnityEngine.Object)self).m_CachedPtr : (System.IntPtr.Zero), x, y, paramValue, out exceptionGCHandleToThrow);
             if (exceptionGCHandleToThrow != (System.Int64)0)
             {
                 var exceptionObject = (System.Exception)GCHandledObjects.GCHandleToObject(exceptionGCHandleToThrow);
@@ -631,7 +631,7 @@ namespace UnityEngineProxy
         public static void ComputeShader_CUSTOM_SetTextureFromGlobal(System.Object self, Int32 kernelIndex, Int32 nameID, Int32 globalTextureNameID)
         {
             System.Int64 exceptionGCHandleToThrow = (System.Int64)0;
-            InternalCalls.PInvokeCalls.ComputeShader_CUSTOM_SetTextureFromGlobal(self != null ? (System.IntPtr)((UnityEngine.Object)self).m_CachedPtr : (System.IntPtr.Zero), kernelIndex, nameID, globalTextureNameID, out exceptionGCHandleToThrow);
+            InternalCalls.PInvokeCalls.ComputeShader_CUSTOM_SetTextureFromGlobal(self != null ? ((UnityEngine.Object)self).m_CachedPtr : (System.IntPtr.Zero), kernelIndex, nameID, globalTextureNameID, out exceptionGCHandleToThrow);
             if (exceptionGCHandleToThrow != (System.Int64)0)
             {
                 var exceptionObject = (System.Exception)GCHandledObjects.GCHandleToObject(exceptionGCHandleToThrow);
@@ -656,7 +656,7 @@ namespace UnityEngineProxy
         public static void SparseTexture_CUSTOM_UnloadTile(System.Object self, Int32 tileX, Int32 tileY, Int32 miplevel)
         {
             System.Int64 exceptionGCHandleToThrow = (System.Int64)0;
-            InternalCalls.PInvokeCalls.SparseTexture_CUSTOM_UnloadTile(self != null ? (System.IntPtr)((UnityEngine.Object)self).m_CachedPtr : (System.IntPtr.Zero), tileX, tileY, miplevel, out exceptionGCHandleToThrow);
+            InternalCalls.PInvokeCalls.SparseTexture_CUSTOM_UnloadTile(self != null ? ((UnityEngine.Object)self).m_CachedPtr : (System.IntPtr.Zero), tileX, tileY, miplevel, out exceptionGCHandleToThrow);
             if (exceptionGCHandleToThrow != (System.Int64)0)
             {
                 var exceptionObject = (System.Exception)GCHandledObjects.GCHandleToObject(exceptionGCHandleToThrow);
@@ -672,7 +672,7 @@ namespace UnityEngineProxy
         {
             System.Int64 bufferGCHandle = GCHandledObjects.ObjectToGCHandleRetain(buffer);
             System.Int64 exceptionGCHandleToThrow = (System.Int64)0;
-            InternalCalls.PInvokeCalls.ComputeShader_CUSTOM_SetBuffer(self != null ? (System.IntPtr)((UnityEngine.Object)self).m_CachedPtr : (System.IntPtr.Zero), kernelIndex, nameID, bufferGCHandle, out exceptionGCHandleToThrow);
+            InternalCalls.PInvokeCalls.ComputeShader_CUSTOM_SetBuffer(self != null ? ((UnityEngine.Object)self).m_CachedPtr : (System.IntPtr.Zero), kernelIndex, nameID, bufferGCHandle, out exceptionGCHandleToThrow);
             if (exceptionGCHandleToThrow != (System.Int64)0)
             {
                 var exceptionObject = (System.Exception)GCHandledObjects.GCHandleToObject(exceptionGCHandleToThrow);
@@ -689,7 +689,7 @@ namespace UnityEngineProxy
         public static void ComputeShader_CUSTOM_Dispatch(System.Object self, Int32 kernelIndex, Int32 threadGroupsX, Int32 threadGroupsY, Int32 threadGroupsZ)
         {
             System.Int64 exceptionGCHandleToThrow = (System.Int64)0;
-            InternalCalls.PInvokeCalls.ComputeShader_CUSTOM_Dispatch(self != null ? (System.IntPtr)((UnityEngine.Object)self).m_CachedPtr : (System.IntPtr.Zero), kernelIndex, threadGroupsX, threadGroupsY, threadGroupsZ, out exceptionGCHandleToThrow);
+            InternalCalls.PInvokeCalls.ComputeShader_CUSTOM_Dispatch(self != null ? ((UnityEngine.Object)self).m_CachedPtr : (System.IntPtr.Zero), kernelIndex, threadGroupsX, threadGroupsY, threadGroupsZ, out exceptionGCHandleToThrow);
             if (exceptionGCHandleToThrow != (System.Int64)0)
             {
                 var exceptionObject = (System.Exception)GCHandledObjects.GCHandleToObject(exceptionGCHandleToThrow);

@@ -17,7 +17,7 @@ namespace UnityEngineProxy
         public static void ParticleSystem_ColorOverLifetimeModule_CUSTOM_SetColor(object system, IntPtr gradient)
         {
             long exception_gc_handle;
-            PInvokeCalls.ParticleSystem_ColorOverLifetimeModule_CUSTOM_SetColor((object)system != null ? ((UnityEngine.Object)system).m_CachedPtr : IntPtr.Zero, gradient, out exception_gc_handle);
+            PInvokeCalls.ParticleSystem_ColorOverLifetimeModule_CUSTOM_SetColor(system != null ? ((UnityEngine.Object)system).m_CachedPtr : IntPtr.Zero, gradient, out exception_gc_handle);
             // A non-zero value means native code raised an exception. Its handle is freed before
             // the exception is rethrown.
             if (exception_gc_handle != 0)
@@ -34,7 +34,7 @@ namespace UnityEngineProxy
         public static void ParticleSystem_ColorOverLifetimeModule_CUSTOM_GetColor(object system, IntPtr gradient)
         {
             long exception_gc_handle;
-            PInvokeCalls.ParticleSystem_ColorOverLifetimeModule_CUSTOM_GetColor((object)system != null ? ((UnityEngine.Object)system).m_CachedPtr : IntPtr.Zero, gradient, out exception_gc_handle);
+            PInvokeCalls.ParticleSystem_ColorOverLifetimeModule_CUSTOM_GetColor(system != null ? ((UnityEngine.Object)system).m_CachedPtr : IntPtr.Zero, gradient, out exception_gc_handle);
             if (exception_gc_handle != 0)
             {
                 var ex = (Exception)GCHandledObjects.GCHandleToObject(exception_gc_handle);

@@ -18,7 +18,7 @@ namespace UnityEngineProxy
         {
             long exception_gc_handle;
             // A null system is sent as IntPtr.Zero, and native code decides what that means.
-            PInvokeCalls.ParticleSystem_EmissionModule_CUSTOM_SetRateOverTime((object)system != null ? ((UnityEngine.Object)system).m_CachedPtr : IntPtr.Zero, curve, out exception_gc_handle);
+            PInvokeCalls.ParticleSystem_EmissionModule_CUSTOM_SetRateOverTime(system != null ? ((UnityEngine.Object)system).m_CachedPtr : IntPtr.Zero, curve, out exception_gc_handle);
             // A non-zero handle means native code raised an exception. It is rethrown here after
             // the handle is released.
             if (exception_gc_handle != 0)
@@ -36,7 +36,7 @@ namespace UnityEngineProxy
         public static void ParticleSystem_EmissionModule_CUSTOM_GetRateOverTime(object system, IntPtr curve)
         {
             long exception_gc_handle;
-            PInvokeCalls.ParticleSystem_EmissionModule_CUSTOM_GetRateOverTime((object)system != null ? ((UnityEngine.Object)system).m_CachedPtr : IntPtr.Zero, curve, out exception_gc_handle);
+            PInvokeCalls.ParticleSystem_EmissionModule_CUSTOM_GetRateOverTime(system != null ? ((UnityEngine.Object)system).m_CachedPtr : IntPtr.Zero, curve, out exception_gc_handle);
             if (exception_gc_handle != 0)
             {
                 var ex = (Exception)GCHandledObjects.GCHandleToObject(exception_gc_handle);
@@ -51,7 +51,7 @@ namespace UnityEngineProxy
         public static void ParticleSystem_EmissionModule_CUSTOM_SetRateOverDistance(object system, IntPtr curve)
         {
             long exception_gc_handle;
-            PInvokeCalls.ParticleSystem_EmissionModule_CUSTOM_SetRateOverDistance((object)system != null ? ((UnityEngine.Object)system).m_CachedPtr : IntPtr.Zero, curve, out exception_gc_handle);
+            PInvokeCalls.ParticleSystem_EmissionModule_CUSTOM_SetRateOverDistance(system != null ? ((UnityEngine.Object)system).m_CachedPtr : IntPtr.Zero, curve, out exception_gc_handle);
             if (exception_gc_handle != 0)
             {
                 var ex = (Exception)GCHandledObjects.GCHandleToObject(exception_gc_handle);
@@ -63,7 +63,7 @@ namespace UnityEngineProxy
         public static void ParticleSystem_EmissionModule_CUSTOM_GetRateOverDistance(object system, IntPtr curve)
         {
             long exception_gc_handle;
-            PInvokeCalls.ParticleSystem_EmissionModule_CUSTOM_GetRateOverDistance((object)system != null ? ((UnityEngine.Object)system).m_CachedPtr : IntPtr.Zero, curve, out exception_gc_handle);
+            PInvokeCalls.ParticleSystem_EmissionModule_CUSTOM_GetRateOverDistance(system != null ? ((UnityEngine.Object)system).m_CachedPtr : IntPtr.Zero, curve, out exception_gc_handle);
             if (exception_gc_handle != 0)
             {
                 var ex = (Exception)GCHandledObjects.GCHandleToObject(exception_gc_handle);

@@ -19,7 +19,7 @@ namespace UnityEngineProxy
             long exception_gc_handle;
             // A system that is not a UnityEngine.Object throws InvalidCastException here, so
             // native code never sees it.
-            PInvokeCalls.ParticleSystem_ForceOverLifetimeModule_CUSTOM_SetX((object)system != null ? ((UnityEngine.Object)system).m_CachedPtr : IntPtr.Zero, curve, out exception_gc_handle);
+            PInvokeCalls.ParticleSystem_ForceOverLifetimeModule_CUSTOM_SetX(system != null ? ((UnityEngine.Object)system).m_CachedPtr : IntPtr.Zero, curve, out exception_gc_handle);
             // Zero means native code finished without error. Any other value is a GC handle to the
             // exception it raised.
             if (exception_gc_handle != 0)
@@ -39,7 +39,7 @@ namespace UnityEngineProxy
         public static void ParticleSystem_ForceOverLifetimeModule_CUSTOM_GetX(object system, IntPtr curve)
         {
             long exception_gc_handle;
-            PInvokeCalls.ParticleSystem_ForceOverLifetimeModule_CUSTOM_GetX((object)system != null ? ((UnityEngine.Object)system).m_CachedPtr : IntPtr.Zero, curve, out exception_gc_handle);
+            PInvokeCalls.ParticleSystem_ForceOverLifetimeModule_CUSTOM_GetX(system != null ? ((UnityEngine.Object)system).m_CachedPtr : IntPtr.Zero, curve, out exception_gc_handle);
             if (exception_gc_handle != 0)
             {
                 var ex = (Exception)GCHandledObjects.GCHandleToObject(exception_gc_handle);
@@ -54,7 +54,7 @@ namespace UnityEngineProxy
         public static void ParticleSystem_ForceOverLifetimeModule_CUSTOM_SetY(object system, IntPtr curve)
         {
             long exception_gc_handle;
-            PInvokeCalls.ParticleSystem_ForceOverLifetimeModule_CUSTOM_SetY((object)system != null ? ((UnityEngine.Object)system).m_CachedPtr : IntPtr.Zero, curve, out exception_gc_handle);
+            PInvokeCalls.ParticleSystem_ForceOverLifetimeModule_CUSTOM_SetY(system != null ? ((UnityEngine.Object)system).m_CachedPtr : IntPtr.Zero, curve, out exception_gc_handle);
             if (exception_gc_handle != 0)
             {
                 var ex = (Exception)GCHandledObjects.GCHandleToObject(exception_gc_handle);
@@ -66,7 +66,7 @@ namespace UnityEngineProxy
         public static void ParticleSystem_ForceOverLifetimeModule_CUSTOM_GetY(object system, IntPtr curve)
         {
             long exception_gc_handle;
-            PInvokeCalls.ParticleSystem_ForceOverLifetimeModule_CUSTOM_GetY((object)system != null ? ((UnityEngine.Object)system).m_CachedPtr : IntPtr.Zero, curve, out exception_gc_handle);
+            PInvokeCalls.ParticleSystem_ForceOverLifetimeModule_CUSTOM_GetY(system != null ? ((UnityEngine.Object)system).m_CachedPtr : IntPtr.Zero, curve, out exception_gc_handle);
             if (exception_gc_handle != 0)
             {
                 var ex = (Exception)GCHandledObjects.GCHandleToObject(exception_gc_handle);
@@ -81,7 +81,7 @@ namespace UnityEngineProxy
         public static void ParticleSystem_ForceOverLifetimeModule_CUSTOM_SetZ(object system, IntPtr curve)
         {
             long exception_gc_handle;
-            PInvokeCalls.ParticleSystem_ForceOverLifetimeModule_CUSTOM_SetZ((object)system != null ? ((UnityEngine.Object)system).m_CachedPtr : IntPtr.Zero, curve, out exception_gc_handle);
+            PInvokeCalls.ParticleSystem_ForceOverLifetimeModule_CUSTOM_SetZ(system != null ? ((UnityEngine.Object)system).m_CachedPtr : IntPtr.Zero, curve, out exception_gc_handle);
             if (exception_gc_handle != 0)
             {
                 var ex = (Exception)GCHandledObjects.GCHandleToObject(exception_gc_handle);
@@ -93,7 +93,7 @@ namespace UnityEngineProxy
         public static void ParticleSystem_ForceOverLifetimeModule_CUSTOM_GetZ(object system, IntPtr curve)
         {
             long exception_gc_handle;
-            PInvokeCalls.ParticleSystem_ForceOverLifetimeModule_CUSTOM_GetZ((object)system != null ? ((UnityEngine.Object)system).m_CachedPtr : IntPtr.Zero, curve, out exception_gc_handle);
+            PInvokeCalls.ParticleSystem_ForceOverLifetimeModule_CUSTOM_GetZ(system != null ? ((UnityEngine.Object)system).m_CachedPtr : IntPtr.Zero, curve, out exception_gc_handle);
             if (exception_gc_handle != 0)
             {
                 var ex = (Exception)GCHandledObjects.GCHandleToObject(exception_gc_handle);

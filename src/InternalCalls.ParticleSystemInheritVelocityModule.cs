@@ -17,7 +17,7 @@ namespace UnityEngineProxy
         public static void ParticleSystem_InheritVelocityModule_CUSTOM_SetCurve(object system, IntPtr curve)
         {
             long exception_gc_handle;
-            PInvokeCalls.ParticleSystem_InheritVelocityModule_CUSTOM_SetCurve((object)system != null ? ((UnityEngine.Object)system).m_CachedPtr : IntPtr.Zero, curve, out exception_gc_handle);
+            PInvokeCalls.ParticleSystem_InheritVelocityModule_CUSTOM_SetCurve(system != null ? ((UnityEngine.Object)system).m_CachedPtr : IntPtr.Zero, curve, out exception_gc_handle);
             // A non-zero handle is a native exception, which is rethrown after its handle is
             // freed.
             if (exception_gc_handle != 0)
@@ -31,7 +31,7 @@ namespace UnityEngineProxy
         public static void ParticleSystem_InheritVelocityModule_CUSTOM_GetCurve(object system, IntPtr curve)
         {
             long exception_gc_handle;
-            PInvokeCalls.ParticleSystem_InheritVelocityModule_CUSTOM_GetCurve((object)system != null ? ((UnityEngine.Object)system).m_CachedPtr : IntPtr.Zero, curve, out exception_gc_handle);
+            PInvokeCalls.ParticleSystem_InheritVelocityModule_CUSTOM_GetCurve(system != null ? ((UnityEngine.Object)system).m_CachedPtr : IntPtr.Zero, curve, out exception_gc_handle);
             if (exception_gc_handle != 0)
             {
                 var ex = (Exception)GCHandledObjects.GCHandleToObject(exception_gc_handle);

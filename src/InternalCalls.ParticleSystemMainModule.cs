@@ -19,7 +19,7 @@ namespace UnityEngineProxy
             long exception_gc_handle;
             // The cast runs while the arguments are built. A system that is not a
             // UnityEngine.Object throws InvalidCastException before native code is reached.
-            PInvokeCalls.ParticleSystem_MainModule_CUSTOM_SetStartColor((object)system != null ? ((UnityEngine.Object)system).m_CachedPtr : IntPtr.Zero, gradient, out exception_gc_handle);
+            PInvokeCalls.ParticleSystem_MainModule_CUSTOM_SetStartColor(system != null ? ((UnityEngine.Object)system).m_CachedPtr : IntPtr.Zero, gradient, out exception_gc_handle);
             // Zero is the only success value. Any other value is a GC handle to the exception
             // native code raised.
             if (exception_gc_handle != 0)
@@ -39,7 +39,7 @@ namespace UnityEngineProxy
         public static void ParticleSystem_MainModule_CUSTOM_GetStartColor(object system, IntPtr gradient)
         {
             long exception_gc_handle;
-            PInvokeCalls.ParticleSystem_MainModule_CUSTOM_GetStartColor((object)system != null ? ((UnityEngine.Object)system).m_CachedPtr : IntPtr.Zero, gradient, out exception_gc_handle);
+            PInvokeCalls.ParticleSystem_MainModule_CUSTOM_GetStartColor(system != null ? ((UnityEngine.Object)system).m_CachedPtr : IntPtr.Zero, gradient, out exception_gc_handle);
             if (exception_gc_handle != 0)
             {
                 var ex = (Exception)GCHandledObjects.GCHandleToObject(exception_gc_handle);
@@ -51,7 +51,7 @@ namespace UnityEngineProxy
         public static void ParticleSystem_MainModule_CUSTOM_SetGravityModifier(object system, IntPtr curve)
         {
             long exception_gc_handle;
-            PInvokeCalls.ParticleSystem_MainModule_CUSTOM_SetGravityModifier((object)system != null ? ((UnityEngine.Object)system).m_CachedPtr : IntPtr.Zero, curve, out exception_gc_handle);
+            PInvokeCalls.ParticleSystem_MainModule_CUSTOM_SetGravityModifier(system != null ? ((UnityEngine.Object)system).m_CachedPtr : IntPtr.Zero, curve, out exception_gc_handle);
             if (exception_gc_handle != 0)
             {
                 var ex = (Exception)GCHandledObjects.GCHandleToObject(exception_gc_handle);
@@ -63,7 +63,7 @@ namespace UnityEngineProxy
         public static void ParticleSystem_MainModule_CUSTOM_GetGravityModifier(object system, IntPtr curve)
         {
             long exception_gc_handle;
-            PInvokeCalls.ParticleSystem_MainModule_CUSTOM_GetGravityModifier((object)system != null ? ((UnityEngine.Object)system).m_CachedPtr : IntPtr.Zero, curve, out exception_gc_handle);
+            PInvokeCalls.ParticleSystem_MainModule_CUSTOM_GetGravityModifier(system != null ? ((UnityEngine.Object)system).m_CachedPtr : IntPtr.Zero, curve, out exception_gc_handle);
             if (exception_gc_handle != 0)
             {
                 var ex = (Exception)GCHandledObjects.GCHandleToObject(exception_gc_handle);
@@ -79,7 +79,7 @@ namespace UnityEngineProxy
         public static void ParticleSystem_MainModule_CUSTOM_SetCustomSimulationSpace(object system, object paramValue)
         {
             long exception_gc_handle;
-            PInvokeCalls.ParticleSystem_MainModule_CUSTOM_SetCustomSimulationSpace((object)system != null ? ((UnityEngine.Object)system).m_CachedPtr : IntPtr.Zero, (object)paramValue != null ? ((UnityEngine.Object)paramValue).m_CachedPtr : IntPtr.Zero, out exception_gc_handle);
+            PInvokeCalls.ParticleSystem_MainModule_CUSTOM_SetCustomSimulationSpace(system != null ? ((UnityEngine.Object)system).m_CachedPtr : IntPtr.Zero, paramValue != null ? ((UnityEngine.Object)paramValue).m_CachedPtr : IntPtr.Zero, out exception_gc_handle);
             if (exception_gc_handle != 0)
             {
                 var ex = (Exception)GCHandledObjects.GCHandleToObject(exception_gc_handle);

@@ -20,7 +20,7 @@ namespace UnityEngineProxy
             // with InvalidCastException before any native call is made. paramValue is sent as is,
             // with no range check here, so a negative particle count reaches the native call
             // unchanged.
-            PInvokeCalls.ParticleSystem_MainModule_CUSTOM_SetMaxParticles(system == (object)null ? IntPtr.Zero : ((UnityEngine.Object)system).m_CachedPtr, paramValue, out exceptionHandle);
+            PInvokeCalls.ParticleSystem_MainModule_CUSTOM_SetMaxParticles(system == null ? IntPtr.Zero : ((UnityEngine.Object)system).m_CachedPtr, paramValue, out exceptionHandle);
             if (exceptionHandle != 0)
             {
                 // Read the object from the handle before freeing the handle. The reverse order
@@ -44,7 +44,7 @@ namespace UnityEngineProxy
             long exceptionHandle = 0;
             // paramValue carries the underlying int of an enum. The native side receives the
             // number, not the name, so renumbering the managed enum changes what is sent.
-            PInvokeCalls.ParticleSystem_ShapeModule_CUSTOM_SetShapeType(system == (object)null ? IntPtr.Zero : ((UnityEngine.Object)system).m_CachedPtr, paramValue, out exceptionHandle);
+            PInvokeCalls.ParticleSystem_ShapeModule_CUSTOM_SetShapeType(system == null ? IntPtr.Zero : ((UnityEngine.Object)system).m_CachedPtr, paramValue, out exceptionHandle);
             if (exceptionHandle != 0)
             {
                 Exception exception = (Exception)GCHandledObjects.GCHandleToObject(exceptionHandle);
@@ -61,7 +61,7 @@ namespace UnityEngineProxy
             long exceptionHandle = 0;
             // Radius mode is sent as its own int. It is not combined with the shape type set by
             // the method above; each setting needs its own call.
-            PInvokeCalls.ParticleSystem_ShapeModule_CUSTOM_SetRadiusMode(system == (object)null ? IntPtr.Zero : ((UnityEngine.Object)system).m_CachedPtr, paramValue, out exceptionHandle);
+            PInvokeCalls.ParticleSystem_ShapeModule_CUSTOM_SetRadiusMode(system == null ? IntPtr.Zero : ((UnityEngine.Object)system).m_CachedPtr, paramValue, out exceptionHandle);
             if (exceptionHandle != 0)
             {
                 Exception exception = (Exception)GCHandledObjects.GCHandleToObject(exceptionHandle);
@@ -78,7 +78,7 @@ namespace UnityEngineProxy
             long exceptionHandle = 0;
             // The mesh shape type only means something for a mesh shape, but nothing here checks
             // the current shape type before sending it.
-            PInvokeCalls.ParticleSystem_ShapeModule_CUSTOM_SetMeshShapeType(system == (object)null ? IntPtr.Zero : ((UnityEngine.Object)system).m_CachedPtr, paramValue, out exceptionHandle);
+            PInvokeCalls.ParticleSystem_ShapeModule_CUSTOM_SetMeshShapeType(system == null ? IntPtr.Zero : ((UnityEngine.Object)system).m_CachedPtr, paramValue, out exceptionHandle);
             if (exceptionHandle != 0)
             {
                 Exception exception = (Exception)GCHandledObjects.GCHandleToObject(exceptionHandle);
@@ -95,7 +95,7 @@ namespace UnityEngineProxy
             long exceptionHandle = 0;
             // The material index is sent unchecked. If it does not fit the mesh, any error has to
             // come back from the native side through exceptionHandle.
-            PInvokeCalls.ParticleSystem_ShapeModule_CUSTOM_SetMeshMaterialIndex(system == (object)null ? IntPtr.Zero : ((UnityEngine.Object)system).m_CachedPtr, paramValue, out exceptionHandle);
+            PInvokeCalls.ParticleSystem_ShapeModule_CUSTOM_SetMeshMaterialIndex(system == null ? IntPtr.Zero : ((UnityEngine.Object)system).m_CachedPtr, paramValue, out exceptionHandle);
             if (exceptionHandle != 0)
             {
                 Exception exception = (Exception)GCHandledObjects.GCHandleToObject(exceptionHandle);
@@ -112,7 +112,7 @@ namespace UnityEngineProxy
             long exceptionHandle = 0;
             // Arc mode has its own native entry point. Setting it does not change the shape type,
             // even though it only applies to some shapes.
-            PInvokeCalls.ParticleSystem_ShapeModule_CUSTOM_SetArcMode(system == (object)null ? IntPtr.Zero : ((UnityEngine.Object)system).m_CachedPtr, paramValue, out exceptionHandle);
+            PInvokeCalls.ParticleSystem_ShapeModule_CUSTOM_SetArcMode(system == null ? IntPtr.Zero : ((UnityEngine.Object)system).m_CachedPtr, paramValue, out exceptionHandle);
             if (exceptionHandle != 0)
             {
                 Exception exception = (Exception)GCHandledObjects.GCHandleToObject(exceptionHandle);
@@ -130,7 +130,7 @@ namespace UnityEngineProxy
             // The InheritVelocity, Collision and TextureSheetAnimation modules each have a
             // SetMode. They go to different native entry points, so the module in the method name
             // decides which setting changes.
-            PInvokeCalls.ParticleSystem_InheritVelocityModule_CUSTOM_SetMode(system == (object)null ? IntPtr.Zero : ((UnityEngine.Object)system).m_CachedPtr, paramValue, out exceptionHandle);
+            PInvokeCalls.ParticleSystem_InheritVelocityModule_CUSTOM_SetMode(system == null ? IntPtr.Zero : ((UnityEngine.Object)system).m_CachedPtr, paramValue, out exceptionHandle);
             if (exceptionHandle != 0)
             {
                 Exception exception = (Exception)GCHandledObjects.GCHandleToObject(exceptionHandle);
@@ -147,7 +147,7 @@ namespace UnityEngineProxy
             long exceptionHandle = 0;
             // The octave count is sent as a plain int. Zero and negative values are not filtered
             // here.
-            PInvokeCalls.ParticleSystem_NoiseModule_CUSTOM_SetOctaveCount(system == (object)null ? IntPtr.Zero : ((UnityEngine.Object)system).m_CachedPtr, paramValue, out exceptionHandle);
+            PInvokeCalls.ParticleSystem_NoiseModule_CUSTOM_SetOctaveCount(system == null ? IntPtr.Zero : ((UnityEngine.Object)system).m_CachedPtr, paramValue, out exceptionHandle);
             if (exceptionHandle != 0)
             {
                 Exception exception = (Exception)GCHandledObjects.GCHandleToObject(exceptionHandle);
@@ -164,7 +164,7 @@ namespace UnityEngineProxy
             long exceptionHandle = 0;
             // This is the noise quality. The collision module has its own SetQuality further down,
             // with a separate native entry point, so the two never affect each other.
-            PInvokeCalls.ParticleSystem_NoiseModule_CUSTOM_SetQuality(system == (object)null ? IntPtr.Zero : ((UnityEngine.Object)system).m_CachedPtr, paramValue, out exceptionHandle);
+            PInvokeCalls.ParticleSystem_NoiseModule_CUSTOM_SetQuality(system == null ? IntPtr.Zero : ((UnityEngine.Object)system).m_CachedPtr, paramValue, out exceptionHandle);
             if (exceptionHandle != 0)
             {
                 Exception exception = (Exception)GCHandledObjects.GCHandleToObject(exceptionHandle);
@@ -182,7 +182,7 @@ namespace UnityEngineProxy
             // The collision type is an enum int. The collision mode, max collision shapes and
             // quality settings below are each sent on their own and do not reset when the type
             // changes.
-            PInvokeCalls.ParticleSystem_CollisionModule_CUSTOM_SetType(system == (object)null ? IntPtr.Zero : ((UnityEngine.Object)system).m_CachedPtr, paramValue, out exceptionHandle);
+            PInvokeCalls.ParticleSystem_CollisionModule_CUSTOM_SetType(system == null ? IntPtr.Zero : ((UnityEngine.Object)system).m_CachedPtr, paramValue, out exceptionHandle);
             if (exceptionHandle != 0)
             {
                 Exception exception = (Exception)GCHandledObjects.GCHandleToObject(exceptionHandle);
@@ -199,7 +199,7 @@ namespace UnityEngineProxy
             long exceptionHandle = 0;
             // Mode and type are separate native settings. The mode does not take effect through
             // this call alone if the type is not the world type.
-            PInvokeCalls.ParticleSystem_CollisionModule_CUSTOM_SetMode(system == (object)null ? IntPtr.Zero : ((UnityEngine.Object)system).m_CachedPtr, paramValue, out exceptionHandle);
+            PInvokeCalls.ParticleSystem_CollisionModule_CUSTOM_SetMode(system == null ? IntPtr.Zero : ((UnityEngine.Object)system).m_CachedPtr, paramValue, out exceptionHandle);
             if (exceptionHandle != 0)
             {
                 Exception exception = (Exception)GCHandledObjects.GCHandleToObject(exceptionHandle);
@@ -217,7 +217,7 @@ namespace UnityEngineProxy
             // paramValue is a layer mask with one bit per layer, combined with |. For example,
             // layers 0 and 3 give 1 | 8 = 9. 0 selects no layer and -1 sets every bit, selecting
             // all layers.
-            PInvokeCalls.ParticleSystem_CollisionModule_CUSTOM_SetCollidesWith(system == (object)null ? IntPtr.Zero : ((UnityEngine.Object)system).m_CachedPtr, paramValue, out exceptionHandle);
+            PInvokeCalls.ParticleSystem_CollisionModule_CUSTOM_SetCollidesWith(system == null ? IntPtr.Zero : ((UnityEngine.Object)system).m_CachedPtr, paramValue, out exceptionHandle);
             if (exceptionHandle != 0)
             {
                 Exception exception = (Exception)GCHandledObjects.GCHandleToObject(exceptionHandle);
@@ -233,7 +233,7 @@ namespace UnityEngineProxy
         {
             long exceptionHandle = 0;
             // The maximum shape count is sent as an int with no lower or upper bound applied here.
-            PInvokeCalls.ParticleSystem_CollisionModule_CUSTOM_SetMaxCollisionShapes(system == (object)null ? IntPtr.Zero : ((UnityEngine.Object)system).m_CachedPtr, paramValue, out exceptionHandle);
+            PInvokeCalls.ParticleSystem_CollisionModule_CUSTOM_SetMaxCollisionShapes(system == null ? IntPtr.Zero : ((UnityEngine.Object)system).m_CachedPtr, paramValue, out exceptionHandle);
             if (exceptionHandle != 0)
             {
                 Exception exception = (Exception)GCHandledObjects.GCHandleToObject(exceptionHandle);
@@ -250,7 +250,7 @@ namespace UnityEngineProxy
             long exceptionHandle = 0;
             // This is the collision quality, not the noise quality above. It has a different
             // native entry point.
-            PInvokeCalls.ParticleSystem_CollisionModule_CUSTOM_SetQuality(system == (object)null ? IntPtr.Zero : ((UnityEngine.Object)system).m_CachedPtr, paramValue, out exceptionHandle);
+            PInvokeCalls.ParticleSystem_CollisionModule_CUSTOM_SetQuality(system == null ? IntPtr.Zero : ((UnityEngine.Object)system).m_CachedPtr, paramValue, out exceptionHandle);
             if (exceptionHandle != 0)
             {
                 Exception exception = (Exception)GCHandledObjects.GCHandleToObject(exceptionHandle);
@@ -267,7 +267,7 @@ namespace UnityEngineProxy
             long exceptionHandle = 0;
             // The four trigger actions (inside, outside, enter, exit) are stored separately.
             // Changing one leaves the other three as they were.
-            PInvokeCalls.ParticleSystem_TriggerModule_CUSTOM_SetInside(system == (object)null ? IntPtr.Zero : ((UnityEngine.Object)system).m_CachedPtr, paramValue, out exceptionHandle);
+            PInvokeCalls.ParticleSystem_TriggerModule_CUSTOM_SetInside(system == null ? IntPtr.Zero : ((UnityEngine.Object)system).m_CachedPtr, paramValue, out exceptionHandle);
             if (exceptionHandle != 0)
             {
                 Exception exception = (Exception)GCHandledObjects.GCHandleToObject(exceptionHandle);
@@ -283,7 +283,7 @@ namespace UnityEngineProxy
         {
             long exceptionHandle = 0;
             // The value is an enum int, sent independently of the inside action.
-            PInvokeCalls.ParticleSystem_TriggerModule_CUSTOM_SetOutside(system == (object)null ? IntPtr.Zero : ((UnityEngine.Object)system).m_CachedPtr, paramValue, out exceptionHandle);
+            PInvokeCalls.ParticleSystem_TriggerModule_CUSTOM_SetOutside(system == null ? IntPtr.Zero : ((UnityEngine.Object)system).m_CachedPtr, paramValue, out exceptionHandle);
             if (exceptionHandle != 0)
             {
                 Exception exception = (Exception)GCHandledObjects.GCHandleToObject(exceptionHandle);
@@ -299,7 +299,7 @@ namespace UnityEngineProxy
         {
             long exceptionHandle = 0;
             // The enter action is set on its own. A full trigger configuration takes four calls.
-            PInvokeCalls.ParticleSystem_TriggerModule_CUSTOM_SetEnter(system == (object)null ? IntPtr.Zero : ((UnityEngine.Object)system).m_CachedPtr, paramValue, out exceptionHandle);
+            PInvokeCalls.ParticleSystem_TriggerModule_CUSTOM_SetEnter(system == null ? IntPtr.Zero : ((UnityEngine.Object)system).m_CachedPtr, paramValue, out exceptionHandle);
             if (exceptionHandle != 0)
             {
                 Exception exception = (Exception)GCHandledObjects.GCHandleToObject(exceptionHandle);
@@ -315,7 +315,7 @@ namespace UnityEngineProxy
         {
             long exceptionHandle = 0;
             // The exit action is set on its own, like the other three trigger actions.
-            PInvokeCalls.ParticleSystem_TriggerModule_CUSTOM_SetExit(system == (object)null ? IntPtr.Zero : ((UnityEngine.Object)system).m_CachedPtr, paramValue, out exceptionHandle);
+            PInvokeCalls.ParticleSystem_TriggerModule_CUSTOM_SetExit(system == null ? IntPtr.Zero : ((UnityEngine.Object)system).m_CachedPtr, paramValue, out exceptionHandle);
             if (exceptionHandle != 0)
             {
                 Exception exception = (Exception)GCHandledObjects.GCHandleToObject(exceptionHandle);
@@ -332,7 +332,7 @@ namespace UnityEngineProxy
             long exceptionHandle = 0;
             // Only the index is sent. It is not checked against the number of sub-emitters here,
             // so any out-of-range report has to come from the native side.
-            PInvokeCalls.ParticleSystem_SubEmittersModule_CUSTOM_RemoveSubEmitter(system == (object)null ? IntPtr.Zero : ((UnityEngine.Object)system).m_CachedPtr, index, out exceptionHandle);
+            PInvokeCalls.ParticleSystem_SubEmittersModule_CUSTOM_RemoveSubEmitter(system == null ? IntPtr.Zero : ((UnityEngine.Object)system).m_CachedPtr, index, out exceptionHandle);
             if (exceptionHandle != 0)
             {
                 Exception exception = (Exception)GCHandledObjects.GCHandleToObject(exceptionHandle);
@@ -349,7 +349,7 @@ namespace UnityEngineProxy
             long exceptionHandle = 0;
             // The texture-sheet mode is an enum int with its own native entry point, separate from
             // the animation type set further down.
-            PInvokeCalls.ParticleSystem_TextureSheetAnimationModule_CUSTOM_SetMode(system == (object)null ? IntPtr.Zero : ((UnityEngine.Object)system).m_CachedPtr, paramValue, out exceptionHandle);
+            PInvokeCalls.ParticleSystem_TextureSheetAnimationModule_CUSTOM_SetMode(system == null ? IntPtr.Zero : ((UnityEngine.Object)system).m_CachedPtr, paramValue, out exceptionHandle);
             if (exceptionHandle != 0)
             {
                 Exception exception = (Exception)GCHandledObjects.GCHandleToObject(exceptionHandle);
@@ -367,7 +367,7 @@ namespace UnityEngineProxy
             // The sheet is a grid of NumTilesX by NumTilesY tiles. For example, 4 by 2 gives 8
             // tiles. Each axis is sent by its own call, so the grid is only complete after both
             // have been set.
-            PInvokeCalls.ParticleSystem_TextureSheetAnimationModule_CUSTOM_SetNumTilesX(system == (object)null ? IntPtr.Zero : ((UnityEngine.Object)system).m_CachedPtr, paramValue, out exceptionHandle);
+            PInvokeCalls.ParticleSystem_TextureSheetAnimationModule_CUSTOM_SetNumTilesX(system == null ? IntPtr.Zero : ((UnityEngine.Object)system).m_CachedPtr, paramValue, out exceptionHandle);
             if (exceptionHandle != 0)
             {
                 Exception exception = (Exception)GCHandledObjects.GCHandleToObject(exceptionHandle);
@@ -383,7 +383,7 @@ namespace UnityEngineProxy
         {
             long exceptionHandle = 0;
             // This is the second axis of the tile grid. It is sent independently of NumTilesX.
-            PInvokeCalls.ParticleSystem_TextureSheetAnimationModule_CUSTOM_SetNumTilesY(system == (object)null ? IntPtr.Zero : ((UnityEngine.Object)system).m_CachedPtr, paramValue, out exceptionHandle);
+            PInvokeCalls.ParticleSystem_TextureSheetAnimationModule_CUSTOM_SetNumTilesY(system == null ? IntPtr.Zero : ((UnityEngine.Object)system).m_CachedPtr, paramValue, out exceptionHandle);
             if (exceptionHandle != 0)
             {
                 Exception exception = (Exception)GCHandledObjects.GCHandleToObject(exceptionHandle);
@@ -400,7 +400,7 @@ namespace UnityEngineProxy
             long exceptionHandle = 0;
             // The animation type is an enum int. The row index below only applies to the
             // single-row type, but this call does not send or clear a row index.
-            PInvokeCalls.ParticleSystem_TextureSheetAnimationModule_CUSTOM_SetAnimationType(system == (object)null ? IntPtr.Zero : ((UnityEngine.Object)system).m_CachedPtr, paramValue, out exceptionHandle);
+            PInvokeCalls.ParticleSystem_TextureSheetAnimationModule_CUSTOM_SetAnimationType(system == null ? IntPtr.Zero : ((UnityEngine.Object)system).m_CachedPtr, paramValue, out exceptionHandle);
             if (exceptionHandle != 0)
             {
                 Exception exception = (Exception)GCHandledObjects.GCHandleToObject(exceptionHandle);
@@ -417,7 +417,7 @@ namespace UnityEngineProxy
             long exceptionHandle = 0;
             // The cycle count is a plain int. Zero and negative values are passed through without
             // a check here.
-            PInvokeCalls.ParticleSystem_TextureSheetAnimationModule_CUSTOM_SetCycleCount(system == (object)null ? IntPtr.Zero : ((UnityEngine.Object)system).m_CachedPtr, paramValue, out exceptionHandle);
+            PInvokeCalls.ParticleSystem_TextureSheetAnimationModule_CUSTOM_SetCycleCount(system == null ? IntPtr.Zero : ((UnityEngine.Object)system).m_CachedPtr, paramValue, out exceptionHandle);
             if (exceptionHandle != 0)
             {
                 Exception exception = (Exception)GCHandledObjects.GCHandleToObject(exceptionHandle);
@@ -434,7 +434,7 @@ namespace UnityEngineProxy
             long exceptionHandle = 0;
             // Rows run along the NumTilesY axis of the grid. The index is sent unchecked against
             // the current NumTilesY.
-            PInvokeCalls.ParticleSystem_TextureSheetAnimationModule_CUSTOM_SetRowIndex(system == (object)null ? IntPtr.Zero : ((UnityEngine.Object)system).m_CachedPtr, paramValue, out exceptionHandle);
+            PInvokeCalls.ParticleSystem_TextureSheetAnimationModule_CUSTOM_SetRowIndex(system == null ? IntPtr.Zero : ((UnityEngine.Object)system).m_CachedPtr, paramValue, out exceptionHandle);
             if (exceptionHandle != 0)
             {
                 Exception exception = (Exception)GCHandledObjects.GCHandleToObject(exceptionHandle);
@@ -451,7 +451,7 @@ namespace UnityEngineProxy
             long exceptionHandle = 0;
             // The value is a mask with one bit per UV channel, combined with |. The set of
             // channels is replaced as a whole, not added to.
-            PInvokeCalls.ParticleSystem_TextureSheetAnimationModule_CUSTOM_SetUVChannelMask(system == (object)null ? IntPtr.Zero : ((UnityEngine.Object)system).m_CachedPtr, paramValue, out exceptionHandle);
+            PInvokeCalls.ParticleSystem_TextureSheetAnimationModule_CUSTOM_SetUVChannelMask(system == null ? IntPtr.Zero : ((UnityEngine.Object)system).m_CachedPtr, paramValue, out exceptionHandle);
             if (exceptionHandle != 0)
             {
                 Exception exception = (Exception)GCHandledObjects.GCHandleToObject(exceptionHandle);
@@ -468,7 +468,7 @@ namespace UnityEngineProxy
             long exceptionHandle = 0;
             // Only the sprite index is sent, with no bounds check on this side, in the same way as
             // RemoveSubEmitter.
-            PInvokeCalls.ParticleSystem_TextureSheetAnimationModule_CUSTOM_RemoveSprite(system == (object)null ? IntPtr.Zero : ((UnityEngine.Object)system).m_CachedPtr, index, out exceptionHandle);
+            PInvokeCalls.ParticleSystem_TextureSheetAnimationModule_CUSTOM_RemoveSprite(system == null ? IntPtr.Zero : ((UnityEngine.Object)system).m_CachedPtr, index, out exceptionHandle);
             if (exceptionHandle != 0)
             {
                 Exception exception = (Exception)GCHandledObjects.GCHandleToObject(exceptionHandle);
@@ -485,7 +485,7 @@ namespace UnityEngineProxy
             long exceptionHandle = 0;
             // The light count is a plain int. Whether lights are enabled is a separate setting
             // that this call does not change.
-            PInvokeCalls.ParticleSystem_LightsModule_CUSTOM_SetMaxLights(system == (object)null ? IntPtr.Zero : ((UnityEngine.Object)system).m_CachedPtr, paramValue, out exceptionHandle);
+            PInvokeCalls.ParticleSystem_LightsModule_CUSTOM_SetMaxLights(system == null ? IntPtr.Zero : ((UnityEngine.Object)system).m_CachedPtr, paramValue, out exceptionHandle);
             if (exceptionHandle != 0)
             {
                 Exception exception = (Exception)GCHandledObjects.GCHandleToObject(exceptionHandle);
@@ -502,7 +502,7 @@ namespace UnityEngineProxy
             long exceptionHandle = 0;
             // Renderer setters take the object as self, but null and cast handling match the
             // particle module methods. A null self sends IntPtr.Zero.
-            PInvokeCalls.ParticleSystemRenderer_Set_Custom_PropRenderMode(self == (object)null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, paramValue, out exceptionHandle);
+            PInvokeCalls.ParticleSystemRenderer_Set_Custom_PropRenderMode(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, paramValue, out exceptionHandle);
             if (exceptionHandle != 0)
             {
                 Exception exception = (Exception)GCHandledObjects.GCHandleToObject(exceptionHandle);
@@ -519,7 +519,7 @@ namespace UnityEngineProxy
             long exceptionHandle = 0;
             // Alignment is sent regardless of the current render mode. The method's own summary
             // says it matters only for the billboard mode.
-            PInvokeCalls.ParticleSystemRenderer_Set_Custom_PropAlignment(self == (object)null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, paramValue, out exceptionHandle);
+            PInvokeCalls.ParticleSystemRenderer_Set_Custom_PropAlignment(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, paramValue, out exceptionHandle);
             if (exceptionHandle != 0)
             {
                 Exception exception = (Exception)GCHandledObjects.GCHandleToObject(exceptionHandle);
@@ -535,7 +535,7 @@ namespace UnityEngineProxy
         {
             long exceptionHandle = 0;
             // The sort mode is an enum int with its own native entry point on the renderer.
-            PInvokeCalls.ParticleSystemRenderer_Set_Custom_PropSortMode(self == (object)null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, paramValue, out exceptionHandle);
+            PInvokeCalls.ParticleSystemRenderer_Set_Custom_PropSortMode(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, paramValue, out exceptionHandle);
             if (exceptionHandle != 0)
             {
                 Exception exception = (Exception)GCHandledObjects.GCHandleToObject(exceptionHandle);
@@ -552,7 +552,7 @@ namespace UnityEngineProxy
             long exceptionHandle = 0;
             // The constraints are flag bits combined with |. The whole set is replaced on each
             // call, and 0 clears every constraint.
-            PInvokeCalls.Rigidbody_Set_Custom_PropConstraints(self == (object)null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, paramValue, out exceptionHandle);
+            PInvokeCalls.Rigidbody_Set_Custom_PropConstraints(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, paramValue, out exceptionHandle);
             if (exceptionHandle != 0)
             {
                 Exception exception = (Exception)GCHandledObjects.GCHandleToObject(exceptionHandle);
@@ -569,7 +569,7 @@ namespace UnityEngineProxy
             long exceptionHandle = 0;
             // The 3D collision detection mode is an enum int. It has a different entry point from
             // the Rigidbody2D collision detection mode at the end of this class.
-            PInvokeCalls.Rigidbody_Set_Custom_PropCollisionDetectionMode(self == (object)null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, paramValue, out exceptionHandle);
+            PInvokeCalls.Rigidbody_Set_Custom_PropCollisionDetectionMode(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, paramValue, out exceptionHandle);
             if (exceptionHandle != 0)
             {
                 Exception exception = (Exception)GCHandledObjects.GCHandleToObject(exceptionHandle);
@@ -586,7 +586,7 @@ namespace UnityEngineProxy
             long exceptionHandle = 0;
             // The 3D interpolation has a separate entry point from the Rigidbody2D interpolation
             // below. The two enums are not interchangeable even when their numbers match.
-            PInvokeCalls.Rigidbody_Set_Custom_PropInterpolation(self == (object)null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, paramValue, out exceptionHandle);
+            PInvokeCalls.Rigidbody_Set_Custom_PropInterpolation(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, paramValue, out exceptionHandle);
             if (exceptionHandle != 0)
             {
                 Exception exception = (Exception)GCHandledObjects.GCHandleToObject(exceptionHandle);
@@ -603,7 +603,7 @@ namespace UnityEngineProxy
             long exceptionHandle = 0;
             // Position iterations and velocity iterations are two separate counts. This call sets
             // only the first.
-            PInvokeCalls.Rigidbody_Set_Custom_PropSolverIterations(self == (object)null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, paramValue, out exceptionHandle);
+            PInvokeCalls.Rigidbody_Set_Custom_PropSolverIterations(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, paramValue, out exceptionHandle);
             if (exceptionHandle != 0)
             {
                 Exception exception = (Exception)GCHandledObjects.GCHandleToObject(exceptionHandle);
@@ -620,7 +620,7 @@ namespace UnityEngineProxy
             long exceptionHandle = 0;
             // This sets the velocity iteration count only. It is sent as a plain int with no range
             // check here.
-            PInvokeCalls.Rigidbody_Set_Custom_PropSolverVelocityIterations(self == (object)null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, paramValue, out exceptionHandle);
+            PInvokeCalls.Rigidbody_Set_Custom_PropSolverVelocityIterations(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, paramValue, out exceptionHandle);
             if (exceptionHandle != 0)
             {
                 Exception exception = (Exception)GCHandledObjects.GCHandleToObject(exceptionHandle);
@@ -637,7 +637,7 @@ namespace UnityEngineProxy
             long exceptionHandle = 0;
             // Each of the six joint motion settings (three linear, three angular) is sent by its
             // own call. Setting one axis leaves the others as they were.
-            PInvokeCalls.ConfigurableJoint_Set_Custom_PropXMotion(self == (object)null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, paramValue, out exceptionHandle);
+            PInvokeCalls.ConfigurableJoint_Set_Custom_PropXMotion(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, paramValue, out exceptionHandle);
             if (exceptionHandle != 0)
             {
                 Exception exception = (Exception)GCHandledObjects.GCHandleToObject(exceptionHandle);
@@ -653,7 +653,7 @@ namespace UnityEngineProxy
         {
             long exceptionHandle = 0;
             // This sets linear motion for Y only, with the same enum int as the X and Z calls.
-            PInvokeCalls.ConfigurableJoint_Set_Custom_PropYMotion(self == (object)null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, paramValue, out exceptionHandle);
+            PInvokeCalls.ConfigurableJoint_Set_Custom_PropYMotion(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, paramValue, out exceptionHandle);
             if (exceptionHandle != 0)
             {
                 Exception exception = (Exception)GCHandledObjects.GCHandleToObject(exceptionHandle);
@@ -669,7 +669,7 @@ namespace UnityEngineProxy
         {
             long exceptionHandle = 0;
             // This sets linear motion for Z only.
-            PInvokeCalls.ConfigurableJoint_Set_Custom_PropZMotion(self == (object)null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, paramValue, out exceptionHandle);
+            PInvokeCalls.ConfigurableJoint_Set_Custom_PropZMotion(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, paramValue, out exceptionHandle);
             if (exceptionHandle != 0)
             {
                 Exception exception = (Exception)GCHandledObjects.GCHandleToObject(exceptionHandle);
@@ -686,7 +686,7 @@ namespace UnityEngineProxy
             long exceptionHandle = 0;
             // The angular motion settings are separate from the linear ones with the same axis
             // letter.
-            PInvokeCalls.ConfigurableJoint_Set_Custom_PropAngularXMotion(self == (object)null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, paramValue, out exceptionHandle);
+            PInvokeCalls.ConfigurableJoint_Set_Custom_PropAngularXMotion(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, paramValue, out exceptionHandle);
             if (exceptionHandle != 0)
             {
                 Exception exception = (Exception)GCHandledObjects.GCHandleToObject(exceptionHandle);
@@ -702,7 +702,7 @@ namespace UnityEngineProxy
         {
             long exceptionHandle = 0;
             // This sets angular motion for Y only.
-            PInvokeCalls.ConfigurableJoint_Set_Custom_PropAngularYMotion(self == (object)null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, paramValue, out exceptionHandle);
+            PInvokeCalls.ConfigurableJoint_Set_Custom_PropAngularYMotion(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, paramValue, out exceptionHandle);
             if (exceptionHandle != 0)
             {
                 Exception exception = (Exception)GCHandledObjects.GCHandleToObject(exceptionHandle);
@@ -718,7 +718,7 @@ namespace UnityEngineProxy
         {
             long exceptionHandle = 0;
             // This sets angular motion for Z only.
-            PInvokeCalls.ConfigurableJoint_Set_Custom_PropAngularZMotion(self == (object)null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, paramValue, out exceptionHandle);
+            PInvokeCalls.ConfigurableJoint_Set_Custom_PropAngularZMotion(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, paramValue, out exceptionHandle);
             if (exceptionHandle != 0)
             {
                 Exception exception = (Exception)GCHandledObjects.GCHandleToObject(exceptionHandle);
@@ -735,7 +735,7 @@ namespace UnityEngineProxy
             long exceptionHandle = 0;
             // The rotation drive mode is an enum int. It is sent on its own and does not change
             // any per-axis motion setting.
-            PInvokeCalls.ConfigurableJoint_Set_Custom_PropRotationDriveMode(self == (object)null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, paramValue, out exceptionHandle);
+            PInvokeCalls.ConfigurableJoint_Set_Custom_PropRotationDriveMode(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, paramValue, out exceptionHandle);
             if (exceptionHandle != 0)
             {
                 Exception exception = (Exception)GCHandledObjects.GCHandleToObject(exceptionHandle);
@@ -751,7 +751,7 @@ namespace UnityEngineProxy
         {
             long exceptionHandle = 0;
             // The projection mode is an enum int sent through its own native entry point.
-            PInvokeCalls.ConfigurableJoint_Set_Custom_PropProjectionMode(self == (object)null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, paramValue, out exceptionHandle);
+            PInvokeCalls.ConfigurableJoint_Set_Custom_PropProjectionMode(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, paramValue, out exceptionHandle);
             if (exceptionHandle != 0)
             {
                 Exception exception = (Exception)GCHandledObjects.GCHandleToObject(exceptionHandle);
@@ -768,7 +768,7 @@ namespace UnityEngineProxy
             long exceptionHandle = 0;
             // The direction is an axis index: 0 for X, 1 for Y, 2 for Z. Other ints are not
             // rejected on this side.
-            PInvokeCalls.CapsuleCollider_Set_Custom_PropDirection(self == (object)null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, paramValue, out exceptionHandle);
+            PInvokeCalls.CapsuleCollider_Set_Custom_PropDirection(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, paramValue, out exceptionHandle);
             if (exceptionHandle != 0)
             {
                 Exception exception = (Exception)GCHandledObjects.GCHandleToObject(exceptionHandle);
@@ -785,7 +785,7 @@ namespace UnityEngineProxy
             long exceptionHandle = 0;
             // Friction and bounce combine modes are stored separately, so setting one leaves the
             // other unchanged.
-            PInvokeCalls.PhysicMaterial_Set_Custom_PropFrictionCombine(self == (object)null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, paramValue, out exceptionHandle);
+            PInvokeCalls.PhysicMaterial_Set_Custom_PropFrictionCombine(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, paramValue, out exceptionHandle);
             if (exceptionHandle != 0)
             {
                 Exception exception = (Exception)GCHandledObjects.GCHandleToObject(exceptionHandle);
@@ -802,7 +802,7 @@ namespace UnityEngineProxy
             long exceptionHandle = 0;
             // The bounce combine mode is an enum int sent independently of the friction combine
             // mode.
-            PInvokeCalls.PhysicMaterial_Set_Custom_PropBounceCombine(self == (object)null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, paramValue, out exceptionHandle);
+            PInvokeCalls.PhysicMaterial_Set_Custom_PropBounceCombine(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, paramValue, out exceptionHandle);
             if (exceptionHandle != 0)
             {
                 Exception exception = (Exception)GCHandledObjects.GCHandleToObject(exceptionHandle);
@@ -819,7 +819,7 @@ namespace UnityEngineProxy
             long exceptionHandle = 0;
             // The Rigidbody2D setters follow the same null, cast and error protocol as the 3D
             // ones, but they call their own native entry points.
-            PInvokeCalls.Rigidbody2D_Set_Custom_PropBodyType(self == (object)null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, paramValue, out exceptionHandle);
+            PInvokeCalls.Rigidbody2D_Set_Custom_PropBodyType(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, paramValue, out exceptionHandle);
             if (exceptionHandle != 0)
             {
                 Exception exception = (Exception)GCHandledObjects.GCHandleToObject(exceptionHandle);
@@ -836,7 +836,7 @@ namespace UnityEngineProxy
             long exceptionHandle = 0;
             // The 2D constraints are flag bits combined with |. The whole set is replaced on each
             // call, and 0 clears them all. These are not the 3D constraint flags.
-            PInvokeCalls.Rigidbody2D_Set_Custom_PropConstraints(self == (object)null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, paramValue, out exceptionHandle);
+            PInvokeCalls.Rigidbody2D_Set_Custom_PropConstraints(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, paramValue, out exceptionHandle);
             if (exceptionHandle != 0)
             {
                 Exception exception = (Exception)GCHandledObjects.GCHandleToObject(exceptionHandle);
@@ -853,7 +853,7 @@ namespace UnityEngineProxy
             long exceptionHandle = 0;
             // The 2D interpolation is an enum int with its own entry point, separate from the 3D
             // Rigidbody interpolation.
-            PInvokeCalls.Rigidbody2D_Set_Custom_PropInterpolation(self == (object)null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, paramValue, out exceptionHandle);
+            PInvokeCalls.Rigidbody2D_Set_Custom_PropInterpolation(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, paramValue, out exceptionHandle);
             if (exceptionHandle != 0)
             {
                 Exception exception = (Exception)GCHandledObjects.GCHandleToObject(exceptionHandle);
@@ -869,7 +869,7 @@ namespace UnityEngineProxy
         {
             long exceptionHandle = 0;
             // The sleep mode is an enum int sent through its own native entry point.
-            PInvokeCalls.Rigidbody2D_Set_Custom_PropSleepMode(self == (object)null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, paramValue, out exceptionHandle);
+            PInvokeCalls.Rigidbody2D_Set_Custom_PropSleepMode(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, paramValue, out exceptionHandle);
             if (exceptionHandle != 0)
             {
                 Exception exception = (Exception)GCHandledObjects.GCHandleToObject(exceptionHandle);
@@ -886,7 +886,7 @@ namespace UnityEngineProxy
             long exceptionHandle = 0;
             // This is the 2D collision detection mode. It uses a different enum and entry point
             // from the 3D Rigidbody method above.
-            PInvokeCalls.Rigidbody2D_Set_Custom_PropCollisionDetectionMode(self == (object)null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, paramValue, out exceptionHandle);
+            PInvokeCalls.Rigidbody2D_Set_Custom_PropCollisionDetectionMode(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, paramValue, out exceptionHandle);
             if (exceptionHandle != 0)
             {
                 Exception exception = (Exception)GCHandledObjects.GCHandleToObject(exceptionHandle);

@@ -19,7 +19,7 @@ namespace UnityEngineProxy
             long exception_gc_handle;
             // The conditional cast maps null to IntPtr.Zero. A non-null system that is not a
             // UnityEngine.Object throws InvalidCastException before native code runs.
-            PInvokeCalls.ParticleSystem_ShapeModule_CUSTOM_SetRadiusSpeed((object)system != null ? ((UnityEngine.Object)system).m_CachedPtr : IntPtr.Zero, curve, out exception_gc_handle);
+            PInvokeCalls.ParticleSystem_ShapeModule_CUSTOM_SetRadiusSpeed(system != null ? ((UnityEngine.Object)system).m_CachedPtr : IntPtr.Zero, curve, out exception_gc_handle);
             // Zero is the only success value; anything else is a handle to the exception native
             // code raised.
             if (exception_gc_handle != 0)
@@ -39,7 +39,7 @@ namespace UnityEngineProxy
         public static void ParticleSystem_ShapeModule_CUSTOM_GetRadiusSpeed(object system, IntPtr curve)
         {
             long exception_gc_handle;
-            PInvokeCalls.ParticleSystem_ShapeModule_CUSTOM_GetRadiusSpeed((object)system != null ? ((UnityEngine.Object)system).m_CachedPtr : IntPtr.Zero, curve, out exception_gc_handle);
+            PInvokeCalls.ParticleSystem_ShapeModule_CUSTOM_GetRadiusSpeed(system != null ? ((UnityEngine.Object)system).m_CachedPtr : IntPtr.Zero, curve, out exception_gc_handle);
             if (exception_gc_handle != 0)
             {
                 var ex = (Exception)GCHandledObjects.GCHandleToObject(exception_gc_handle);
@@ -55,7 +55,7 @@ namespace UnityEngineProxy
         public static void ParticleSystem_ShapeModule_CUSTOM_INTERNAL_CALL_SetBoxThickness(object system, IntPtr paramValue)
         {
             long exception_gc_handle;
-            PInvokeCalls.ParticleSystem_ShapeModule_CUSTOM_INTERNAL_CALL_SetBoxThickness((object)system != null ? ((UnityEngine.Object)system).m_CachedPtr : IntPtr.Zero, paramValue, out exception_gc_handle);
+            PInvokeCalls.ParticleSystem_ShapeModule_CUSTOM_INTERNAL_CALL_SetBoxThickness(system != null ? ((UnityEngine.Object)system).m_CachedPtr : IntPtr.Zero, paramValue, out exception_gc_handle);
             if (exception_gc_handle != 0)
             {
                 var ex = (Exception)GCHandledObjects.GCHandleToObject(exception_gc_handle);
@@ -71,7 +71,7 @@ namespace UnityEngineProxy
         public static void ParticleSystem_ShapeModule_CUSTOM_INTERNAL_CALL_GetBoxThickness(object system, IntPtr paramValue)
         {
             long exception_gc_handle;
-            PInvokeCalls.ParticleSystem_ShapeModule_CUSTOM_INTERNAL_CALL_GetBoxThickness((object)system != null ? ((UnityEngine.Object)system).m_CachedPtr : IntPtr.Zero, paramValue, out exception_gc_handle);
+            PInvokeCalls.ParticleSystem_ShapeModule_CUSTOM_INTERNAL_CALL_GetBoxThickness(system != null ? ((UnityEngine.Object)system).m_CachedPtr : IntPtr.Zero, paramValue, out exception_gc_handle);
             if (exception_gc_handle != 0)
             {
                 var ex = (Exception)GCHandledObjects.GCHandleToObject(exception_gc_handle);
@@ -89,7 +89,7 @@ namespace UnityEngineProxy
             long exception_gc_handle;
             // Both casts happen while the arguments are built, so a wrong type in either argument
             // stops the call before native code runs.
-            PInvokeCalls.ParticleSystem_ShapeModule_CUSTOM_SetMesh((object)system != null ? ((UnityEngine.Object)system).m_CachedPtr : IntPtr.Zero, (object)paramValue != null ? ((UnityEngine.Object)paramValue).m_CachedPtr : IntPtr.Zero, out exception_gc_handle);
+            PInvokeCalls.ParticleSystem_ShapeModule_CUSTOM_SetMesh(system != null ? ((UnityEngine.Object)system).m_CachedPtr : IntPtr.Zero, paramValue != null ? ((UnityEngine.Object)paramValue).m_CachedPtr : IntPtr.Zero, out exception_gc_handle);
             if (exception_gc_handle != 0)
             {
                 var ex = (Exception)GCHandledObjects.GCHandleToObject(exception_gc_handle);
@@ -105,7 +105,7 @@ namespace UnityEngineProxy
         public static void ParticleSystem_ShapeModule_CUSTOM_SetMeshRenderer(object system, object paramValue)
         {
             long exception_gc_handle;
-            PInvokeCalls.ParticleSystem_ShapeModule_CUSTOM_SetMeshRenderer((object)system != null ? ((UnityEngine.Object)system).m_CachedPtr : IntPtr.Zero, (object)paramValue != null ? ((UnityEngine.Object)paramValue).m_CachedPtr : IntPtr.Zero, out exception_gc_handle);
+            PInvokeCalls.ParticleSystem_ShapeModule_CUSTOM_SetMeshRenderer(system != null ? ((UnityEngine.Object)system).m_CachedPtr : IntPtr.Zero, paramValue != null ? ((UnityEngine.Object)paramValue).m_CachedPtr : IntPtr.Zero, out exception_gc_handle);
             if (exception_gc_handle != 0)
             {
                 var ex = (Exception)GCHandledObjects.GCHandleToObject(exception_gc_handle);
@@ -121,7 +121,7 @@ namespace UnityEngineProxy
         public static void ParticleSystem_ShapeModule_CUSTOM_SetSkinnedMeshRenderer(object system, object paramValue)
         {
             long exception_gc_handle;
-            PInvokeCalls.ParticleSystem_ShapeModule_CUSTOM_SetSkinnedMeshRenderer((object)system != null ? ((UnityEngine.Object)system).m_CachedPtr : IntPtr.Zero, (object)paramValue != null ? ((UnityEngine.Object)paramValue).m_CachedPtr : IntPtr.Zero, out exception_gc_handle);
+            PInvokeCalls.ParticleSystem_ShapeModule_CUSTOM_SetSkinnedMeshRenderer(system != null ? ((UnityEngine.Object)system).m_CachedPtr : IntPtr.Zero, paramValue != null ? ((UnityEngine.Object)paramValue).m_CachedPtr : IntPtr.Zero, out exception_gc_handle);
             if (exception_gc_handle != 0)
             {
                 var ex = (Exception)GCHandledObjects.GCHandleToObject(exception_gc_handle);
@@ -137,7 +137,7 @@ namespace UnityEngineProxy
         public static void ParticleSystem_ShapeModule_CUSTOM_SetArcSpeed(object system, IntPtr curve)
         {
             long exception_gc_handle;
-            PInvokeCalls.ParticleSystem_ShapeModule_CUSTOM_SetArcSpeed((object)system != null ? ((UnityEngine.Object)system).m_CachedPtr : IntPtr.Zero, curve, out exception_gc_handle);
+            PInvokeCalls.ParticleSystem_ShapeModule_CUSTOM_SetArcSpeed(system != null ? ((UnityEngine.Object)system).m_CachedPtr : IntPtr.Zero, curve, out exception_gc_handle);
             if (exception_gc_handle != 0)
             {
                 var ex = (Exception)GCHandledObjects.GCHandleToObject(exception_gc_handle);
@@ -149,7 +149,7 @@ namespace UnityEngineProxy
         public static void ParticleSystem_ShapeModule_CUSTOM_GetArcSpeed(object system, IntPtr curve)
         {
             long exception_gc_handle;
-            PInvokeCalls.ParticleSystem_ShapeModule_CUSTOM_GetArcSpeed((object)system != null ? ((UnityEngine.Object)system).m_CachedPtr : IntPtr.Zero, curve, out exception_gc_handle);
+            PInvokeCalls.ParticleSystem_ShapeModule_CUSTOM_GetArcSpeed(system != null ? ((UnityEngine.Object)system).m_CachedPtr : IntPtr.Zero, curve, out exception_gc_handle);
             if (exception_gc_handle != 0)
             {
                 var ex = (Exception)GCHandledObjects.GCHandleToObject(exception_gc_handle);
@@ -165,7 +165,7 @@ namespace UnityEngineProxy
         public static void ParticleSystem_ShapeModule_CUSTOM_INTERNAL_CALL_SetPosition(object system, IntPtr paramValue)
         {
             long exception_gc_handle;
-            PInvokeCalls.ParticleSystem_ShapeModule_CUSTOM_INTERNAL_CALL_SetPosition((object)system != null ? ((UnityEngine.Object)system).m_CachedPtr : IntPtr.Zero, paramValue, out exception_gc_handle);
+            PInvokeCalls.ParticleSystem_ShapeModule_CUSTOM_INTERNAL_CALL_SetPosition(system != null ? ((UnityEngine.Object)system).m_CachedPtr : IntPtr.Zero, paramValue, out exception_gc_handle);
             if (exception_gc_handle != 0)
             {
                 var ex = (Exception)GCHandledObjects.GCHandleToObject(exception_gc_handle);
@@ -181,7 +181,7 @@ namespace UnityEngineProxy
         public static void ParticleSystem_ShapeModule_CUSTOM_INTERNAL_CALL_GetPosition(object system, IntPtr paramValue)
         {
             long exception_gc_handle;
-            PInvokeCalls.ParticleSystem_ShapeModule_CUSTOM_INTERNAL_CALL_GetPosition((object)system != null ? ((UnityEngine.Object)system).m_CachedPtr : IntPtr.Zero, paramValue, out exception_gc_handle);
+            PInvokeCalls.ParticleSystem_ShapeModule_CUSTOM_INTERNAL_CALL_GetPosition(system != null ? ((UnityEngine.Object)system).m_CachedPtr : IntPtr.Zero, paramValue, out exception_gc_handle);
             if (exception_gc_handle != 0)
             {
                 var ex = (Exception)GCHandledObjects.GCHandleToObject(exception_gc_handle);
@@ -196,7 +196,7 @@ namespace UnityEngineProxy
         public static void ParticleSystem_ShapeModule_CUSTOM_INTERNAL_CALL_SetRotation(object system, IntPtr paramValue)
         {
             long exception_gc_handle;
-            PInvokeCalls.ParticleSystem_ShapeModule_CUSTOM_INTERNAL_CALL_SetRotation((object)system != null ? ((UnityEngine.Object)system).m_CachedPtr : IntPtr.Zero, paramValue, out exception_gc_handle);
+            PInvokeCalls.ParticleSystem_ShapeModule_CUSTOM_INTERNAL_CALL_SetRotation(system != null ? ((UnityEngine.Object)system).m_CachedPtr : IntPtr.Zero, paramValue, out exception_gc_handle);
             if (exception_gc_handle != 0)
             {
                 var ex = (Exception)GCHandledObjects.GCHandleToObject(exception_gc_handle);
@@ -208,7 +208,7 @@ namespace UnityEngineProxy
         public static void ParticleSystem_ShapeModule_CUSTOM_INTERNAL_CALL_GetRotation(object system, IntPtr paramValue)
         {
             long exception_gc_handle;
-            PInvokeCalls.ParticleSystem_ShapeModule_CUSTOM_INTERNAL_CALL_GetRotation((object)system != null ? ((UnityEngine.Object)system).m_CachedPtr : IntPtr.Zero, paramValue, out exception_gc_handle);
+            PInvokeCalls.ParticleSystem_ShapeModule_CUSTOM_INTERNAL_CALL_GetRotation(system != null ? ((UnityEngine.Object)system).m_CachedPtr : IntPtr.Zero, paramValue, out exception_gc_handle);
             if (exception_gc_handle != 0)
             {
                 var ex = (Exception)GCHandledObjects.GCHandleToObject(exception_gc_handle);
@@ -223,7 +223,7 @@ namespace UnityEngineProxy
         public static void ParticleSystem_ShapeModule_CUSTOM_INTERNAL_CALL_SetScale(object system, IntPtr paramValue)
         {
             long exception_gc_handle;
-            PInvokeCalls.ParticleSystem_ShapeModule_CUSTOM_INTERNAL_CALL_SetScale((object)system != null ? ((UnityEngine.Object)system).m_CachedPtr : IntPtr.Zero, paramValue, out exception_gc_handle);
+            PInvokeCalls.ParticleSystem_ShapeModule_CUSTOM_INTERNAL_CALL_SetScale(system != null ? ((UnityEngine.Object)system).m_CachedPtr : IntPtr.Zero, paramValue, out exception_gc_handle);
             if (exception_gc_handle != 0)
             {
                 var ex = (Exception)GCHandledObjects.GCHandleToObject(exception_gc_handle);
@@ -235,7 +235,7 @@ namespace UnityEngineProxy
         public static void ParticleSystem_ShapeModule_CUSTOM_INTERNAL_CALL_GetScale(object system, IntPtr paramValue)
         {
             long exception_gc_handle;
-            PInvokeCalls.ParticleSystem_ShapeModule_CUSTOM_INTERNAL_CALL_GetScale((object)system != null ? ((UnityEngine.Object)system).m_CachedPtr : IntPtr.Zero, paramValue, out exception_gc_handle);
+            PInvokeCalls.ParticleSystem_ShapeModule_CUSTOM_INTERNAL_CALL_GetScale(system != null ? ((UnityEngine.Object)system).m_CachedPtr : IntPtr.Zero, paramValue, out exception_gc_handle);
             if (exception_gc_handle != 0)
             {
                 var ex = (Exception)GCHandledObjects.GCHandleToObject(exception_gc_handle);

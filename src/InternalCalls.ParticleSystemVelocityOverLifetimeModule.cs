@@ -19,7 +19,7 @@ namespace UnityEngineProxy
             long exception_gc_handle;
             // A system that is not a UnityEngine.Object fails the cast here, before the native
             // call is made.
-            PInvokeCalls.ParticleSystem_VelocityOverLifetimeModule_CUSTOM_SetX((object)system != null ? ((UnityEngine.Object)system).m_CachedPtr : IntPtr.Zero, curve, out exception_gc_handle);
+            PInvokeCalls.ParticleSystem_VelocityOverLifetimeModule_CUSTOM_SetX(system != null ? ((UnityEngine.Object)system).m_CachedPtr : IntPtr.Zero, curve, out exception_gc_handle);
             // A non-zero handle means native code raised an exception; zero is the only success
             // case.
             if (exception_gc_handle != 0)
@@ -39,7 +39,7 @@ namespace UnityEngineProxy
         public static void ParticleSystem_VelocityOverLifetimeModule_CUSTOM_GetX(object system, IntPtr curve)
         {
             long exception_gc_handle;
-            PInvokeCalls.ParticleSystem_VelocityOverLifetimeModule_CUSTOM_GetX((object)system != null ? ((UnityEngine.Object)system).m_CachedPtr : IntPtr.Zero, curve, out exception_gc_handle);
+            PInvokeCalls.ParticleSystem_VelocityOverLifetimeModule_CUSTOM_GetX(system != null ? ((UnityEngine.Object)system).m_CachedPtr : IntPtr.Zero, curve, out exception_gc_handle);
             if (exception_gc_handle != 0)
             {
                 var ex = (Exception)GCHandledObjects.GCHandleToObject(exception_gc_handle);
@@ -54,7 +54,7 @@ namespace UnityEngineProxy
         public static void ParticleSystem_VelocityOverLifetimeModule_CUSTOM_SetY(object system, IntPtr curve)
         {
             long exception_gc_handle;
-            PInvokeCalls.ParticleSystem_VelocityOverLifetimeModule_CUSTOM_SetY((object)system != null ? ((UnityEngine.Object)system).m_CachedPtr : IntPtr.Zero, curve, out exception_gc_handle);
+            PInvokeCalls.ParticleSystem_VelocityOverLifetimeModule_CUSTOM_SetY(system != null ? ((UnityEngine.Object)system).m_CachedPtr : IntPtr.Zero, curve, out exception_gc_handle);
             if (exception_gc_handle != 0)
             {
                 var ex = (Exception)GCHandledObjects.GCHandleToObject(exception_gc_handle);
@@ -66,7 +66,7 @@ namespace UnityEngineProxy
         public static void ParticleSystem_VelocityOverLifetimeModule_CUSTOM_GetY(object system, IntPtr curve)
         {
             long exception_gc_handle;
-            PInvokeCalls.ParticleSystem_VelocityOverLifetimeModule_CUSTOM_GetY((object)system != null ? ((UnityEngine.Object)system).m_CachedPtr : IntPtr.Zero, curve, out exception_gc_handle);
+            PInvokeCalls.ParticleSystem_VelocityOverLifetimeModule_CUSTOM_GetY(system != null ? ((UnityEngine.Object)system).m_CachedPtr : IntPtr.Zero, curve, out exception_gc_handle);
             if (exception_gc_handle != 0)
             {
                 var ex = (Exception)GCHandledObjects.GCHandleToObject(exception_gc_handle);
@@ -81,7 +81,7 @@ namespace UnityEngineProxy
         public static void ParticleSystem_VelocityOverLifetimeModule_CUSTOM_SetZ(object system, IntPtr curve)
         {
             long exception_gc_handle;
-            PInvokeCalls.ParticleSystem_VelocityOverLifetimeModule_CUSTOM_SetZ((object)system != null ? ((UnityEngine.Object)system).m_CachedPtr : IntPtr.Zero, curve, out exception_gc_handle);
+            PInvokeCalls.ParticleSystem_VelocityOverLifetimeModule_CUSTOM_SetZ(system != null ? ((UnityEngine.Object)system).m_CachedPtr : IntPtr.Zero, curve, out exception_gc_handle);
             if (exception_gc_handle != 0)
             {
                 var ex = (Exception)GCHandledObjects.GCHandleToObject(exception_gc_handle);
@@ -93,7 +93,7 @@ namespace UnityEngineProxy
         public static void ParticleSystem_VelocityOverLifetimeModule_CUSTOM_GetZ(object system, IntPtr curve)
         {
             long exception_gc_handle;
-            PInvokeCalls.ParticleSystem_VelocityOverLifetimeModule_CUSTOM_GetZ((object)system != null ? ((UnityEngine.Object)system).m_CachedPtr : IntPtr.Zero, curve, out exception_gc_handle);
+            PInvokeCalls.ParticleSystem_VelocityOverLifetimeModule_CUSTOM_GetZ(system != null ? ((UnityEngine.Object)system).m_CachedPtr : IntPtr.Zero, curve, out exception_gc_handle);
             if (exception_gc_handle != 0)
             {
                 var ex = (Exception)GCHandledObjects.GCHandleToObject(exception_gc_handle);

@@ -231,7 +231,7 @@ namespace UnityEngineProxy
             // In every property setter that follows, the receiver is retained as a GC handle, not
             // as a cached native pointer. The handle has to be freed on both exits, and this
             // method frees it on each of them.
-            var self_CachedPtrUnmarshaledHandle__ = WinRTBridge.GCHandledObjects.ObjectToGCHandleRetain((object)self);
+            var self_CachedPtrUnmarshaledHandle__ = WinRTBridge.GCHandledObjects.ObjectToGCHandleRetain(self);
 
             long ex__;
             InternalCalls.PInvokeCalls.Collider_Set_Custom_PropContactOffset(self_CachedPtrUnmarshaledHandle__, paramValue, out ex__);
@@ -253,7 +253,7 @@ namespace UnityEngineProxy
 
         public static void Collider2D_Set_Custom_PropDensity(object self, float paramValue)
         {
-            var self_CachedPtrUnmarshaledHandle__ = WinRTBridge.GCHandledObjects.ObjectToGCHandleRetain((object)self);
+            var self_CachedPtrUnmarshaledHandle__ = WinRTBridge.GCHandledObjects.ObjectToGCHandleRetain(self);
 
             long ex__;
             InternalCalls.PInvokeCalls.Collider2D_Set_Custom_PropDensity(self_CachedPtrUnmarshaledHandle__, paramValue, out ex__);
@@ -271,7 +271,7 @@ namespace UnityEngineProxy
 
         public static void AnimationState_Set_Custom_PropWeight(object self, float paramValue)
         {
-            var self_CachedPtrUnmarshaledHandle__ = WinRTBridge.GCHandledObjects.ObjectToGCHandleRetain((object)self);
+            var self_CachedPtrUnmarshaledHandle__ = WinRTBridge.GCHandledObjects.ObjectToGCHandleRetain(self);
 
             long ex__;
             InternalCalls.PInvokeCalls.AnimationState_Set_Custom_PropWeight(self_CachedPtrUnmarshaledHandle__, paramValue, out ex__);
@@ -289,7 +289,7 @@ namespace UnityEngineProxy
 
         public static void AnimationState_Set_Custom_PropTime(object self, float paramValue)
         {
-            var self_CachedPtrUnmarshaledHandle__ = WinRTBridge.GCHandledObjects.ObjectToGCHandleRetain((object)self);
+            var self_CachedPtrUnmarshaledHandle__ = WinRTBridge.GCHandledObjects.ObjectToGCHandleRetain(self);
 
             long ex__;
             InternalCalls.PInvokeCalls.AnimationState_Set_Custom_PropTime(self_CachedPtrUnmarshaledHandle__, paramValue, out ex__);
@@ -307,7 +307,7 @@ namespace UnityEngineProxy
 
         public static void AnimationState_Set_Custom_PropNormalizedTime(object self, float paramValue)
         {
-            var self_CachedPtrUnmarshaledHandle__ = WinRTBridge.GCHandledObjects.ObjectToGCHandleRetain((object)self);
+            var self_CachedPtrUnmarshaledHandle__ = WinRTBridge.GCHandledObjects.ObjectToGCHandleRetain(self);
 
             long ex__;
             InternalCalls.PInvokeCalls.AnimationState_Set_Custom_PropNormalizedTime(self_CachedPtrUnmarshaledHandle__, paramValue, out ex__);
@@ -325,7 +325,7 @@ namespace UnityEngineProxy
 
         public static void AnimationState_Set_Custom_PropSpeed(object self, float paramValue)
         {
-            var self_CachedPtrUnmarshaledHandle__ = WinRTBridge.GCHandledObjects.ObjectToGCHandleRetain((object)self);
+            var self_CachedPtrUnmarshaledHandle__ = WinRTBridge.GCHandledObjects.ObjectToGCHandleRetain(self);
 
             long ex__;
             InternalCalls.PInvokeCalls.AnimationState_Set_Custom_PropSpeed(self_CachedPtrUnmarshaledHandle__, paramValue, out ex__);
@@ -343,7 +343,7 @@ namespace UnityEngineProxy
 
         public static void AnimationState_Set_Custom_PropNormalizedSpeed(object self, float paramValue)
         {
-            var self_CachedPtrUnmarshaledHandle__ = WinRTBridge.GCHandledObjects.ObjectToGCHandleRetain((object)self);
+            var self_CachedPtrUnmarshaledHandle__ = WinRTBridge.GCHandledObjects.ObjectToGCHandleRetain(self);
 
             long ex__;
             InternalCalls.PInvokeCalls.AnimationState_Set_Custom_PropNormalizedSpeed(self_CachedPtrUnmarshaledHandle__, paramValue, out ex__);
@@ -361,7 +361,7 @@ namespace UnityEngineProxy
 
         public static void Event_Set_Custom_PropPressure(object self, float paramValue)
         {
-            var self_CachedPtrUnmarshaledHandle__ = WinRTBridge.GCHandledObjects.ObjectToGCHandleRetain((object)self);
+            var self_CachedPtrUnmarshaledHandle__ = WinRTBridge.GCHandledObjects.ObjectToGCHandleRetain(self);
 
             long ex__;
             InternalCalls.PInvokeCalls.Event_Set_Custom_PropPressure(self_CachedPtrUnmarshaledHandle__, paramValue, out ex__);
@@ -379,7 +379,7 @@ namespace UnityEngineProxy
 
         public static void GUIStyle_Set_Custom_PropFixedWidth(object self, float paramValue)
         {
-            var self_CachedPtrUnmarshaledHandle__ = WinRTBridge.GCHandledObjects.ObjectToGCHandleRetain((object)self);
+            var self_CachedPtrUnmarshaledHandle__ = WinRTBridge.GCHandledObjects.ObjectToGCHandleRetain(self);
 
             long ex__;
             InternalCalls.PInvokeCalls.GUIStyle_Set_Custom_PropFixedWidth(self_CachedPtrUnmarshaledHandle__, paramValue, out ex__);
@@ -397,7 +397,7 @@ namespace UnityEngineProxy
 
         public static void GUIStyle_Set_Custom_PropFixedHeight(object self, float paramValue)
         {
-            var self_CachedPtrUnmarshaledHandle__ = WinRTBridge.GCHandledObjects.ObjectToGCHandleRetain((object)self);
+            var self_CachedPtrUnmarshaledHandle__ = WinRTBridge.GCHandledObjects.ObjectToGCHandleRetain(self);
 
             long ex__;
             InternalCalls.PInvokeCalls.GUIStyle_Set_Custom_PropFixedHeight(self_CachedPtrUnmarshaledHandle__, paramValue, out ex__);
@@ -415,7 +415,7 @@ namespace UnityEngineProxy
 
         public static void ConnectionConfigInternal_CUSTOM_InitBandwidthPeakFactor(object self, float paramValue)
         {
-            var self_CachedPtrUnmarshaledHandle__ = WinRTBridge.GCHandledObjects.ObjectToGCHandleRetain((object)self);
+            var self_CachedPtrUnmarshaledHandle__ = WinRTBridge.GCHandledObjects.ObjectToGCHandleRetain(self);
 
             long ex__;
             InternalCalls.PInvokeCalls.ConnectionConfigInternal_CUSTOM_InitBandwidthPeakFactor(self_CachedPtrUnmarshaledHandle__, paramValue, out ex__);
@@ -433,7 +433,7 @@ namespace UnityEngineProxy
 
         public static void HostTopologyInternal_CUSTOM_InitMessagePoolSizeGrowthFactor(object self, float factor)
         {
-            var self_CachedPtrUnmarshaledHandle__ = WinRTBridge.GCHandledObjects.ObjectToGCHandleRetain((object)self);
+            var self_CachedPtrUnmarshaledHandle__ = WinRTBridge.GCHandledObjects.ObjectToGCHandleRetain(self);
 
             long ex__;
             InternalCalls.PInvokeCalls.HostTopologyInternal_CUSTOM_InitMessagePoolSizeGrowthFactor(self_CachedPtrUnmarshaledHandle__, factor, out ex__);
@@ -648,7 +648,7 @@ namespace UnityEngineProxy
                 WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(ex__);
                 throw exception;
             }
-            return (object)__return_value_unmarshalled;
+            return __return_value_unmarshalled;
         }
 
         public static int Physics2D_CUSTOM_INTERNAL_CALL_Internal_LinecastNonAlloc(IntPtr start, IntPtr end, IntPtr contactFilter, object results)
@@ -708,7 +708,7 @@ namespace UnityEngineProxy
             }
             // The array handle is resolved into a managed array object through the pinned-array
             // path, not through the plain object path.
-            return (object)WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(__retVal);
+            return WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(__retVal);
         }
 
         public static object Physics2D_CUSTOM_INTERNAL_CALL_Internal_OverlapBox(IntPtr point, IntPtr size, float angle, IntPtr contactFilter)
@@ -724,7 +724,7 @@ namespace UnityEngineProxy
             }
             // This single-result query resolves its handle with GCHandleToObject. The
             // array-returning queries use GCHandleToPinnedArrayObject instead.
-            return (object)WinRTBridge.GCHandledObjects.GCHandleToObject(__retVal);
+            return WinRTBridge.GCHandledObjects.GCHandleToObject(__retVal);
         }
 
         public static object Physics2D_CUSTOM_INTERNAL_CALL_Internal_OverlapBoxAll(IntPtr point, IntPtr size, float angle, IntPtr contactFilter)
@@ -740,7 +740,7 @@ namespace UnityEngineProxy
             }
             // The returned handle is resolved through the pinned-array path in the same way as the
             // RaycastAll wrapper.
-            return (object)WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(__retVal);
+            return WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(__retVal);
         }
     }
 }

@@ -74,7 +74,7 @@ namespace UnityEngineProxy
             // A null self is passed as IntPtr.Zero rather than rejected here, so any null handling
             // happens on the native side. The same applies to a UnityEngine.Object whose
             // m_CachedPtr is already zero.
-            PInvokeCalls.Mesh_CUSTOM_INTERNAL_CALL_GetNativeIndexBufferPtr(@self != null ? ((UnityEngine.Object)(object)@self).m_CachedPtr : IntPtr.Zero, paramValue, out exception);
+            PInvokeCalls.Mesh_CUSTOM_INTERNAL_CALL_GetNativeIndexBufferPtr(@self != null ? ((UnityEngine.Object)@self).m_CachedPtr : IntPtr.Zero, paramValue, out exception);
             if (exception != 0)
             {
                 var e = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exception);
@@ -90,7 +90,7 @@ namespace UnityEngineProxy
         public static void Mesh_CUSTOM_INTERNAL_get_bounds(object self, IntPtr paramValue)
         {
             long exception;
-            PInvokeCalls.Mesh_CUSTOM_INTERNAL_get_bounds(@self != null ? ((UnityEngine.Object)(object)@self).m_CachedPtr : IntPtr.Zero, paramValue, out exception);
+            PInvokeCalls.Mesh_CUSTOM_INTERNAL_get_bounds(@self != null ? ((UnityEngine.Object)@self).m_CachedPtr : IntPtr.Zero, paramValue, out exception);
             if (exception != 0)
             {
                 var e = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exception);
@@ -101,7 +101,7 @@ namespace UnityEngineProxy
         public static void Mesh_CUSTOM_INTERNAL_set_bounds(object self, IntPtr paramValue)
         {
             long exception;
-            PInvokeCalls.Mesh_CUSTOM_INTERNAL_set_bounds(@self != null ? ((UnityEngine.Object)(object)@self).m_CachedPtr : IntPtr.Zero, paramValue, out exception);
+            PInvokeCalls.Mesh_CUSTOM_INTERNAL_set_bounds(@self != null ? ((UnityEngine.Object)@self).m_CachedPtr : IntPtr.Zero, paramValue, out exception);
             if (exception != 0)
             {
                 var e = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exception);
@@ -125,7 +125,7 @@ namespace UnityEngineProxy
                 // new IntPtr(methodName_ptr) only reinterprets the pinned address. If native code
                 // kept this pointer after returning, it would refer to memory that is no longer
                 // pinned.
-                PInvokeCalls.MonoBehaviour_CUSTOM_CancelInvoke(@self != null ? ((UnityEngine.Object)(object)@self).m_CachedPtr : IntPtr.Zero, new IntPtr(methodName_ptr), out exception);
+                PInvokeCalls.MonoBehaviour_CUSTOM_CancelInvoke(@self != null ? ((UnityEngine.Object)@self).m_CachedPtr : IntPtr.Zero, new IntPtr(methodName_ptr), out exception);
                 if (exception != 0)
                 {
                     var e = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exception);
@@ -143,7 +143,7 @@ namespace UnityEngineProxy
             fixed (char* methodName_ptr = methodName)
             {
                 long exception;
-                PInvokeCalls.MonoBehaviour_CUSTOM_StopCoroutine(@self != null ? ((UnityEngine.Object)(object)@self).m_CachedPtr : IntPtr.Zero, new IntPtr(methodName_ptr), out exception);
+                PInvokeCalls.MonoBehaviour_CUSTOM_StopCoroutine(@self != null ? ((UnityEngine.Object)@self).m_CachedPtr : IntPtr.Zero, new IntPtr(methodName_ptr), out exception);
                 if (exception != 0)
                 {
                     var e = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exception);
@@ -155,7 +155,7 @@ namespace UnityEngineProxy
         public static void ReflectionProbe_CUSTOM_INTERNAL_get_size(object self, IntPtr paramValue)
         {
             long exception;
-            PInvokeCalls.ReflectionProbe_CUSTOM_INTERNAL_get_size(@self != null ? ((UnityEngine.Object)(object)@self).m_CachedPtr : IntPtr.Zero, paramValue, out exception);
+            PInvokeCalls.ReflectionProbe_CUSTOM_INTERNAL_get_size(@self != null ? ((UnityEngine.Object)@self).m_CachedPtr : IntPtr.Zero, paramValue, out exception);
             if (exception != 0)
             {
                 var e = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exception);
@@ -166,7 +166,7 @@ namespace UnityEngineProxy
         public static void ReflectionProbe_CUSTOM_INTERNAL_set_size(object self, IntPtr paramValue)
         {
             long exception;
-            PInvokeCalls.ReflectionProbe_CUSTOM_INTERNAL_set_size(@self != null ? ((UnityEngine.Object)(object)@self).m_CachedPtr : IntPtr.Zero, paramValue, out exception);
+            PInvokeCalls.ReflectionProbe_CUSTOM_INTERNAL_set_size(@self != null ? ((UnityEngine.Object)@self).m_CachedPtr : IntPtr.Zero, paramValue, out exception);
             if (exception != 0)
             {
                 var e = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exception);
@@ -177,7 +177,7 @@ namespace UnityEngineProxy
         public static void ReflectionProbe_CUSTOM_INTERNAL_get_center(object self, IntPtr paramValue)
         {
             long exception;
-            PInvokeCalls.ReflectionProbe_CUSTOM_INTERNAL_get_center(@self != null ? ((UnityEngine.Object)(object)@self).m_CachedPtr : IntPtr.Zero, paramValue, out exception);
+            PInvokeCalls.ReflectionProbe_CUSTOM_INTERNAL_get_center(@self != null ? ((UnityEngine.Object)@self).m_CachedPtr : IntPtr.Zero, paramValue, out exception);
             if (exception != 0)
             {
                 var e = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exception);
@@ -188,7 +188,7 @@ namespace UnityEngineProxy
         public static void ReflectionProbe_CUSTOM_INTERNAL_set_center(object self, IntPtr paramValue)
         {
             long exception;
-            PInvokeCalls.ReflectionProbe_CUSTOM_INTERNAL_set_center(@self != null ? ((UnityEngine.Object)(object)@self).m_CachedPtr : IntPtr.Zero, paramValue, out exception);
+            PInvokeCalls.ReflectionProbe_CUSTOM_INTERNAL_set_center(@self != null ? ((UnityEngine.Object)@self).m_CachedPtr : IntPtr.Zero, paramValue, out exception);
             if (exception != 0)
             {
                 var e = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exception);
@@ -199,7 +199,7 @@ namespace UnityEngineProxy
         public static void ReflectionProbe_CUSTOM_INTERNAL_get_backgroundColor(object self, IntPtr paramValue)
         {
             long exception;
-            PInvokeCalls.ReflectionProbe_CUSTOM_INTERNAL_get_backgroundColor(@self != null ? ((UnityEngine.Object)(object)@self).m_CachedPtr : IntPtr.Zero, paramValue, out exception);
+            PInvokeCalls.ReflectionProbe_CUSTOM_INTERNAL_get_backgroundColor(@self != null ? ((UnityEngine.Object)@self).m_CachedPtr : IntPtr.Zero, paramValue, out exception);
             if (exception != 0)
             {
                 var e = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exception);
@@ -210,7 +210,7 @@ namespace UnityEngineProxy
         public static void ReflectionProbe_CUSTOM_INTERNAL_set_backgroundColor(object self, IntPtr paramValue)
         {
             long exception;
-            PInvokeCalls.ReflectionProbe_CUSTOM_INTERNAL_set_backgroundColor(@self != null ? ((UnityEngine.Object)(object)@self).m_CachedPtr : IntPtr.Zero, paramValue, out exception);
+            PInvokeCalls.ReflectionProbe_CUSTOM_INTERNAL_set_backgroundColor(@self != null ? ((UnityEngine.Object)@self).m_CachedPtr : IntPtr.Zero, paramValue, out exception);
             if (exception != 0)
             {
                 var e = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exception);
@@ -221,7 +221,7 @@ namespace UnityEngineProxy
         public static void ReflectionProbe_CUSTOM_INTERNAL_get_bounds(object self, IntPtr paramValue)
         {
             long exception;
-            PInvokeCalls.ReflectionProbe_CUSTOM_INTERNAL_get_bounds(@self != null ? ((UnityEngine.Object)(object)@self).m_CachedPtr : IntPtr.Zero, paramValue, out exception);
+            PInvokeCalls.ReflectionProbe_CUSTOM_INTERNAL_get_bounds(@self != null ? ((UnityEngine.Object)@self).m_CachedPtr : IntPtr.Zero, paramValue, out exception);
             if (exception != 0)
             {
                 var e = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exception);
@@ -239,7 +239,7 @@ namespace UnityEngineProxy
             long exception;
             // The two null checks are independent, so either argument alone can be null. A
             // non-null argument that is not a UnityEngine.Object throws InvalidCastException here.
-            PInvokeCalls.ReflectionProbe_Set_Custom_PropBakedTexture(@self != null ? ((UnityEngine.Object)(object)@self).m_CachedPtr : IntPtr.Zero, paramValue != null ? ((UnityEngine.Object)(object)paramValue).m_CachedPtr : IntPtr.Zero, out exception);
+            PInvokeCalls.ReflectionProbe_Set_Custom_PropBakedTexture(@self != null ? ((UnityEngine.Object)@self).m_CachedPtr : IntPtr.Zero, paramValue != null ? ((UnityEngine.Object)paramValue).m_CachedPtr : IntPtr.Zero, out exception);
             if (exception != 0)
             {
                 var e = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exception);
@@ -254,7 +254,7 @@ namespace UnityEngineProxy
         public static void ReflectionProbe_Set_Custom_PropCustomBakedTexture(object self, object paramValue)
         {
             long exception;
-            PInvokeCalls.ReflectionProbe_Set_Custom_PropCustomBakedTexture(@self != null ? ((UnityEngine.Object)(object)@self).m_CachedPtr : IntPtr.Zero, paramValue != null ? ((UnityEngine.Object)(object)paramValue).m_CachedPtr : IntPtr.Zero, out exception);
+            PInvokeCalls.ReflectionProbe_Set_Custom_PropCustomBakedTexture(@self != null ? ((UnityEngine.Object)@self).m_CachedPtr : IntPtr.Zero, paramValue != null ? ((UnityEngine.Object)paramValue).m_CachedPtr : IntPtr.Zero, out exception);
             if (exception != 0)
             {
                 var e = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exception);
@@ -269,7 +269,7 @@ namespace UnityEngineProxy
         public static void ReflectionProbe_CUSTOM_INTERNAL_get_textureHDRDecodeValues(object self, IntPtr paramValue)
         {
             long exception;
-            PInvokeCalls.ReflectionProbe_CUSTOM_INTERNAL_get_textureHDRDecodeValues(@self != null ? ((UnityEngine.Object)(object)@self).m_CachedPtr : IntPtr.Zero, paramValue, out exception);
+            PInvokeCalls.ReflectionProbe_CUSTOM_INTERNAL_get_textureHDRDecodeValues(@self != null ? ((UnityEngine.Object)@self).m_CachedPtr : IntPtr.Zero, paramValue, out exception);
             if (exception != 0)
             {
                 var e = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exception);
@@ -288,7 +288,7 @@ namespace UnityEngineProxy
             fixed (char* name_ptr = name)
             {
                 long exception;
-                PInvokeCalls.RuntimeUndo_CUSTOM_RecordObject(objectToUndo != null ? ((UnityEngine.Object)(object)objectToUndo).m_CachedPtr : IntPtr.Zero, new IntPtr(name_ptr), out exception);
+                PInvokeCalls.RuntimeUndo_CUSTOM_RecordObject(objectToUndo != null ? ((UnityEngine.Object)objectToUndo).m_CachedPtr : IntPtr.Zero, new IntPtr(name_ptr), out exception);
                 if (exception != 0)
                 {
                     var e = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exception);
@@ -304,7 +304,7 @@ namespace UnityEngineProxy
         public static void Material_Set_Custom_PropShader(object self, object paramValue)
         {
             long exception;
-            PInvokeCalls.Material_Set_Custom_PropShader(@self != null ? ((UnityEngine.Object)(object)@self).m_CachedPtr : IntPtr.Zero, paramValue != null ? ((UnityEngine.Object)(object)paramValue).m_CachedPtr : IntPtr.Zero, out exception);
+            PInvokeCalls.Material_Set_Custom_PropShader(@self != null ? ((UnityEngine.Object)@self).m_CachedPtr : IntPtr.Zero, paramValue != null ? ((UnityEngine.Object)paramValue).m_CachedPtr : IntPtr.Zero, out exception);
             if (exception != 0)
             {
                 var e = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exception);
@@ -319,7 +319,7 @@ namespace UnityEngineProxy
         public static void Material_CUSTOM_CopyPropertiesFromMaterial(object self, object mat)
         {
             long exception;
-            PInvokeCalls.Material_CUSTOM_CopyPropertiesFromMaterial(@self != null ? ((UnityEngine.Object)(object)@self).m_CachedPtr : IntPtr.Zero, mat != null ? ((UnityEngine.Object)(object)mat).m_CachedPtr : IntPtr.Zero, out exception);
+            PInvokeCalls.Material_CUSTOM_CopyPropertiesFromMaterial(@self != null ? ((UnityEngine.Object)@self).m_CachedPtr : IntPtr.Zero, mat != null ? ((UnityEngine.Object)mat).m_CachedPtr : IntPtr.Zero, out exception);
             if (exception != 0)
             {
                 var e = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exception);
@@ -337,7 +337,7 @@ namespace UnityEngineProxy
             fixed (char* keyword_ptr = keyword)
             {
                 long exception;
-                PInvokeCalls.Material_CUSTOM_EnableKeyword(@self != null ? ((UnityEngine.Object)(object)@self).m_CachedPtr : IntPtr.Zero, new IntPtr(keyword_ptr), out exception);
+                PInvokeCalls.Material_CUSTOM_EnableKeyword(@self != null ? ((UnityEngine.Object)@self).m_CachedPtr : IntPtr.Zero, new IntPtr(keyword_ptr), out exception);
                 if (exception != 0)
                 {
                     var e = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exception);
@@ -354,7 +354,7 @@ namespace UnityEngineProxy
             fixed (char* keyword_ptr = keyword)
             {
                 long exception;
-                PInvokeCalls.Material_CUSTOM_DisableKeyword(@self != null ? ((UnityEngine.Object)(object)@self).m_CachedPtr : IntPtr.Zero, new IntPtr(keyword_ptr), out exception);
+                PInvokeCalls.Material_CUSTOM_DisableKeyword(@self != null ? ((UnityEngine.Object)@self).m_CachedPtr : IntPtr.Zero, new IntPtr(keyword_ptr), out exception);
                 if (exception != 0)
                 {
                     var e = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exception);
@@ -366,7 +366,7 @@ namespace UnityEngineProxy
         public static void Sprite_CUSTOM_INTERNAL_get_bounds(object self, IntPtr paramValue)
         {
             long exception;
-            PInvokeCalls.Sprite_CUSTOM_INTERNAL_get_bounds(@self != null ? ((UnityEngine.Object)(object)@self).m_CachedPtr : IntPtr.Zero, paramValue, out exception);
+            PInvokeCalls.Sprite_CUSTOM_INTERNAL_get_bounds(@self != null ? ((UnityEngine.Object)@self).m_CachedPtr : IntPtr.Zero, paramValue, out exception);
             if (exception != 0)
             {
                 var e = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exception);
@@ -377,7 +377,7 @@ namespace UnityEngineProxy
         public static void Sprite_CUSTOM_INTERNAL_get_rect(object self, IntPtr paramValue)
         {
             long exception;
-            PInvokeCalls.Sprite_CUSTOM_INTERNAL_get_rect(@self != null ? ((UnityEngine.Object)(object)@self).m_CachedPtr : IntPtr.Zero, paramValue, out exception);
+            PInvokeCalls.Sprite_CUSTOM_INTERNAL_get_rect(@self != null ? ((UnityEngine.Object)@self).m_CachedPtr : IntPtr.Zero, paramValue, out exception);
             if (exception != 0)
             {
                 var e = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exception);
@@ -388,7 +388,7 @@ namespace UnityEngineProxy
         public static void Sprite_CUSTOM_INTERNAL_get_textureRect(object self, IntPtr paramValue)
         {
             long exception;
-            PInvokeCalls.Sprite_CUSTOM_INTERNAL_get_textureRect(@self != null ? ((UnityEngine.Object)(object)@self).m_CachedPtr : IntPtr.Zero, paramValue, out exception);
+            PInvokeCalls.Sprite_CUSTOM_INTERNAL_get_textureRect(@self != null ? ((UnityEngine.Object)@self).m_CachedPtr : IntPtr.Zero, paramValue, out exception);
             if (exception != 0)
             {
                 var e = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exception);
@@ -403,7 +403,7 @@ namespace UnityEngineProxy
         public static void Sprite_CUSTOM_Internal_GetTextureRectOffset(object sprite, IntPtr output)
         {
             long exception;
-            PInvokeCalls.Sprite_CUSTOM_Internal_GetTextureRectOffset(sprite != null ? ((UnityEngine.Object)(object)sprite).m_CachedPtr : IntPtr.Zero, output, out exception);
+            PInvokeCalls.Sprite_CUSTOM_Internal_GetTextureRectOffset(sprite != null ? ((UnityEngine.Object)sprite).m_CachedPtr : IntPtr.Zero, output, out exception);
             if (exception != 0)
             {
                 var e = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exception);
@@ -418,7 +418,7 @@ namespace UnityEngineProxy
         public static void Sprite_CUSTOM_Internal_GetPivot(object sprite, IntPtr output)
         {
             long exception;
-            PInvokeCalls.Sprite_CUSTOM_Internal_GetPivot(sprite != null ? ((UnityEngine.Object)(object)sprite).m_CachedPtr : IntPtr.Zero, output, out exception);
+            PInvokeCalls.Sprite_CUSTOM_Internal_GetPivot(sprite != null ? ((UnityEngine.Object)sprite).m_CachedPtr : IntPtr.Zero, output, out exception);
             if (exception != 0)
             {
                 var e = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exception);
@@ -429,7 +429,7 @@ namespace UnityEngineProxy
         public static void Sprite_CUSTOM_INTERNAL_get_border(object self, IntPtr paramValue)
         {
             long exception;
-            PInvokeCalls.Sprite_CUSTOM_INTERNAL_get_border(@self != null ? ((UnityEngine.Object)(object)@self).m_CachedPtr : IntPtr.Zero, paramValue, out exception);
+            PInvokeCalls.Sprite_CUSTOM_INTERNAL_get_border(@self != null ? ((UnityEngine.Object)@self).m_CachedPtr : IntPtr.Zero, paramValue, out exception);
             if (exception != 0)
             {
                 var e = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exception);
@@ -440,7 +440,7 @@ namespace UnityEngineProxy
         public static void SpriteRenderer_CUSTOM_INTERNAL_get_size(object self, IntPtr paramValue)
         {
             long exception;
-            PInvokeCalls.SpriteRenderer_CUSTOM_INTERNAL_get_size(@self != null ? ((UnityEngine.Object)(object)@self).m_CachedPtr : IntPtr.Zero, paramValue, out exception);
+            PInvokeCalls.SpriteRenderer_CUSTOM_INTERNAL_get_size(@self != null ? ((UnityEngine.Object)@self).m_CachedPtr : IntPtr.Zero, paramValue, out exception);
             if (exception != 0)
             {
                 var e = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exception);
@@ -451,7 +451,7 @@ namespace UnityEngineProxy
         public static void SpriteRenderer_CUSTOM_INTERNAL_set_size(object self, IntPtr paramValue)
         {
             long exception;
-            PInvokeCalls.SpriteRenderer_CUSTOM_INTERNAL_set_size(@self != null ? ((UnityEngine.Object)(object)@self).m_CachedPtr : IntPtr.Zero, paramValue, out exception);
+            PInvokeCalls.SpriteRenderer_CUSTOM_INTERNAL_set_size(@self != null ? ((UnityEngine.Object)@self).m_CachedPtr : IntPtr.Zero, paramValue, out exception);
             if (exception != 0)
             {
                 var e = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exception);
@@ -466,7 +466,7 @@ namespace UnityEngineProxy
         public static void SpriteRenderer_CUSTOM_SetSprite_INTERNAL(object self, object sprite)
         {
             long exception;
-            PInvokeCalls.SpriteRenderer_CUSTOM_SetSprite_INTERNAL(@self != null ? ((UnityEngine.Object)(object)@self).m_CachedPtr : IntPtr.Zero, sprite != null ? ((UnityEngine.Object)(object)sprite).m_CachedPtr : IntPtr.Zero, out exception);
+            PInvokeCalls.SpriteRenderer_CUSTOM_SetSprite_INTERNAL(@self != null ? ((UnityEngine.Object)@self).m_CachedPtr : IntPtr.Zero, sprite != null ? ((UnityEngine.Object)sprite).m_CachedPtr : IntPtr.Zero, out exception);
             if (exception != 0)
             {
                 var e = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exception);
@@ -477,7 +477,7 @@ namespace UnityEngineProxy
         public static void SpriteRenderer_CUSTOM_INTERNAL_get_color(object self, IntPtr paramValue)
         {
             long exception;
-            PInvokeCalls.SpriteRenderer_CUSTOM_INTERNAL_get_color(@self != null ? ((UnityEngine.Object)(object)@self).m_CachedPtr : IntPtr.Zero, paramValue, out exception);
+            PInvokeCalls.SpriteRenderer_CUSTOM_INTERNAL_get_color(@self != null ? ((UnityEngine.Object)@self).m_CachedPtr : IntPtr.Zero, paramValue, out exception);
             if (exception != 0)
             {
                 var e = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exception);
@@ -488,7 +488,7 @@ namespace UnityEngineProxy
         public static void SpriteRenderer_CUSTOM_INTERNAL_set_color(object self, IntPtr paramValue)
         {
             long exception;
-            PInvokeCalls.SpriteRenderer_CUSTOM_INTERNAL_set_color(@self != null ? ((UnityEngine.Object)(object)@self).m_CachedPtr : IntPtr.Zero, paramValue, out exception);
+            PInvokeCalls.SpriteRenderer_CUSTOM_INTERNAL_set_color(@self != null ? ((UnityEngine.Object)@self).m_CachedPtr : IntPtr.Zero, paramValue, out exception);
             if (exception != 0)
             {
                 var e = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exception);
@@ -499,7 +499,7 @@ namespace UnityEngineProxy
         public static void SpriteRenderer_CUSTOM_INTERNAL_CALL_GetSpriteBounds(object self, IntPtr paramValue)
         {
             long exception;
-            PInvokeCalls.SpriteRenderer_CUSTOM_INTERNAL_CALL_GetSpriteBounds(@self != null ? ((UnityEngine.Object)(object)@self).m_CachedPtr : IntPtr.Zero, paramValue, out exception);
+            PInvokeCalls.SpriteRenderer_CUSTOM_INTERNAL_CALL_GetSpriteBounds(@self != null ? ((UnityEngine.Object)@self).m_CachedPtr : IntPtr.Zero, paramValue, out exception);
             if (exception != 0)
             {
                 var e = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exception);
@@ -517,7 +517,7 @@ namespace UnityEngineProxy
             fixed (char* paramValue_ptr = paramValue)
             {
                 long exception;
-                PInvokeCalls.ProceduralMaterial_Set_Custom_PropPreset(@self != null ? ((UnityEngine.Object)(object)@self).m_CachedPtr : IntPtr.Zero, new IntPtr(paramValue_ptr), out exception);
+                PInvokeCalls.ProceduralMaterial_Set_Custom_PropPreset(@self != null ? ((UnityEngine.Object)@self).m_CachedPtr : IntPtr.Zero, new IntPtr(paramValue_ptr), out exception);
                 if (exception != 0)
                 {
                     var e = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exception);
@@ -529,7 +529,7 @@ namespace UnityEngineProxy
         public static void Texture_CUSTOM_INTERNAL_get_texelSize(object self, IntPtr paramValue)
         {
             long exception;
-            PInvokeCalls.Texture_CUSTOM_INTERNAL_get_texelSize(@self != null ? ((UnityEngine.Object)(object)@self).m_CachedPtr : IntPtr.Zero, paramValue, out exception);
+            PInvokeCalls.Texture_CUSTOM_INTERNAL_get_texelSize(@self != null ? ((UnityEngine.Object)@self).m_CachedPtr : IntPtr.Zero, paramValue, out exception);
             if (exception != 0)
             {
                 var e = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exception);
@@ -544,7 +544,7 @@ namespace UnityEngineProxy
         public static void Texture_CUSTOM_INTERNAL_CALL_GetNativeTexturePtr(object self, IntPtr paramValue)
         {
             long exception;
-            PInvokeCalls.Texture_CUSTOM_INTERNAL_CALL_GetNativeTexturePtr(@self != null ? ((UnityEngine.Object)(object)@self).m_CachedPtr : IntPtr.Zero, paramValue, out exception);
+            PInvokeCalls.Texture_CUSTOM_INTERNAL_CALL_GetNativeTexturePtr(@self != null ? ((UnityEngine.Object)@self).m_CachedPtr : IntPtr.Zero, paramValue, out exception);
             if (exception != 0)
             {
                 var e = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exception);
@@ -559,7 +559,7 @@ namespace UnityEngineProxy
         public static void Texture2D_CUSTOM_UpdateExternalTexture(object self, IntPtr nativeTex)
         {
             long exception;
-            PInvokeCalls.Texture2D_CUSTOM_UpdateExternalTexture(@self != null ? ((UnityEngine.Object)(object)@self).m_CachedPtr : IntPtr.Zero, nativeTex, out exception);
+            PInvokeCalls.Texture2D_CUSTOM_UpdateExternalTexture(@self != null ? ((UnityEngine.Object)@self).m_CachedPtr : IntPtr.Zero, nativeTex, out exception);
             if (exception != 0)
             {
                 var e = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exception);
@@ -574,7 +574,7 @@ namespace UnityEngineProxy
         public static void RenderTexture_CUSTOM_INTERNAL_CALL_SetRenderTextureDescriptor(object self, IntPtr desc)
         {
             long exception;
-            PInvokeCalls.RenderTexture_CUSTOM_INTERNAL_CALL_SetRenderTextureDescriptor(@self != null ? ((UnityEngine.Object)(object)@self).m_CachedPtr : IntPtr.Zero, desc, out exception);
+            PInvokeCalls.RenderTexture_CUSTOM_INTERNAL_CALL_SetRenderTextureDescriptor(@self != null ? ((UnityEngine.Object)@self).m_CachedPtr : IntPtr.Zero, desc, out exception);
             if (exception != 0)
             {
                 var e = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exception);
@@ -589,7 +589,7 @@ namespace UnityEngineProxy
         public static void RenderTexture_CUSTOM_INTERNAL_CALL_GetDescriptor(object self, IntPtr paramValue)
         {
             long exception;
-            PInvokeCalls.RenderTexture_CUSTOM_INTERNAL_CALL_GetDescriptor(@self != null ? ((UnityEngine.Object)(object)@self).m_CachedPtr : IntPtr.Zero, paramValue, out exception);
+            PInvokeCalls.RenderTexture_CUSTOM_INTERNAL_CALL_GetDescriptor(@self != null ? ((UnityEngine.Object)@self).m_CachedPtr : IntPtr.Zero, paramValue, out exception);
             if (exception != 0)
             {
                 var e = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exception);
@@ -604,7 +604,7 @@ namespace UnityEngineProxy
         public static void RenderTexture_CUSTOM_GetColorBuffer(object self, IntPtr res)
         {
             long exception;
-            PInvokeCalls.RenderTexture_CUSTOM_GetColorBuffer(@self != null ? ((UnityEngine.Object)(object)@self).m_CachedPtr : IntPtr.Zero, res, out exception);
+            PInvokeCalls.RenderTexture_CUSTOM_GetColorBuffer(@self != null ? ((UnityEngine.Object)@self).m_CachedPtr : IntPtr.Zero, res, out exception);
             if (exception != 0)
             {
                 var e = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exception);
@@ -619,7 +619,7 @@ namespace UnityEngineProxy
         public static void RenderTexture_CUSTOM_GetDepthBuffer(object self, IntPtr res)
         {
             long exception;
-            PInvokeCalls.RenderTexture_CUSTOM_GetDepthBuffer(@self != null ? ((UnityEngine.Object)(object)@self).m_CachedPtr : IntPtr.Zero, res, out exception);
+            PInvokeCalls.RenderTexture_CUSTOM_GetDepthBuffer(@self != null ? ((UnityEngine.Object)@self).m_CachedPtr : IntPtr.Zero, res, out exception);
             if (exception != 0)
             {
                 var e = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exception);
@@ -634,7 +634,7 @@ namespace UnityEngineProxy
         public static void RenderTexture_CUSTOM_INTERNAL_CALL_GetNativeDepthBufferPtr(object self, IntPtr paramValue)
         {
             long exception;
-            PInvokeCalls.RenderTexture_CUSTOM_INTERNAL_CALL_GetNativeDepthBufferPtr(@self != null ? ((UnityEngine.Object)(object)@self).m_CachedPtr : IntPtr.Zero, paramValue, out exception);
+            PInvokeCalls.RenderTexture_CUSTOM_INTERNAL_CALL_GetNativeDepthBufferPtr(@self != null ? ((UnityEngine.Object)@self).m_CachedPtr : IntPtr.Zero, paramValue, out exception);
             if (exception != 0)
             {
                 var e = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exception);
@@ -651,7 +651,7 @@ namespace UnityEngineProxy
             fixed (char* propertyName_ptr = propertyName)
             {
                 long exception;
-                PInvokeCalls.RenderTexture_CUSTOM_SetGlobalShaderProperty(@self != null ? ((UnityEngine.Object)(object)@self).m_CachedPtr : IntPtr.Zero, new IntPtr(propertyName_ptr), out exception);
+                PInvokeCalls.RenderTexture_CUSTOM_SetGlobalShaderProperty(@self != null ? ((UnityEngine.Object)@self).m_CachedPtr : IntPtr.Zero, new IntPtr(propertyName_ptr), out exception);
                 if (exception != 0)
                 {
                     var e = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exception);
@@ -667,7 +667,7 @@ namespace UnityEngineProxy
         public static void CustomRenderTexture_Set_Custom_PropMaterial(object self, object paramValue)
         {
             long exception;
-            PInvokeCalls.CustomRenderTexture_Set_Custom_PropMaterial(@self != null ? ((UnityEngine.Object)(object)@self).m_CachedPtr : IntPtr.Zero, paramValue != null ? ((UnityEngine.Object)(object)paramValue).m_CachedPtr : IntPtr.Zero, out exception);
+            PInvokeCalls.CustomRenderTexture_Set_Custom_PropMaterial(@self != null ? ((UnityEngine.Object)@self).m_CachedPtr : IntPtr.Zero, paramValue != null ? ((UnityEngine.Object)paramValue).m_CachedPtr : IntPtr.Zero, out exception);
             if (exception != 0)
             {
                 var e = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exception);
@@ -681,7 +681,7 @@ namespace UnityEngineProxy
         public static void CustomRenderTexture_Set_Custom_PropInitializationMaterial(object self, object paramValue)
         {
             long exception;
-            PInvokeCalls.CustomRenderTexture_Set_Custom_PropInitializationMaterial(@self != null ? ((UnityEngine.Object)(object)@self).m_CachedPtr : IntPtr.Zero, paramValue != null ? ((UnityEngine.Object)(object)paramValue).m_CachedPtr : IntPtr.Zero, out exception);
+            PInvokeCalls.CustomRenderTexture_Set_Custom_PropInitializationMaterial(@self != null ? ((UnityEngine.Object)@self).m_CachedPtr : IntPtr.Zero, paramValue != null ? ((UnityEngine.Object)paramValue).m_CachedPtr : IntPtr.Zero, out exception);
             if (exception != 0)
             {
                 var e = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exception);
@@ -696,7 +696,7 @@ namespace UnityEngineProxy
         public static void CustomRenderTexture_Set_Custom_PropInitializationTexture(object self, object paramValue)
         {
             long exception;
-            PInvokeCalls.CustomRenderTexture_Set_Custom_PropInitializationTexture(@self != null ? ((UnityEngine.Object)(object)@self).m_CachedPtr : IntPtr.Zero, paramValue != null ? ((UnityEngine.Object)(object)paramValue).m_CachedPtr : IntPtr.Zero, out exception);
+            PInvokeCalls.CustomRenderTexture_Set_Custom_PropInitializationTexture(@self != null ? ((UnityEngine.Object)@self).m_CachedPtr : IntPtr.Zero, paramValue != null ? ((UnityEngine.Object)paramValue).m_CachedPtr : IntPtr.Zero, out exception);
             if (exception != 0)
             {
                 var e = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exception);
@@ -710,7 +710,7 @@ namespace UnityEngineProxy
         public static void CustomRenderTexture_CUSTOM_INTERNAL_get_initializationColor(object self, IntPtr paramValue)
         {
             long exception;
-            PInvokeCalls.CustomRenderTexture_CUSTOM_INTERNAL_get_initializationColor(@self != null ? ((UnityEngine.Object)(object)@self).m_CachedPtr : IntPtr.Zero, paramValue, out exception);
+            PInvokeCalls.CustomRenderTexture_CUSTOM_INTERNAL_get_initializationColor(@self != null ? ((UnityEngine.Object)@self).m_CachedPtr : IntPtr.Zero, paramValue, out exception);
             if (exception != 0)
             {
                 var e = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exception);
@@ -725,7 +725,7 @@ namespace UnityEngineProxy
         public static void CustomRenderTexture_CUSTOM_INTERNAL_set_initializationColor(object self, IntPtr paramValue)
         {
             long exception;
-            PInvokeCalls.CustomRenderTexture_CUSTOM_INTERNAL_set_initializationColor(@self != null ? ((UnityEngine.Object)(object)@self).m_CachedPtr : IntPtr.Zero, paramValue, out exception);
+            PInvokeCalls.CustomRenderTexture_CUSTOM_INTERNAL_set_initializationColor(@self != null ? ((UnityEngine.Object)@self).m_CachedPtr : IntPtr.Zero, paramValue, out exception);
             if (exception != 0)
             {
                 var e = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exception);

@@ -21,7 +21,7 @@ namespace UnityEngineProxy
             // gets a null pointer. A non-null self that is not a UnityEngine.Object fails the cast
             // with InvalidCastException before the native call is made, so ex is never set in that
             // case.
-            var ret = PInvokeCalls.Projector_Get_Custom_PropIgnoreLayers( (self != null ?  ( (IntPtr) ((UnityEngine.Object)(self)).m_CachedPtr ) : IntPtr.Zero) ,  out ex);
+            var ret = PInvokeCalls.Projector_Get_Custom_PropIgnoreLayers( (self != null ?  ( ((UnityEngine.Object)(self)).m_CachedPtr ) : IntPtr.Zero) ,  out ex);
             // When an error handle comes back, ret is not returned, so callers never see a value
             // produced together with a failure.
             if (ex != 0)
@@ -46,7 +46,7 @@ namespace UnityEngineProxy
         public static int TrailRenderer_Get_Custom_PropNumCornerVertices(System.Object self)
         {
             Int64 ex = 0;
-            var ret = PInvokeCalls.TrailRenderer_Get_Custom_PropNumCornerVertices( (self != null ?  ( (IntPtr) ((UnityEngine.Object)(self)).m_CachedPtr ) : IntPtr.Zero) ,  out ex);
+            var ret = PInvokeCalls.TrailRenderer_Get_Custom_PropNumCornerVertices( (self != null ?  ( ((UnityEngine.Object)(self)).m_CachedPtr ) : IntPtr.Zero) ,  out ex);
             if (ex != 0)
             {
                 var exception = (System.Exception)GCHandledObjects.GCHandleToObject(ex);
@@ -58,7 +58,7 @@ namespace UnityEngineProxy
         public static int TrailRenderer_Get_Custom_PropNumCapVertices(System.Object self)
         {
             Int64 ex = 0;
-            var ret = PInvokeCalls.TrailRenderer_Get_Custom_PropNumCapVertices( (self != null ?  ( (IntPtr) ((UnityEngine.Object)(self)).m_CachedPtr ) : IntPtr.Zero) ,  out ex);
+            var ret = PInvokeCalls.TrailRenderer_Get_Custom_PropNumCapVertices( (self != null ?  ( ((UnityEngine.Object)(self)).m_CachedPtr ) : IntPtr.Zero) ,  out ex);
             if (ex != 0)
             {
                 var exception = (System.Exception)GCHandledObjects.GCHandleToObject(ex);
@@ -70,7 +70,7 @@ namespace UnityEngineProxy
         public static int TrailRenderer_Get_Custom_PropTextureMode(System.Object self)
         {
             Int64 ex = 0;
-            var ret = PInvokeCalls.TrailRenderer_Get_Custom_PropTextureMode( (self != null ?  ( (IntPtr) ((UnityEngine.Object)(self)).m_CachedPtr ) : IntPtr.Zero) ,  out ex);
+            var ret = PInvokeCalls.TrailRenderer_Get_Custom_PropTextureMode( (self != null ?  ( ((UnityEngine.Object)(self)).m_CachedPtr ) : IntPtr.Zero) ,  out ex);
             if (ex != 0)
             {
                 var exception = (System.Exception)GCHandledObjects.GCHandleToObject(ex);
@@ -82,7 +82,7 @@ namespace UnityEngineProxy
         public static int TrailRenderer_Get_Custom_PropAlignment(System.Object self)
         {
             Int64 ex = 0;
-            var ret = PInvokeCalls.TrailRenderer_Get_Custom_PropAlignment( (self != null ?  ( (IntPtr) ((UnityEngine.Object)(self)).m_CachedPtr ) : IntPtr.Zero) ,  out ex);
+            var ret = PInvokeCalls.TrailRenderer_Get_Custom_PropAlignment( (self != null ?  ( ((UnityEngine.Object)(self)).m_CachedPtr ) : IntPtr.Zero) ,  out ex);
             if (ex != 0)
             {
                 var exception = (System.Exception)GCHandledObjects.GCHandleToObject(ex);
@@ -94,7 +94,7 @@ namespace UnityEngineProxy
         public static int TrailRenderer_Get_Custom_PropPositionCount(System.Object self)
         {
             Int64 ex = 0;
-            var ret = PInvokeCalls.TrailRenderer_Get_Custom_PropPositionCount( (self != null ?  ( (IntPtr) ((UnityEngine.Object)(self)).m_CachedPtr ) : IntPtr.Zero) ,  out ex);
+            var ret = PInvokeCalls.TrailRenderer_Get_Custom_PropPositionCount( (self != null ?  ( ((UnityEngine.Object)(self)).m_CachedPtr ) : IntPtr.Zero) ,  out ex);
             if (ex != 0)
             {
                 var exception = (System.Exception)GCHandledObjects.GCHandleToObject(ex);
@@ -106,7 +106,7 @@ namespace UnityEngineProxy
         public static int TrailRenderer_Get_Custom_PropNumPositions(System.Object self)
         {
             Int64 ex = 0;
-            var ret = PInvokeCalls.TrailRenderer_Get_Custom_PropNumPositions( (self != null ?  ( (IntPtr) ((UnityEngine.Object)(self)).m_CachedPtr ) : IntPtr.Zero) ,  out ex);
+            var ret = PInvokeCalls.TrailRenderer_Get_Custom_PropNumPositions( (self != null ?  ( ((UnityEngine.Object)(self)).m_CachedPtr ) : IntPtr.Zero) ,  out ex);
             if (ex != 0)
             {
                 var exception = (System.Exception)GCHandledObjects.GCHandleToObject(ex);
@@ -122,7 +122,7 @@ namespace UnityEngineProxy
         public static int LineRenderer_Get_Custom_PropPositionCount(System.Object self)
         {
             Int64 ex = 0;
-            var ret = PInvokeCalls.LineRenderer_Get_Custom_PropPositionCount( (self != null ?  ( (IntPtr) ((UnityEngine.Object)(self)).m_CachedPtr ) : IntPtr.Zero) ,  out ex);
+            var ret = PInvokeCalls.LineRenderer_Get_Custom_PropPositionCount( (self != null ?  ( ((UnityEngine.Object)(self)).m_CachedPtr ) : IntPtr.Zero) ,  out ex);
             if (ex != 0)
             {
                 var exception = (System.Exception)GCHandledObjects.GCHandleToObject(ex);
@@ -134,7 +134,7 @@ namespace UnityEngineProxy
         public static int LineRenderer_Get_Custom_PropNumPositions(System.Object self)
         {
             Int64 ex = 0;
-            var ret = PInvokeCalls.LineRenderer_Get_Custom_PropNumPositions( (self != null ?  ( (IntPtr) ((UnityEngine.Object)(self)).m_CachedPtr ) : IntPtr.Zero) ,  out ex);
+            var ret = PInvokeCalls.LineRenderer_Get_Custom_PropNumPositions( (self != null ?  ( ((UnityEngine.Object)(self)).m_CachedPtr ) : IntPtr.Zero) ,  out ex);
             if (ex != 0)
             {
                 var exception = (System.Exception)GCHandledObjects.GCHandleToObject(ex);
@@ -146,7 +146,7 @@ namespace UnityEngineProxy
         public static int LineRenderer_Get_Custom_PropNumCornerVertices(System.Object self)
         {
             Int64 ex = 0;
-            var ret = PInvokeCalls.LineRenderer_Get_Custom_PropNumCornerVertices( (self != null ?  ( (IntPtr) ((UnityEngine.Object)(self)).m_CachedPtr ) : IntPtr.Zero) ,  out ex);
+            var ret = PInvokeCalls.LineRenderer_Get_Custom_PropNumCornerVertices( (self != null ?  ( ((UnityEngine.Object)(self)).m_CachedPtr ) : IntPtr.Zero) ,  out ex);
             if (ex != 0)
             {
                 var exception = (System.Exception)GCHandledObjects.GCHandleToObject(ex);
@@ -158,7 +158,7 @@ namespace UnityEngineProxy
         public static int LineRenderer_Get_Custom_PropNumCapVertices(System.Object self)
         {
             Int64 ex = 0;
-            var ret = PInvokeCalls.LineRenderer_Get_Custom_PropNumCapVertices( (self != null ?  ( (IntPtr) ((UnityEngine.Object)(self)).m_CachedPtr ) : IntPtr.Zero) ,  out ex);
+            var ret = PInvokeCalls.LineRenderer_Get_Custom_PropNumCapVertices( (self != null ?  ( ((UnityEngine.Object)(self)).m_CachedPtr ) : IntPtr.Zero) ,  out ex);
             if (ex != 0)
             {
                 var exception = (System.Exception)GCHandledObjects.GCHandleToObject(ex);
@@ -170,7 +170,7 @@ namespace UnityEngineProxy
         public static int LineRenderer_Get_Custom_PropTextureMode(System.Object self)
         {
             Int64 ex = 0;
-            var ret = PInvokeCalls.LineRenderer_Get_Custom_PropTextureMode( (self != null ?  ( (IntPtr) ((UnityEngine.Object)(self)).m_CachedPtr ) : IntPtr.Zero) ,  out ex);
+            var ret = PInvokeCalls.LineRenderer_Get_Custom_PropTextureMode( (self != null ?  ( ((UnityEngine.Object)(self)).m_CachedPtr ) : IntPtr.Zero) ,  out ex);
             if (ex != 0)
             {
                 var exception = (System.Exception)GCHandledObjects.GCHandleToObject(ex);
@@ -182,7 +182,7 @@ namespace UnityEngineProxy
         public static int LineRenderer_Get_Custom_PropAlignment(System.Object self)
         {
             Int64 ex = 0;
-            var ret = PInvokeCalls.LineRenderer_Get_Custom_PropAlignment( (self != null ?  ( (IntPtr) ((UnityEngine.Object)(self)).m_CachedPtr ) : IntPtr.Zero) ,  out ex);
+            var ret = PInvokeCalls.LineRenderer_Get_Custom_PropAlignment( (self != null ?  ( ((UnityEngine.Object)(self)).m_CachedPtr ) : IntPtr.Zero) ,  out ex);
             if (ex != 0)
             {
                 var exception = (System.Exception)GCHandledObjects.GCHandleToObject(ex);
@@ -231,7 +231,7 @@ namespace UnityEngineProxy
         public static int LightProbes_Get_Custom_PropCount(System.Object self)
         {
             Int64 ex = 0;
-            var ret = PInvokeCalls.LightProbes_Get_Custom_PropCount( (self != null ?  ( (IntPtr) ((UnityEngine.Object)(self)).m_CachedPtr ) : IntPtr.Zero) ,  out ex);
+            var ret = PInvokeCalls.LightProbes_Get_Custom_PropCount( (self != null ?  ( ((UnityEngine.Object)(self)).m_CachedPtr ) : IntPtr.Zero) ,  out ex);
             if (ex != 0)
             {
                 var exception = (System.Exception)GCHandledObjects.GCHandleToObject(ex);
@@ -243,7 +243,7 @@ namespace UnityEngineProxy
         public static int LightProbes_Get_Custom_PropCellCount(System.Object self)
         {
             Int64 ex = 0;
-            var ret = PInvokeCalls.LightProbes_Get_Custom_PropCellCount( (self != null ?  ( (IntPtr) ((UnityEngine.Object)(self)).m_CachedPtr ) : IntPtr.Zero) ,  out ex);
+            var ret = PInvokeCalls.LightProbes_Get_Custom_PropCellCount( (self != null ?  ( ((UnityEngine.Object)(self)).m_CachedPtr ) : IntPtr.Zero) ,  out ex);
             if (ex != 0)
             {
                 var exception = (System.Exception)GCHandledObjects.GCHandleToObject(ex);
@@ -288,7 +288,7 @@ namespace UnityEngineProxy
         public static int Light_Get_Custom_PropType(System.Object self)
         {
             Int64 ex = 0;
-            var ret = PInvokeCalls.Light_Get_Custom_PropType( (self != null ?  ( (IntPtr) ((UnityEngine.Object)(self)).m_CachedPtr ) : IntPtr.Zero) ,  out ex);
+            var ret = PInvokeCalls.Light_Get_Custom_PropType( (self != null ?  ( ((UnityEngine.Object)(self)).m_CachedPtr ) : IntPtr.Zero) ,  out ex);
             if (ex != 0)
             {
                 var exception = (System.Exception)GCHandledObjects.GCHandleToObject(ex);
@@ -300,7 +300,7 @@ namespace UnityEngineProxy
         public static int Light_Get_Custom_PropShadows(System.Object self)
         {
             Int64 ex = 0;
-            var ret = PInvokeCalls.Light_Get_Custom_PropShadows( (self != null ?  ( (IntPtr) ((UnityEngine.Object)(self)).m_CachedPtr ) : IntPtr.Zero) ,  out ex);
+            var ret = PInvokeCalls.Light_Get_Custom_PropShadows( (self != null ?  ( ((UnityEngine.Object)(self)).m_CachedPtr ) : IntPtr.Zero) ,  out ex);
             if (ex != 0)
             {
                 var exception = (System.Exception)GCHandledObjects.GCHandleToObject(ex);
@@ -312,7 +312,7 @@ namespace UnityEngineProxy
         public static int Light_Get_Custom_PropShadowResolution(System.Object self)
         {
             Int64 ex = 0;
-            var ret = PInvokeCalls.Light_Get_Custom_PropShadowResolution( (self != null ?  ( (IntPtr) ((UnityEngine.Object)(self)).m_CachedPtr ) : IntPtr.Zero) ,  out ex);
+            var ret = PInvokeCalls.Light_Get_Custom_PropShadowResolution( (self != null ?  ( ((UnityEngine.Object)(self)).m_CachedPtr ) : IntPtr.Zero) ,  out ex);
             if (ex != 0)
             {
                 var exception = (System.Exception)GCHandledObjects.GCHandleToObject(ex);
@@ -324,7 +324,7 @@ namespace UnityEngineProxy
         public static int Light_Get_Custom_PropShadowCustomResolution(System.Object self)
         {
             Int64 ex = 0;
-            var ret = PInvokeCalls.Light_Get_Custom_PropShadowCustomResolution( (self != null ?  ( (IntPtr) ((UnityEngine.Object)(self)).m_CachedPtr ) : IntPtr.Zero) ,  out ex);
+            var ret = PInvokeCalls.Light_Get_Custom_PropShadowCustomResolution( (self != null ?  ( ((UnityEngine.Object)(self)).m_CachedPtr ) : IntPtr.Zero) ,  out ex);
             if (ex != 0)
             {
                 var exception = (System.Exception)GCHandledObjects.GCHandleToObject(ex);
@@ -336,7 +336,7 @@ namespace UnityEngineProxy
         public static int Light_Get_Custom_PropRenderMode(System.Object self)
         {
             Int64 ex = 0;
-            var ret = PInvokeCalls.Light_Get_Custom_PropRenderMode( (self != null ?  ( (IntPtr) ((UnityEngine.Object)(self)).m_CachedPtr ) : IntPtr.Zero) ,  out ex);
+            var ret = PInvokeCalls.Light_Get_Custom_PropRenderMode( (self != null ?  ( ((UnityEngine.Object)(self)).m_CachedPtr ) : IntPtr.Zero) ,  out ex);
             if (ex != 0)
             {
                 var exception = (System.Exception)GCHandledObjects.GCHandleToObject(ex);
@@ -348,7 +348,7 @@ namespace UnityEngineProxy
         public static int Light_Get_Custom_PropCullingMask(System.Object self)
         {
             Int64 ex = 0;
-            var ret = PInvokeCalls.Light_Get_Custom_PropCullingMask( (self != null ?  ( (IntPtr) ((UnityEngine.Object)(self)).m_CachedPtr ) : IntPtr.Zero) ,  out ex);
+            var ret = PInvokeCalls.Light_Get_Custom_PropCullingMask( (self != null ?  ( ((UnityEngine.Object)(self)).m_CachedPtr ) : IntPtr.Zero) ,  out ex);
             if (ex != 0)
             {
                 var exception = (System.Exception)GCHandledObjects.GCHandleToObject(ex);
@@ -360,7 +360,7 @@ namespace UnityEngineProxy
         public static int Light_Get_Custom_PropCommandBufferCount(System.Object self)
         {
             Int64 ex = 0;
-            var ret = PInvokeCalls.Light_Get_Custom_PropCommandBufferCount( (self != null ?  ( (IntPtr) ((UnityEngine.Object)(self)).m_CachedPtr ) : IntPtr.Zero) ,  out ex);
+            var ret = PInvokeCalls.Light_Get_Custom_PropCommandBufferCount( (self != null ?  ( ((UnityEngine.Object)(self)).m_CachedPtr ) : IntPtr.Zero) ,  out ex);
             if (ex != 0)
             {
                 var exception = (System.Exception)GCHandledObjects.GCHandleToObject(ex);
@@ -377,7 +377,7 @@ namespace UnityEngineProxy
         public static int LightProbeProxyVolume_Get_Custom_PropBoundingBoxMode(System.Object self)
         {
             Int64 ex = 0;
-            var ret = PInvokeCalls.LightProbeProxyVolume_Get_Custom_PropBoundingBoxMode( (self != null ?  ( (IntPtr) ((UnityEngine.Object)(self)).m_CachedPtr ) : IntPtr.Zero) ,  out ex);
+            var ret = PInvokeCalls.LightProbeProxyVolume_Get_Custom_PropBoundingBoxMode( (self != null ?  ( ((UnityEngine.Object)(self)).m_CachedPtr ) : IntPtr.Zero) ,  out ex);
             if (ex != 0)
             {
                 var exception = (System.Exception)GCHandledObjects.GCHandleToObject(ex);
@@ -389,7 +389,7 @@ namespace UnityEngineProxy
         public static int LightProbeProxyVolume_Get_Custom_PropResolutionMode(System.Object self)
         {
             Int64 ex = 0;
-            var ret = PInvokeCalls.LightProbeProxyVolume_Get_Custom_PropResolutionMode( (self != null ?  ( (IntPtr) ((UnityEngine.Object)(self)).m_CachedPtr ) : IntPtr.Zero) ,  out ex);
+            var ret = PInvokeCalls.LightProbeProxyVolume_Get_Custom_PropResolutionMode( (self != null ?  ( ((UnityEngine.Object)(self)).m_CachedPtr ) : IntPtr.Zero) ,  out ex);
             if (ex != 0)
             {
                 var exception = (System.Exception)GCHandledObjects.GCHandleToObject(ex);
@@ -401,7 +401,7 @@ namespace UnityEngineProxy
         public static int LightProbeProxyVolume_Get_Custom_PropProbePositionMode(System.Object self)
         {
             Int64 ex = 0;
-            var ret = PInvokeCalls.LightProbeProxyVolume_Get_Custom_PropProbePositionMode( (self != null ?  ( (IntPtr) ((UnityEngine.Object)(self)).m_CachedPtr ) : IntPtr.Zero) ,  out ex);
+            var ret = PInvokeCalls.LightProbeProxyVolume_Get_Custom_PropProbePositionMode( (self != null ?  ( ((UnityEngine.Object)(self)).m_CachedPtr ) : IntPtr.Zero) ,  out ex);
             if (ex != 0)
             {
                 var exception = (System.Exception)GCHandledObjects.GCHandleToObject(ex);
@@ -413,7 +413,7 @@ namespace UnityEngineProxy
         public static int LightProbeProxyVolume_Get_Custom_PropRefreshMode(System.Object self)
         {
             Int64 ex = 0;
-            var ret = PInvokeCalls.LightProbeProxyVolume_Get_Custom_PropRefreshMode( (self != null ?  ( (IntPtr) ((UnityEngine.Object)(self)).m_CachedPtr ) : IntPtr.Zero) ,  out ex);
+            var ret = PInvokeCalls.LightProbeProxyVolume_Get_Custom_PropRefreshMode( (self != null ?  ( ((UnityEngine.Object)(self)).m_CachedPtr ) : IntPtr.Zero) ,  out ex);
             if (ex != 0)
             {
                 var exception = (System.Exception)GCHandledObjects.GCHandleToObject(ex);
@@ -425,7 +425,7 @@ namespace UnityEngineProxy
         public static int LightProbeProxyVolume_Get_Custom_PropGridResolutionX(System.Object self)
         {
             Int64 ex = 0;
-            var ret = PInvokeCalls.LightProbeProxyVolume_Get_Custom_PropGridResolutionX( (self != null ?  ( (IntPtr) ((UnityEngine.Object)(self)).m_CachedPtr ) : IntPtr.Zero) ,  out ex);
+            var ret = PInvokeCalls.LightProbeProxyVolume_Get_Custom_PropGridResolutionX( (self != null ?  ( ((UnityEngine.Object)(self)).m_CachedPtr ) : IntPtr.Zero) ,  out ex);
             if (ex != 0)
             {
                 var exception = (System.Exception)GCHandledObjects.GCHandleToObject(ex);
@@ -437,7 +437,7 @@ namespace UnityEngineProxy
         public static int LightProbeProxyVolume_Get_Custom_PropGridResolutionY(System.Object self)
         {
             Int64 ex = 0;
-            var ret = PInvokeCalls.LightProbeProxyVolume_Get_Custom_PropGridResolutionY( (self != null ?  ( (IntPtr) ((UnityEngine.Object)(self)).m_CachedPtr ) : IntPtr.Zero) ,  out ex);
+            var ret = PInvokeCalls.LightProbeProxyVolume_Get_Custom_PropGridResolutionY( (self != null ?  ( ((UnityEngine.Object)(self)).m_CachedPtr ) : IntPtr.Zero) ,  out ex);
             if (ex != 0)
             {
                 var exception = (System.Exception)GCHandledObjects.GCHandleToObject(ex);
@@ -449,7 +449,7 @@ namespace UnityEngineProxy
         public static int LightProbeProxyVolume_Get_Custom_PropGridResolutionZ(System.Object self)
         {
             Int64 ex = 0;
-            var ret = PInvokeCalls.LightProbeProxyVolume_Get_Custom_PropGridResolutionZ( (self != null ?  ( (IntPtr) ((UnityEngine.Object)(self)).m_CachedPtr ) : IntPtr.Zero) ,  out ex);
+            var ret = PInvokeCalls.LightProbeProxyVolume_Get_Custom_PropGridResolutionZ( (self != null ?  ( ((UnityEngine.Object)(self)).m_CachedPtr ) : IntPtr.Zero) ,  out ex);
             if (ex != 0)
             {
                 var exception = (System.Exception)GCHandledObjects.GCHandleToObject(ex);
@@ -465,7 +465,7 @@ namespace UnityEngineProxy
         public static int LODGroup_Get_Custom_PropLodCount(System.Object self)
         {
             Int64 ex = 0;
-            var ret = PInvokeCalls.LODGroup_Get_Custom_PropLodCount( (self != null ?  ( (IntPtr) ((UnityEngine.Object)(self)).m_CachedPtr ) : IntPtr.Zero) ,  out ex);
+            var ret = PInvokeCalls.LODGroup_Get_Custom_PropLodCount( (self != null ?  ( ((UnityEngine.Object)(self)).m_CachedPtr ) : IntPtr.Zero) ,  out ex);
             if (ex != 0)
             {
                 var exception = (System.Exception)GCHandledObjects.GCHandleToObject(ex);
@@ -477,7 +477,7 @@ namespace UnityEngineProxy
         public static int LODGroup_Get_Custom_PropFadeMode(System.Object self)
         {
             Int64 ex = 0;
-            var ret = PInvokeCalls.LODGroup_Get_Custom_PropFadeMode( (self != null ?  ( (IntPtr) ((UnityEngine.Object)(self)).m_CachedPtr ) : IntPtr.Zero) ,  out ex);
+            var ret = PInvokeCalls.LODGroup_Get_Custom_PropFadeMode( (self != null ?  ( ((UnityEngine.Object)(self)).m_CachedPtr ) : IntPtr.Zero) ,  out ex);
             if (ex != 0)
             {
                 var exception = (System.Exception)GCHandledObjects.GCHandleToObject(ex);
@@ -493,7 +493,7 @@ namespace UnityEngineProxy
         public static int Mesh_Get_Custom_PropBlendShapeCount(System.Object self)
         {
             Int64 ex = 0;
-            var ret = PInvokeCalls.Mesh_Get_Custom_PropBlendShapeCount( (self != null ?  ( (IntPtr) ((UnityEngine.Object)(self)).m_CachedPtr ) : IntPtr.Zero) ,  out ex);
+            var ret = PInvokeCalls.Mesh_Get_Custom_PropBlendShapeCount( (self != null ?  ( ((UnityEngine.Object)(self)).m_CachedPtr ) : IntPtr.Zero) ,  out ex);
             if (ex != 0)
             {
                 var exception = (System.Exception)GCHandledObjects.GCHandleToObject(ex);
@@ -505,7 +505,7 @@ namespace UnityEngineProxy
         public static int Mesh_Get_Custom_PropVertexBufferCount(System.Object self)
         {
             Int64 ex = 0;
-            var ret = PInvokeCalls.Mesh_Get_Custom_PropVertexBufferCount( (self != null ?  ( (IntPtr) ((UnityEngine.Object)(self)).m_CachedPtr ) : IntPtr.Zero) ,  out ex);
+            var ret = PInvokeCalls.Mesh_Get_Custom_PropVertexBufferCount( (self != null ?  ( ((UnityEngine.Object)(self)).m_CachedPtr ) : IntPtr.Zero) ,  out ex);
             if (ex != 0)
             {
                 var exception = (System.Exception)GCHandledObjects.GCHandleToObject(ex);
@@ -517,7 +517,7 @@ namespace UnityEngineProxy
         public static int Mesh_Get_Custom_PropVertexCount(System.Object self)
         {
             Int64 ex = 0;
-            var ret = PInvokeCalls.Mesh_Get_Custom_PropVertexCount( (self != null ?  ( (IntPtr) ((UnityEngine.Object)(self)).m_CachedPtr ) : IntPtr.Zero) ,  out ex);
+            var ret = PInvokeCalls.Mesh_Get_Custom_PropVertexCount( (self != null ?  ( ((UnityEngine.Object)(self)).m_CachedPtr ) : IntPtr.Zero) ,  out ex);
             if (ex != 0)
             {
                 var exception = (System.Exception)GCHandledObjects.GCHandleToObject(ex);
@@ -529,7 +529,7 @@ namespace UnityEngineProxy
         public static int Mesh_Get_Custom_PropSubMeshCount(System.Object self)
         {
             Int64 ex = 0;
-            var ret = PInvokeCalls.Mesh_Get_Custom_PropSubMeshCount( (self != null ?  ( (IntPtr) ((UnityEngine.Object)(self)).m_CachedPtr ) : IntPtr.Zero) ,  out ex);
+            var ret = PInvokeCalls.Mesh_Get_Custom_PropSubMeshCount( (self != null ?  ( ((UnityEngine.Object)(self)).m_CachedPtr ) : IntPtr.Zero) ,  out ex);
             if (ex != 0)
             {
                 var exception = (System.Exception)GCHandledObjects.GCHandleToObject(ex);
@@ -545,7 +545,7 @@ namespace UnityEngineProxy
         public static int Mesh_CUSTOM_GetBindposeCount(System.Object self)
         {
             Int64 ex = 0;
-            var ret = PInvokeCalls.Mesh_CUSTOM_GetBindposeCount( (self != null ?  ( (IntPtr) ((UnityEngine.Object)(self)).m_CachedPtr ) : IntPtr.Zero) ,  out ex);
+            var ret = PInvokeCalls.Mesh_CUSTOM_GetBindposeCount( (self != null ?  ( ((UnityEngine.Object)(self)).m_CachedPtr ) : IntPtr.Zero) ,  out ex);
             if (ex != 0)
             {
                 var exception = (System.Exception)GCHandledObjects.GCHandleToObject(ex);
@@ -561,7 +561,7 @@ namespace UnityEngineProxy
         public static int ReflectionProbe_Get_Custom_PropType(System.Object self)
         {
             Int64 ex = 0;
-            var ret = PInvokeCalls.ReflectionProbe_Get_Custom_PropType( (self != null ?  ( (IntPtr) ((UnityEngine.Object)(self)).m_CachedPtr ) : IntPtr.Zero) ,  out ex);
+            var ret = PInvokeCalls.ReflectionProbe_Get_Custom_PropType( (self != null ?  ( ((UnityEngine.Object)(self)).m_CachedPtr ) : IntPtr.Zero) ,  out ex);
             if (ex != 0)
             {
                 var exception = (System.Exception)GCHandledObjects.GCHandleToObject(ex);
@@ -573,7 +573,7 @@ namespace UnityEngineProxy
         public static int ReflectionProbe_Get_Custom_PropResolution(System.Object self)
         {
             Int64 ex = 0;
-            var ret = PInvokeCalls.ReflectionProbe_Get_Custom_PropResolution( (self != null ?  ( (IntPtr) ((UnityEngine.Object)(self)).m_CachedPtr ) : IntPtr.Zero) ,  out ex);
+            var ret = PInvokeCalls.ReflectionProbe_Get_Custom_PropResolution( (self != null ?  ( ((UnityEngine.Object)(self)).m_CachedPtr ) : IntPtr.Zero) ,  out ex);
             if (ex != 0)
             {
                 var exception = (System.Exception)GCHandledObjects.GCHandleToObject(ex);
@@ -585,7 +585,7 @@ namespace UnityEngineProxy
         public static int ReflectionProbe_Get_Custom_PropCullingMask(System.Object self)
         {
             Int64 ex = 0;
-            var ret = PInvokeCalls.ReflectionProbe_Get_Custom_PropCullingMask( (self != null ?  ( (IntPtr) ((UnityEngine.Object)(self)).m_CachedPtr ) : IntPtr.Zero) ,  out ex);
+            var ret = PInvokeCalls.ReflectionProbe_Get_Custom_PropCullingMask( (self != null ?  ( ((UnityEngine.Object)(self)).m_CachedPtr ) : IntPtr.Zero) ,  out ex);
             if (ex != 0)
             {
                 var exception = (System.Exception)GCHandledObjects.GCHandleToObject(ex);
@@ -597,7 +597,7 @@ namespace UnityEngineProxy
         public static int ReflectionProbe_Get_Custom_PropClearFlags(System.Object self)
         {
             Int64 ex = 0;
-            var ret = PInvokeCalls.ReflectionProbe_Get_Custom_PropClearFlags( (self != null ?  ( (IntPtr) ((UnityEngine.Object)(self)).m_CachedPtr ) : IntPtr.Zero) ,  out ex);
+            var ret = PInvokeCalls.ReflectionProbe_Get_Custom_PropClearFlags( (self != null ?  ( ((UnityEngine.Object)(self)).m_CachedPtr ) : IntPtr.Zero) ,  out ex);
             if (ex != 0)
             {
                 var exception = (System.Exception)GCHandledObjects.GCHandleToObject(ex);
@@ -609,7 +609,7 @@ namespace UnityEngineProxy
         public static int ReflectionProbe_Get_Custom_PropMode(System.Object self)
         {
             Int64 ex = 0;
-            var ret = PInvokeCalls.ReflectionProbe_Get_Custom_PropMode( (self != null ?  ( (IntPtr) ((UnityEngine.Object)(self)).m_CachedPtr ) : IntPtr.Zero) ,  out ex);
+            var ret = PInvokeCalls.ReflectionProbe_Get_Custom_PropMode( (self != null ?  ( ((UnityEngine.Object)(self)).m_CachedPtr ) : IntPtr.Zero) ,  out ex);
             if (ex != 0)
             {
                 var exception = (System.Exception)GCHandledObjects.GCHandleToObject(ex);
@@ -621,7 +621,7 @@ namespace UnityEngineProxy
         public static int ReflectionProbe_Get_Custom_PropImportance(System.Object self)
         {
             Int64 ex = 0;
-            var ret = PInvokeCalls.ReflectionProbe_Get_Custom_PropImportance( (self != null ?  ( (IntPtr) ((UnityEngine.Object)(self)).m_CachedPtr ) : IntPtr.Zero) ,  out ex);
+            var ret = PInvokeCalls.ReflectionProbe_Get_Custom_PropImportance( (self != null ?  ( ((UnityEngine.Object)(self)).m_CachedPtr ) : IntPtr.Zero) ,  out ex);
             if (ex != 0)
             {
                 var exception = (System.Exception)GCHandledObjects.GCHandleToObject(ex);
@@ -633,7 +633,7 @@ namespace UnityEngineProxy
         public static int ReflectionProbe_Get_Custom_PropRefreshMode(System.Object self)
         {
             Int64 ex = 0;
-            var ret = PInvokeCalls.ReflectionProbe_Get_Custom_PropRefreshMode( (self != null ?  ( (IntPtr) ((UnityEngine.Object)(self)).m_CachedPtr ) : IntPtr.Zero) ,  out ex);
+            var ret = PInvokeCalls.ReflectionProbe_Get_Custom_PropRefreshMode( (self != null ?  ( ((UnityEngine.Object)(self)).m_CachedPtr ) : IntPtr.Zero) ,  out ex);
             if (ex != 0)
             {
                 var exception = (System.Exception)GCHandledObjects.GCHandleToObject(ex);
@@ -645,7 +645,7 @@ namespace UnityEngineProxy
         public static int ReflectionProbe_Get_Custom_PropTimeSlicingMode(System.Object self)
         {
             Int64 ex = 0;
-            var ret = PInvokeCalls.ReflectionProbe_Get_Custom_PropTimeSlicingMode( (self != null ?  ( (IntPtr) ((UnityEngine.Object)(self)).m_CachedPtr ) : IntPtr.Zero) ,  out ex);
+            var ret = PInvokeCalls.ReflectionProbe_Get_Custom_PropTimeSlicingMode( (self != null ?  ( ((UnityEngine.Object)(self)).m_CachedPtr ) : IntPtr.Zero) ,  out ex);
             if (ex != 0)
             {
                 var exception = (System.Exception)GCHandledObjects.GCHandleToObject(ex);
@@ -661,7 +661,7 @@ namespace UnityEngineProxy
         public static int Shader_Get_Custom_PropMaximumLOD(System.Object self)
         {
             Int64 ex = 0;
-            var ret = PInvokeCalls.Shader_Get_Custom_PropMaximumLOD( (self != null ?  ( (IntPtr) ((UnityEngine.Object)(self)).m_CachedPtr ) : IntPtr.Zero) ,  out ex);
+            var ret = PInvokeCalls.Shader_Get_Custom_PropMaximumLOD( (self != null ?  ( ((UnityEngine.Object)(self)).m_CachedPtr ) : IntPtr.Zero) ,  out ex);
             if (ex != 0)
             {
                 var exception = (System.Exception)GCHandledObjects.GCHandleToObject(ex);
@@ -673,7 +673,7 @@ namespace UnityEngineProxy
         public static int Shader_Get_Custom_PropRenderQueue(System.Object self)
         {
             Int64 ex = 0;
-            var ret = PInvokeCalls.Shader_Get_Custom_PropRenderQueue( (self != null ?  ( (IntPtr) ((UnityEngine.Object)(self)).m_CachedPtr ) : IntPtr.Zero) ,  out ex);
+            var ret = PInvokeCalls.Shader_Get_Custom_PropRenderQueue( (self != null ?  ( ((UnityEngine.Object)(self)).m_CachedPtr ) : IntPtr.Zero) ,  out ex);
             if (ex != 0)
             {
                 var exception = (System.Exception)GCHandledObjects.GCHandleToObject(ex);
@@ -685,7 +685,7 @@ namespace UnityEngineProxy
         public static int Shader_Get_Custom_PropDisableBatching(System.Object self)
         {
             Int64 ex = 0;
-            var ret = PInvokeCalls.Shader_Get_Custom_PropDisableBatching( (self != null ?  ( (IntPtr) ((UnityEngine.Object)(self)).m_CachedPtr ) : IntPtr.Zero) ,  out ex);
+            var ret = PInvokeCalls.Shader_Get_Custom_PropDisableBatching( (self != null ?  ( ((UnityEngine.Object)(self)).m_CachedPtr ) : IntPtr.Zero) ,  out ex);
             if (ex != 0)
             {
                 var exception = (System.Exception)GCHandledObjects.GCHandleToObject(ex);
@@ -723,7 +723,7 @@ namespace UnityEngineProxy
         public static int Material_Get_Custom_PropPassCount(System.Object self)
         {
             Int64 ex = 0;
-            var ret = PInvokeCalls.Material_Get_Custom_PropPassCount( (self != null ?  ( (IntPtr) ((UnityEngine.Object)(self)).m_CachedPtr ) : IntPtr.Zero) ,  out ex);
+            var ret = PInvokeCalls.Material_Get_Custom_PropPassCount( (self != null ?  ( ((UnityEngine.Object)(self)).m_CachedPtr ) : IntPtr.Zero) ,  out ex);
             if (ex != 0)
             {
                 var exception = (System.Exception)GCHandledObjects.GCHandleToObject(ex);
@@ -735,7 +735,7 @@ namespace UnityEngineProxy
         public static int Material_Get_Custom_PropRenderQueue(System.Object self)
         {
             Int64 ex = 0;
-            var ret = PInvokeCalls.Material_Get_Custom_PropRenderQueue( (self != null ?  ( (IntPtr) ((UnityEngine.Object)(self)).m_CachedPtr ) : IntPtr.Zero) ,  out ex);
+            var ret = PInvokeCalls.Material_Get_Custom_PropRenderQueue( (self != null ?  ( ((UnityEngine.Object)(self)).m_CachedPtr ) : IntPtr.Zero) ,  out ex);
             if (ex != 0)
             {
                 var exception = (System.Exception)GCHandledObjects.GCHandleToObject(ex);
@@ -747,7 +747,7 @@ namespace UnityEngineProxy
         public static int Material_Get_Custom_PropGlobalIlluminationFlags(System.Object self)
         {
             Int64 ex = 0;
-            var ret = PInvokeCalls.Material_Get_Custom_PropGlobalIlluminationFlags( (self != null ?  ( (IntPtr) ((UnityEngine.Object)(self)).m_CachedPtr ) : IntPtr.Zero) ,  out ex);
+            var ret = PInvokeCalls.Material_Get_Custom_PropGlobalIlluminationFlags( (self != null ?  ( ((UnityEngine.Object)(self)).m_CachedPtr ) : IntPtr.Zero) ,  out ex);
             if (ex != 0)
             {
                 var exception = (System.Exception)GCHandledObjects.GCHandleToObject(ex);
@@ -763,7 +763,7 @@ namespace UnityEngineProxy
         public static int ShaderVariantCollection_Get_Custom_PropShaderCount(System.Object self)
         {
             Int64 ex = 0;
-            var ret = PInvokeCalls.ShaderVariantCollection_Get_Custom_PropShaderCount( (self != null ?  ( (IntPtr) ((UnityEngine.Object)(self)).m_CachedPtr ) : IntPtr.Zero) ,  out ex);
+            var ret = PInvokeCalls.ShaderVariantCollection_Get_Custom_PropShaderCount( (self != null ?  ( ((UnityEngine.Object)(self)).m_CachedPtr ) : IntPtr.Zero) ,  out ex);
             if (ex != 0)
             {
                 var exception = (System.Exception)GCHandledObjects.GCHandleToObject(ex);
@@ -775,7 +775,7 @@ namespace UnityEngineProxy
         public static int ShaderVariantCollection_Get_Custom_PropVariantCount(System.Object self)
         {
             Int64 ex = 0;
-            var ret = PInvokeCalls.ShaderVariantCollection_Get_Custom_PropVariantCount( (self != null ?  ( (IntPtr) ((UnityEngine.Object)(self)).m_CachedPtr ) : IntPtr.Zero) ,  out ex);
+            var ret = PInvokeCalls.ShaderVariantCollection_Get_Custom_PropVariantCount( (self != null ?  ( ((UnityEngine.Object)(self)).m_CachedPtr ) : IntPtr.Zero) ,  out ex);
             if (ex != 0)
             {
                 var exception = (System.Exception)GCHandledObjects.GCHandleToObject(ex);

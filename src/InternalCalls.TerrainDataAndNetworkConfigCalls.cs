@@ -26,7 +26,7 @@ namespace UnityEngineProxy {
             // The call passes a retained handle rather than a native pointer, so the native side
             // can reach the managed object for the whole call. Every path out of this method must
             // free this handle exactly once: once on the error path and once on the normal path.
-            var __argMusclesGCHandle = (long)(WinRTBridge.GCHandledObjects.ObjectToGCHandleRetain(self));
+            var __argMusclesGCHandle = WinRTBridge.GCHandledObjects.ObjectToGCHandleRetain(self);
             long __exceptionHandle = 0;
             // The return value is discarded if __exceptionHandle is nonzero, because the exception is
             // thrown instead.
@@ -50,7 +50,7 @@ namespace UnityEngineProxy {
         {
             // This follows the same retain, call and release order as the pose getter above. The
             // handle must be freed on both the error path and the normal path.
-            var __argMusclesGCHandle = (long)(WinRTBridge.GCHandledObjects.ObjectToGCHandleRetain(self));
+            var __argMusclesGCHandle = WinRTBridge.GCHandledObjects.ObjectToGCHandleRetain(self);
             long __exceptionHandle = 0;
             bool __ret = PInvokeCalls.HumanPoseHandler_CUSTOM_INTERNAL_CALL_Internal_SetHumanPose(__argMusclesGCHandle, bodyPosition, bodyRotation, WinRTBridge.GCHandledObjects.ArrayToGCHandle(muscles), out __exceptionHandle);
             if (__exceptionHandle != 0) {
@@ -233,7 +233,7 @@ namespace UnityEngineProxy {
                 // The generator is retained for the call, while the font is passed as its cached
                 // native pointer instead. The two objects reach native code by different routes,
                 // so changing how one is passed does not change the other.
-                var __argGeneratorGCHandle = (long)(WinRTBridge.GCHandledObjects.ObjectToGCHandleRetain(self));
+                var __argGeneratorGCHandle = WinRTBridge.GCHandledObjects.ObjectToGCHandleRetain(self);
                 long __exceptionHandle = 0;
                 // A null font is sent as a zero pointer. The error argument is a caller-supplied
                 // pointer that native code may write through.
@@ -310,7 +310,7 @@ namespace UnityEngineProxy {
             // Event is passed as a retained handle, not through m_CachedPtr. Unlike the
             // UnityEngine.Object parameters, a null self here is not converted to a zero pointer
             // by this code.
-            var __argEeCachedPtr = (long)(WinRTBridge.GCHandledObjects.ObjectToGCHandleRetain(self));
+            var __argEeCachedPtr = WinRTBridge.GCHandledObjects.ObjectToGCHandleRetain(self);
             long __exceptionHandle = 0;
             // The native result is cast to char. Only the low 16 bits are kept if the native value
             // is wider.
@@ -331,7 +331,7 @@ namespace UnityEngineProxy {
         {
             // The setter uses the same handle discipline as the getter: retain first, then free on
             // both the error path and the normal path.
-            var __argEeCachedPtr = (long)(WinRTBridge.GCHandledObjects.ObjectToGCHandleRetain(self));
+            var __argEeCachedPtr = WinRTBridge.GCHandledObjects.ObjectToGCHandleRetain(self);
             long __exceptionHandle = 0;
             PInvokeCalls.Event_Set_Custom_PropCharacter(__argEeCachedPtr, paramValue, out __exceptionHandle);
             if (__exceptionHandle != 0) {
@@ -348,7 +348,7 @@ namespace UnityEngineProxy {
             // The config object is retained for the duration of the native call. The ushort
             // parameter limits the value to the range 0 to 65535 before it crosses the boundary.
             // For example, a caller's int of 70000 must already be narrowed before this point.
-            var __argThisGCHandle = (long)(WinRTBridge.GCHandledObjects.ObjectToGCHandleRetain(self));
+            var __argThisGCHandle = WinRTBridge.GCHandledObjects.ObjectToGCHandleRetain(self);
             long __exceptionHandle = 0;
             PInvokeCalls.ConnectionConfigInternal_CUSTOM_InitPacketSize(__argThisGCHandle, paramValue, out __exceptionHandle);
             if (__exceptionHandle != 0) {
@@ -365,7 +365,7 @@ namespace UnityEngineProxy {
         {
             // This uses the same retain and release pattern as InitPacketSize, with the value
             // limited to the ushort range.
-            var __argThisGCHandle = (long)(WinRTBridge.GCHandledObjects.ObjectToGCHandleRetain(self));
+            var __argThisGCHandle = WinRTBridge.GCHandledObjects.ObjectToGCHandleRetain(self);
             long __exceptionHandle = 0;
             PInvokeCalls.ConnectionConfigInternal_CUSTOM_InitFragmentSize(__argThisGCHandle, paramValue, out __exceptionHandle);
             if (__exceptionHandle != 0) {
@@ -381,7 +381,7 @@ namespace UnityEngineProxy {
         {
             // This uses the same pattern as the other Init setters, with one retained handle that
             // is freed on every exit.
-            var __argThisGCHandle = (long)(WinRTBridge.GCHandledObjects.ObjectToGCHandleRetain(self));
+            var __argThisGCHandle = WinRTBridge.GCHandledObjects.ObjectToGCHandleRetain(self);
             long __exceptionHandle = 0;
             PInvokeCalls.ConnectionConfigInternal_CUSTOM_InitMaxCombinedReliableMessageSize(__argThisGCHandle, paramValue, out __exceptionHandle);
             if (__exceptionHandle != 0) {
@@ -397,7 +397,7 @@ namespace UnityEngineProxy {
         {
             // This uses the same pattern as the other Init setters, with the count limited to 0 to
             // 65535.
-            var __argThisGCHandle = (long)(WinRTBridge.GCHandledObjects.ObjectToGCHandleRetain(self));
+            var __argThisGCHandle = WinRTBridge.GCHandledObjects.ObjectToGCHandleRetain(self);
             long __exceptionHandle = 0;
             PInvokeCalls.ConnectionConfigInternal_CUSTOM_InitMaxCombinedReliableMessageCount(__argThisGCHandle, paramValue, out __exceptionHandle);
             if (__exceptionHandle != 0) {
@@ -413,7 +413,7 @@ namespace UnityEngineProxy {
         {
             // This uses the same pattern as the other Init setters, with the queue size limited to
             // the ushort range.
-            var __argThisGCHandle = (long)(WinRTBridge.GCHandledObjects.ObjectToGCHandleRetain(self));
+            var __argThisGCHandle = WinRTBridge.GCHandledObjects.ObjectToGCHandleRetain(self);
             long __exceptionHandle = 0;
             PInvokeCalls.ConnectionConfigInternal_CUSTOM_InitMaxSentMessageQueueSize(__argThisGCHandle, paramValue, out __exceptionHandle);
             if (__exceptionHandle != 0) {
@@ -429,7 +429,7 @@ namespace UnityEngineProxy {
         {
             // This uses the same pattern as the other Init setters, with the buffer size capped at
             // 65535 by the parameter type.
-            var __argThisGCHandle = (long)(WinRTBridge.GCHandledObjects.ObjectToGCHandleRetain(self));
+            var __argThisGCHandle = WinRTBridge.GCHandledObjects.ObjectToGCHandleRetain(self);
             long __exceptionHandle = 0;
             PInvokeCalls.ConnectionConfigInternal_CUSTOM_InitWebSocketReceiveBufferMaxSize(__argThisGCHandle, paramValue, out __exceptionHandle);
             if (__exceptionHandle != 0) {
@@ -444,7 +444,7 @@ namespace UnityEngineProxy {
         public static void HostTopologyInternal_CUSTOM_InitReceivedPoolSize(object self, ushort pool)
         {
             // The topology object is retained for the call and then released on both paths.
-            var __argThisGCHandle = (long)(WinRTBridge.GCHandledObjects.ObjectToGCHandleRetain(self));
+            var __argThisGCHandle = WinRTBridge.GCHandledObjects.ObjectToGCHandleRetain(self);
             long __exceptionHandle = 0;
             PInvokeCalls.HostTopologyInternal_CUSTOM_InitReceivedPoolSize(__argThisGCHandle, pool, out __exceptionHandle);
             if (__exceptionHandle != 0) {
@@ -459,7 +459,7 @@ namespace UnityEngineProxy {
         public static void HostTopologyInternal_CUSTOM_InitSentMessagePoolSize(object self, ushort pool)
         {
             // This uses the same pattern as InitReceivedPoolSize.
-            var __argThisGCHandle = (long)(WinRTBridge.GCHandledObjects.ObjectToGCHandleRetain(self));
+            var __argThisGCHandle = WinRTBridge.GCHandledObjects.ObjectToGCHandleRetain(self);
             long __exceptionHandle = 0;
             PInvokeCalls.HostTopologyInternal_CUSTOM_InitSentMessagePoolSize(__argThisGCHandle, pool, out __exceptionHandle);
             if (__exceptionHandle != 0) {
@@ -475,7 +475,7 @@ namespace UnityEngineProxy {
         {
             // The global config object is retained for the call, and the size is limited to the
             // ushort range.
-            var __argThisGCHandle = (long)(WinRTBridge.GCHandledObjects.ObjectToGCHandleRetain(self));
+            var __argThisGCHandle = WinRTBridge.GCHandledObjects.ObjectToGCHandleRetain(self);
             long __exceptionHandle = 0;
             PInvokeCalls.GlobalConfigInternal_CUSTOM_InitReactorMaximumReceivedMessages(__argThisGCHandle, size, out __exceptionHandle);
             if (__exceptionHandle != 0) {
@@ -490,7 +490,7 @@ namespace UnityEngineProxy {
         public static void GlobalConfigInternal_CUSTOM_InitReactorMaximumSentMessages(object self, ushort size)
         {
             // This uses the same pattern as the other GlobalConfigInternal setters.
-            var __argThisGCHandle = (long)(WinRTBridge.GCHandledObjects.ObjectToGCHandleRetain(self));
+            var __argThisGCHandle = WinRTBridge.GCHandledObjects.ObjectToGCHandleRetain(self);
             long __exceptionHandle = 0;
             PInvokeCalls.GlobalConfigInternal_CUSTOM_InitReactorMaximumSentMessages(__argThisGCHandle, size, out __exceptionHandle);
             if (__exceptionHandle != 0) {
@@ -506,7 +506,7 @@ namespace UnityEngineProxy {
         {
             // This uses the same pattern as the other GlobalConfigInternal setters, with the
             // packet size limited to at most 65535.
-            var __argThisGCHandle = (long)(WinRTBridge.GCHandledObjects.ObjectToGCHandleRetain(self));
+            var __argThisGCHandle = WinRTBridge.GCHandledObjects.ObjectToGCHandleRetain(self);
             long __exceptionHandle = 0;
             PInvokeCalls.GlobalConfigInternal_CUSTOM_InitMaxPacketSize(__argThisGCHandle, size, out __exceptionHandle);
             if (__exceptionHandle != 0) {
@@ -521,7 +521,7 @@ namespace UnityEngineProxy {
         public static void GlobalConfigInternal_CUSTOM_InitMaxHosts(object self, ushort size)
         {
             // This uses the same pattern as the other GlobalConfigInternal setters.
-            var __argThisGCHandle = (long)(WinRTBridge.GCHandledObjects.ObjectToGCHandleRetain(self));
+            var __argThisGCHandle = WinRTBridge.GCHandledObjects.ObjectToGCHandleRetain(self);
             long __exceptionHandle = 0;
             PInvokeCalls.GlobalConfigInternal_CUSTOM_InitMaxHosts(__argThisGCHandle, size, out __exceptionHandle);
             if (__exceptionHandle != 0) {
@@ -537,7 +537,7 @@ namespace UnityEngineProxy {
         {
             // The content is retained, while position and style are already native pointers
             // supplied by the caller. Only the retained handle needs releasing here.
-            var __argContentGCHandle = (long)(WinRTBridge.GCHandledObjects.ObjectToGCHandleRetain(content));
+            var __argContentGCHandle = WinRTBridge.GCHandledObjects.ObjectToGCHandleRetain(content);
             long __exceptionHandle = 0;
             bool __ret = PInvokeCalls.GUI_CUSTOM_INTERNAL_CALL_DoToggle(position, id, paramValue, __argContentGCHandle, style, out __exceptionHandle);
             if (__exceptionHandle != 0) {
@@ -555,10 +555,10 @@ namespace UnityEngineProxy {
             // Four handles are retained before the call, and each must be freed on both exits. If
             // a retain is added here without a matching free in both lists below, that object
             // stays retained for good.
-            var __argFuncGCHandle = (long)(WinRTBridge.GCHandledObjects.ObjectToGCHandleRetain(func));
-            var __argContentGCHandle = (long)(WinRTBridge.GCHandledObjects.ObjectToGCHandleRetain(content));
-            var __argStyleGCHandle = (long)(WinRTBridge.GCHandledObjects.ObjectToGCHandleRetain(style));
-            var __argSkinGCHandle = (long)(WinRTBridge.GCHandledObjects.ObjectToGCHandleRetain(skin));
+            var __argFuncGCHandle = WinRTBridge.GCHandledObjects.ObjectToGCHandleRetain(func);
+            var __argContentGCHandle = WinRTBridge.GCHandledObjects.ObjectToGCHandleRetain(content);
+            var __argStyleGCHandle = WinRTBridge.GCHandledObjects.ObjectToGCHandleRetain(style);
+            var __argSkinGCHandle = WinRTBridge.GCHandledObjects.ObjectToGCHandleRetain(skin);
             long __exceptionHandle = 0;
             PInvokeCalls.GUI_CUSTOM_INTERNAL_CALL_Internal_DoModalWindow(id, instanceID, clientRect, __argFuncGCHandle, __argContentGCHandle, __argStyleGCHandle, __argSkinGCHandle, paramValue, out __exceptionHandle);
             if (__exceptionHandle != 0) {
@@ -583,10 +583,10 @@ namespace UnityEngineProxy {
         {
             // This window call follows the same four-handle pattern as the modal version, with
             // title in place of content.
-            var __argFuncGCHandle = (long)(WinRTBridge.GCHandledObjects.ObjectToGCHandleRetain(func));
-            var __argTitleGCHandle = (long)(WinRTBridge.GCHandledObjects.ObjectToGCHandleRetain(title));
-            var __argStyleGCHandle = (long)(WinRTBridge.GCHandledObjects.ObjectToGCHandleRetain(style));
-            var __argSkinGCHandle = (long)(WinRTBridge.GCHandledObjects.ObjectToGCHandleRetain(skin));
+            var __argFuncGCHandle = WinRTBridge.GCHandledObjects.ObjectToGCHandleRetain(func);
+            var __argTitleGCHandle = WinRTBridge.GCHandledObjects.ObjectToGCHandleRetain(title);
+            var __argStyleGCHandle = WinRTBridge.GCHandledObjects.ObjectToGCHandleRetain(style);
+            var __argSkinGCHandle = WinRTBridge.GCHandledObjects.ObjectToGCHandleRetain(skin);
             long __exceptionHandle = 0;
             PInvokeCalls.GUI_CUSTOM_INTERNAL_CALL_Internal_DoWindow(id, instanceID, clientRect, __argFuncGCHandle, __argTitleGCHandle, __argStyleGCHandle, __argSkinGCHandle, forceRectOnLayout, paramValue, out __exceptionHandle);
             if (__exceptionHandle != 0) {
@@ -610,7 +610,7 @@ namespace UnityEngineProxy {
         {
             // The content is retained, while style and position are already native pointers from
             // the caller.
-            var __argContentGCHandle = (long)(WinRTBridge.GCHandledObjects.ObjectToGCHandleRetain(content));
+            var __argContentGCHandle = WinRTBridge.GCHandledObjects.ObjectToGCHandleRetain(content);
             long __exceptionHandle = 0;
             PInvokeCalls.GUIStyle_CUSTOM_INTERNAL_CALL_Internal_Draw2(style, position, __argContentGCHandle, controlID, on, out __exceptionHandle);
             if (__exceptionHandle != 0) {
@@ -627,7 +627,7 @@ namespace UnityEngineProxy {
         {
             // This uses the same pattern as Internal_Draw2, with a single retained content handle
             // freed on every exit.
-            var __argContentGCHandle = (long)(WinRTBridge.GCHandledObjects.ObjectToGCHandleRetain(content));
+            var __argContentGCHandle = WinRTBridge.GCHandledObjects.ObjectToGCHandleRetain(content);
             long __exceptionHandle = 0;
             PInvokeCalls.GUIStyle_CUSTOM_INTERNAL_CALL_Internal_DrawPrefixLabel(style, position, __argContentGCHandle, controlID, on, out __exceptionHandle);
             if (__exceptionHandle != 0) {
