@@ -31,8 +31,7 @@ namespace UnityEngineProxy
                 }
                 // This is reached only when no exception was reported. The result handle is
                 // converted but not freed in this method.
-                object returnValue = GCHandledObjects.GCHandleToObject(__retval);
-                return returnValue;
+                return GCHandledObjects.GCHandleToObject(__retval);
             }
         }
 
@@ -53,8 +52,7 @@ namespace UnityEngineProxy
                     GCHandledObjects.FreeRetainedGCHandledObject(__exceptionPtr);
                     throw exceptionObj;
                 }
-                object returnValue = GCHandledObjects.GCHandleToObject(__retval);
-                return returnValue;
+                return GCHandledObjects.GCHandleToObject(__retval);
             }
         }
 
@@ -75,8 +73,7 @@ namespace UnityEngineProxy
                     GCHandledObjects.FreeRetainedGCHandledObject(__exceptionPtr);
                     throw exceptionObj;
                 }
-                object returnValue = GCHandledObjects.GCHandleToObject(__retval);
-                return returnValue;
+                return GCHandledObjects.GCHandleToObject(__retval);
             }
         }
 
@@ -94,8 +91,7 @@ namespace UnityEngineProxy
                 GCHandledObjects.FreeRetainedGCHandledObject(__exceptionPtr);
                 throw exceptionObj;
             }
-            object returnValue = GCHandledObjects.GCHandleToObject(__retval);
-            return returnValue;
+            return GCHandledObjects.GCHandleToObject(__retval);
         }
 
         /// <summary>
@@ -114,8 +110,7 @@ namespace UnityEngineProxy
             }
             // This call returns a collection, so it is unwrapped with GCHandleToPinnedArrayObject
             // rather than the GCHandleToObject used by the single-object lookups.
-            object returnValue = GCHandledObjects.GCHandleToPinnedArrayObject(__retval);
-            return returnValue;
+            return GCHandledObjects.GCHandleToPinnedArrayObject(__retval);
         }
 
         /// <summary>
@@ -134,8 +129,7 @@ namespace UnityEngineProxy
                     GCHandledObjects.FreeRetainedGCHandledObject(__exceptionPtr);
                     throw exceptionObj;
                 }
-                object returnValue = GCHandledObjects.GCHandleToObject(__retval);
-                return returnValue;
+                return GCHandledObjects.GCHandleToObject(__retval);
             }
         }
 
@@ -156,8 +150,7 @@ namespace UnityEngineProxy
                 GCHandledObjects.FreeRetainedGCHandledObject(__exceptionPtr);
                 throw exceptionObj;
             }
-            object returnValue = GCHandledObjects.GCHandleToObject(__retval);
-            return returnValue;
+            return GCHandledObjects.GCHandleToObject(__retval);
         }
 
         /// <summary>
@@ -177,8 +170,7 @@ namespace UnityEngineProxy
                     GCHandledObjects.FreeRetainedGCHandledObject(__exceptionPtr);
                     throw exceptionObj;
                 }
-                object returnValue = GCHandledObjects.GCHandleToObject(__retval);
-                return returnValue;
+                return GCHandledObjects.GCHandleToObject(__retval);
             }
         }
 
@@ -201,8 +193,7 @@ namespace UnityEngineProxy
                 }
                 // The array conversion must match what the native side returns. Copying
                 // GCHandleToObject in from the other lookups would break this.
-                object returnValue = GCHandledObjects.GCHandleToPinnedArrayObject(__retval);
-                return returnValue;
+                return GCHandledObjects.GCHandleToPinnedArrayObject(__retval);
             }
         }
 
@@ -222,8 +213,7 @@ namespace UnityEngineProxy
                     GCHandledObjects.FreeRetainedGCHandledObject(__exceptionPtr);
                     throw exceptionObj;
                 }
-                object returnValue = GCHandledObjects.GCHandleToObject(__retval);
-                return returnValue;
+                return GCHandledObjects.GCHandleToObject(__retval);
             }
         }
 
@@ -242,8 +232,7 @@ namespace UnityEngineProxy
                 throw exceptionObj;
             }
             // This is unwrapped as an array for the same reason as the overlap query.
-            object returnValue = GCHandledObjects.GCHandleToPinnedArrayObject(__retval);
-            return returnValue;
+            return GCHandledObjects.GCHandleToPinnedArrayObject(__retval);
         }
 
         /// <summary>
@@ -262,8 +251,7 @@ namespace UnityEngineProxy
                     GCHandledObjects.FreeRetainedGCHandledObject(__exceptionPtr);
                     throw exceptionObj;
                 }
-                object returnValue = GCHandledObjects.GCHandleToObject(__retval);
-                return returnValue;
+                return GCHandledObjects.GCHandleToObject(__retval);
             }
         }
 
@@ -283,8 +271,7 @@ namespace UnityEngineProxy
                 GCHandledObjects.FreeRetainedGCHandledObject(__exceptionPtr);
                 throw exceptionObj;
             }
-            object returnValue = GCHandledObjects.GCHandleToObject(__retval);
-            return returnValue;
+            return GCHandledObjects.GCHandleToObject(__retval);
         }
 
         /// <summary>

@@ -40,8 +40,7 @@ namespace UnityEngineProxy
                 // The return id becomes a plain object. Array-returning calls elsewhere in this
                 // class use GCHandleToPinnedArrayObject instead, so the two must match what the
                 // native entry point hands back.
-                object returnValue = WinRTBridge.GCHandledObjects.GCHandleToObject(returnValueWinRTId);
-                return returnValue;
+                return WinRTBridge.GCHandledObjects.GCHandleToObject(returnValueWinRTId);
             }
         }
 
@@ -64,8 +63,7 @@ namespace UnityEngineProxy
                     GCHandledObjects.FreeRetainedGCHandledObject(typeExceptionGCHandleId);
                     throw typeException;
                 }
-                object returnValue = WinRTBridge.GCHandledObjects.GCHandleToObject(returnValueWinRTId);
-                return returnValue;
+                return WinRTBridge.GCHandledObjects.GCHandleToObject(returnValueWinRTId);
             }
         }
 
@@ -85,8 +83,7 @@ namespace UnityEngineProxy
                     GCHandledObjects.FreeRetainedGCHandledObject(typeExceptionGCHandleId);
                     throw typeException;
                 }
-                object returnValue = WinRTBridge.GCHandledObjects.GCHandleToObject(returnValueWinRTId);
-                return returnValue;
+                return WinRTBridge.GCHandledObjects.GCHandleToObject(returnValueWinRTId);
             }
         }
 
@@ -106,8 +103,7 @@ namespace UnityEngineProxy
                     GCHandledObjects.FreeRetainedGCHandledObject(typeExceptionGCHandleId);
                     throw typeException;
                 }
-                object returnValue = WinRTBridge.GCHandledObjects.GCHandleToObject(returnValueWinRTId);
-                return returnValue;
+                return WinRTBridge.GCHandledObjects.GCHandleToObject(returnValueWinRTId);
             }
         }
 
@@ -129,8 +125,7 @@ namespace UnityEngineProxy
                 }
                 // The array mapping differs from the single-object mapping used by the one-asset
                 // loaders; swapping them would misread the id.
-                object returnValue = WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(returnValueWinRTId);
-                return returnValue;
+                return WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(returnValueWinRTId);
             }
         }
 
@@ -150,8 +145,7 @@ namespace UnityEngineProxy
                     GCHandledObjects.FreeRetainedGCHandledObject(typeExceptionGCHandleId);
                     throw typeException;
                 }
-                object returnValue = WinRTBridge.GCHandledObjects.GCHandleToObject(returnValueWinRTId);
-                return returnValue;
+                return WinRTBridge.GCHandledObjects.GCHandleToObject(returnValueWinRTId);
             }
         }
 
@@ -169,8 +163,7 @@ namespace UnityEngineProxy
                 GCHandledObjects.FreeRetainedGCHandledObject(typeExceptionGCHandleId);
                 throw typeException;
             }
-            object returnValue = WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(returnValueWinRTId);
-            return returnValue;
+            return WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(returnValueWinRTId);
         }
 
         /// <summary>
@@ -187,8 +180,7 @@ namespace UnityEngineProxy
                 GCHandledObjects.FreeRetainedGCHandledObject(typeExceptionGCHandleId);
                 throw typeException;
             }
-            object returnValue = WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(returnValueWinRTId);
-            return returnValue;
+            return WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(returnValueWinRTId);
         }
 
         /// <summary>
@@ -205,8 +197,7 @@ namespace UnityEngineProxy
                 GCHandledObjects.FreeRetainedGCHandledObject(typeExceptionGCHandleId);
                 throw typeException;
             }
-            object returnValue = WinRTBridge.GCHandledObjects.GCHandleToObject(returnValueWinRTId);
-            return returnValue;
+            return WinRTBridge.GCHandledObjects.GCHandleToObject(returnValueWinRTId);
         }
 
         /// <summary>
@@ -223,8 +214,7 @@ namespace UnityEngineProxy
                 GCHandledObjects.FreeRetainedGCHandledObject(typeExceptionGCHandleId);
                 throw typeException;
             }
-            object returnValue = WinRTBridge.GCHandledObjects.GCHandleToObject(returnValueWinRTId);
-            return returnValue;
+            return WinRTBridge.GCHandledObjects.GCHandleToObject(returnValueWinRTId);
         }
 
         /// <summary>
@@ -241,8 +231,7 @@ namespace UnityEngineProxy
                 GCHandledObjects.FreeRetainedGCHandledObject(typeExceptionGCHandleId);
                 throw typeException;
             }
-            object returnValue = WinRTBridge.GCHandledObjects.GCHandleToObject(returnValueWinRTId);
-            return returnValue;
+            return WinRTBridge.GCHandledObjects.GCHandleToObject(returnValueWinRTId);
         }
 
         /// <summary>
@@ -258,8 +247,7 @@ namespace UnityEngineProxy
                 GCHandledObjects.FreeRetainedGCHandledObject(typeExceptionGCHandleId);
                 throw typeException;
             }
-            object returnValue = WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(returnValueWinRTId);
-            return returnValue;
+            return WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(returnValueWinRTId);
         }
 
         /// <summary>
@@ -276,8 +264,7 @@ namespace UnityEngineProxy
                 GCHandledObjects.FreeRetainedGCHandledObject(typeExceptionGCHandleId);
                 throw typeException;
             }
-            object returnValue = WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(returnValueWinRTId);
-            return returnValue;
+            return WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(returnValueWinRTId);
         }
 
         /// <summary>
@@ -294,8 +281,7 @@ namespace UnityEngineProxy
                 GCHandledObjects.FreeRetainedGCHandledObject(typeExceptionGCHandleId);
                 throw typeException;
             }
-            object returnValue = WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(returnValueWinRTId);
-            return returnValue;
+            return WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(returnValueWinRTId);
         }
 
         /// <summary>
@@ -315,8 +301,7 @@ namespace UnityEngineProxy
                     GCHandledObjects.FreeRetainedGCHandledObject(typeExceptionGCHandleId);
                     throw typeException;
                 }
-                object returnValue = WinRTBridge.GCHandledObjects.GCHandleToObject(returnValueWinRTId);
-                return returnValue;
+                return WinRTBridge.GCHandledObjects.GCHandleToObject(returnValueWinRTId);
             }
         }
 
@@ -335,8 +320,7 @@ namespace UnityEngineProxy
                     GCHandledObjects.FreeRetainedGCHandledObject(typeExceptionGCHandleId);
                     throw typeException;
                 }
-                object returnValue = WinRTBridge.GCHandledObjects.GCHandleToObject(returnValueWinRTId);
-                return returnValue;
+                return WinRTBridge.GCHandledObjects.GCHandleToObject(returnValueWinRTId);
             }
         }
 
@@ -355,8 +339,7 @@ namespace UnityEngineProxy
                     GCHandledObjects.FreeRetainedGCHandledObject(typeExceptionGCHandleId);
                     throw typeException;
                 }
-                object returnValue = WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(returnValueWinRTId);
-                return returnValue;
+                return WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(returnValueWinRTId);
             }
         }
 
@@ -374,8 +357,7 @@ namespace UnityEngineProxy
                 GCHandledObjects.FreeRetainedGCHandledObject(typeExceptionGCHandleId);
                 throw typeException;
             }
-            object returnValue = WinRTBridge.GCHandledObjects.GCHandleToObject(returnValueWinRTId);
-            return returnValue;
+            return WinRTBridge.GCHandledObjects.GCHandleToObject(returnValueWinRTId);
         }
 
         /// <summary>
@@ -391,8 +373,7 @@ namespace UnityEngineProxy
                 GCHandledObjects.FreeRetainedGCHandledObject(typeExceptionGCHandleId);
                 throw typeException;
             }
-            object returnValue = WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(returnValueWinRTId);
-            return returnValue;
+            return WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(returnValueWinRTId);
         }
 
         /// <summary>
@@ -408,8 +389,7 @@ namespace UnityEngineProxy
                 GCHandledObjects.FreeRetainedGCHandledObject(typeExceptionGCHandleId);
                 throw typeException;
             }
-            object returnValue = WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(returnValueWinRTId);
-            return returnValue;
+            return WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(returnValueWinRTId);
         }
 
         /// <summary>
@@ -425,8 +405,7 @@ namespace UnityEngineProxy
                 GCHandledObjects.FreeRetainedGCHandledObject(typeExceptionGCHandleId);
                 throw typeException;
             }
-            object returnValue = WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(returnValueWinRTId);
-            return returnValue;
+            return WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(returnValueWinRTId);
         }
 
         /// <summary>
@@ -442,8 +421,7 @@ namespace UnityEngineProxy
                 GCHandledObjects.FreeRetainedGCHandledObject(typeExceptionGCHandleId);
                 throw typeException;
             }
-            object returnValue = WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(returnValueWinRTId);
-            return returnValue;
+            return WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(returnValueWinRTId);
         }
 
         /// <summary>
@@ -459,8 +437,7 @@ namespace UnityEngineProxy
                 GCHandledObjects.FreeRetainedGCHandledObject(typeExceptionGCHandleId);
                 throw typeException;
             }
-            object returnValue = WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(returnValueWinRTId);
-            return returnValue;
+            return WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(returnValueWinRTId);
         }
 
         /// <summary>
@@ -476,8 +453,7 @@ namespace UnityEngineProxy
                 GCHandledObjects.FreeRetainedGCHandledObject(typeExceptionGCHandleId);
                 throw typeException;
             }
-            object returnValue = WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(returnValueWinRTId);
-            return returnValue;
+            return WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(returnValueWinRTId);
         }
 
         /// <summary>
@@ -493,8 +469,7 @@ namespace UnityEngineProxy
                 GCHandledObjects.FreeRetainedGCHandledObject(typeExceptionGCHandleId);
                 throw typeException;
             }
-            object returnValue = WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(returnValueWinRTId);
-            return returnValue;
+            return WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(returnValueWinRTId);
         }
 
         /// <summary>
@@ -511,8 +486,7 @@ namespace UnityEngineProxy
                 GCHandledObjects.FreeRetainedGCHandledObject(typeExceptionGCHandleId);
                 throw typeException;
             }
-            object returnValue = WinRTBridge.GCHandledObjects.GCHandleToObject(returnValueWinRTId);
-            return returnValue;
+            return WinRTBridge.GCHandledObjects.GCHandleToObject(returnValueWinRTId);
         }
 
         /// <summary>
@@ -528,8 +502,7 @@ namespace UnityEngineProxy
                 GCHandledObjects.FreeRetainedGCHandledObject(typeExceptionGCHandleId);
                 throw typeException;
             }
-            object returnValue = WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(returnValueWinRTId);
-            return returnValue;
+            return WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(returnValueWinRTId);
         }
 
         /// <summary>
@@ -546,8 +519,7 @@ namespace UnityEngineProxy
                 GCHandledObjects.FreeRetainedGCHandledObject(typeExceptionGCHandleId);
                 throw typeException;
             }
-            object returnValue = WinRTBridge.GCHandledObjects.GCHandleToObject(returnValueWinRTId);
-            return returnValue;
+            return WinRTBridge.GCHandledObjects.GCHandleToObject(returnValueWinRTId);
         }
 
         /// <summary>
@@ -563,8 +535,7 @@ namespace UnityEngineProxy
                 GCHandledObjects.FreeRetainedGCHandledObject(typeExceptionGCHandleId);
                 throw typeException;
             }
-            object returnValue = WinRTBridge.GCHandledObjects.GCHandleToObject(returnValueWinRTId);
-            return returnValue;
+            return WinRTBridge.GCHandledObjects.GCHandleToObject(returnValueWinRTId);
         }
 
         /// <summary>
@@ -580,8 +551,7 @@ namespace UnityEngineProxy
                 GCHandledObjects.FreeRetainedGCHandledObject(typeExceptionGCHandleId);
                 throw typeException;
             }
-            object returnValue = WinRTBridge.GCHandledObjects.GCHandleToObject(returnValueWinRTId);
-            return returnValue;
+            return WinRTBridge.GCHandledObjects.GCHandleToObject(returnValueWinRTId);
         }
 
         /// <summary>
@@ -597,8 +567,7 @@ namespace UnityEngineProxy
                 GCHandledObjects.FreeRetainedGCHandledObject(typeExceptionGCHandleId);
                 throw typeException;
             }
-            object returnValue = WinRTBridge.GCHandledObjects.GCHandleToObject(returnValueWinRTId);
-            return returnValue;
+            return WinRTBridge.GCHandledObjects.GCHandleToObject(returnValueWinRTId);
         }
 
         /// <summary>
@@ -614,8 +583,7 @@ namespace UnityEngineProxy
                 GCHandledObjects.FreeRetainedGCHandledObject(typeExceptionGCHandleId);
                 throw typeException;
             }
-            object returnValue = WinRTBridge.GCHandledObjects.GCHandleToObject(returnValueWinRTId);
-            return returnValue;
+            return WinRTBridge.GCHandledObjects.GCHandleToObject(returnValueWinRTId);
         }
 
         /// <summary>
@@ -631,8 +599,7 @@ namespace UnityEngineProxy
                 GCHandledObjects.FreeRetainedGCHandledObject(typeExceptionGCHandleId);
                 throw typeException;
             }
-            object returnValue = WinRTBridge.GCHandledObjects.GCHandleToObject(returnValueWinRTId);
-            return returnValue;
+            return WinRTBridge.GCHandledObjects.GCHandleToObject(returnValueWinRTId);
         }
 
         /// <summary>
@@ -648,8 +615,7 @@ namespace UnityEngineProxy
                 GCHandledObjects.FreeRetainedGCHandledObject(typeExceptionGCHandleId);
                 throw typeException;
             }
-            object returnValue = WinRTBridge.GCHandledObjects.GCHandleToObject(returnValueWinRTId);
-            return returnValue;
+            return WinRTBridge.GCHandledObjects.GCHandleToObject(returnValueWinRTId);
         }
 
         /// <summary>
@@ -666,8 +632,7 @@ namespace UnityEngineProxy
                 GCHandledObjects.FreeRetainedGCHandledObject(typeExceptionGCHandleId);
                 throw typeException;
             }
-            object returnValue = WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(returnValueWinRTId);
-            return returnValue;
+            return WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(returnValueWinRTId);
         }
 
         /// <summary>
@@ -683,8 +648,7 @@ namespace UnityEngineProxy
                 GCHandledObjects.FreeRetainedGCHandledObject(typeExceptionGCHandleId);
                 throw typeException;
             }
-            object returnValue = WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(returnValueWinRTId);
-            return returnValue;
+            return WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(returnValueWinRTId);
         }
 
         /// <summary>
@@ -700,8 +664,7 @@ namespace UnityEngineProxy
                 GCHandledObjects.FreeRetainedGCHandledObject(typeExceptionGCHandleId);
                 throw typeException;
             }
-            object returnValue = WinRTBridge.GCHandledObjects.GCHandleToObject(returnValueWinRTId);
-            return returnValue;
+            return WinRTBridge.GCHandledObjects.GCHandleToObject(returnValueWinRTId);
         }
 
         /// <summary>
@@ -717,8 +680,7 @@ namespace UnityEngineProxy
                 GCHandledObjects.FreeRetainedGCHandledObject(typeExceptionGCHandleId);
                 throw typeException;
             }
-            object returnValue = WinRTBridge.GCHandledObjects.GCHandleToObject(returnValueWinRTId);
-            return returnValue;
+            return WinRTBridge.GCHandledObjects.GCHandleToObject(returnValueWinRTId);
         }
 
         /// <summary>
@@ -735,8 +697,7 @@ namespace UnityEngineProxy
                 GCHandledObjects.FreeRetainedGCHandledObject(typeExceptionGCHandleId);
                 throw typeException;
             }
-            object returnValue = WinRTBridge.GCHandledObjects.GCHandleToObject(returnValueWinRTId);
-            return returnValue;
+            return WinRTBridge.GCHandledObjects.GCHandleToObject(returnValueWinRTId);
         }
 
         /// <summary>
@@ -752,8 +713,7 @@ namespace UnityEngineProxy
                 GCHandledObjects.FreeRetainedGCHandledObject(typeExceptionGCHandleId);
                 throw typeException;
             }
-            object returnValue = WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(returnValueWinRTId);
-            return returnValue;
+            return WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(returnValueWinRTId);
         }
 
         /// <summary>
@@ -769,8 +729,7 @@ namespace UnityEngineProxy
                 GCHandledObjects.FreeRetainedGCHandledObject(typeExceptionGCHandleId);
                 throw typeException;
             }
-            object returnValue = WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(returnValueWinRTId);
-            return returnValue;
+            return WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(returnValueWinRTId);
         }
 
         /// <summary>
@@ -786,8 +745,7 @@ namespace UnityEngineProxy
                 GCHandledObjects.FreeRetainedGCHandledObject(typeExceptionGCHandleId);
                 throw typeException;
             }
-            object returnValue = WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(returnValueWinRTId);
-            return returnValue;
+            return WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(returnValueWinRTId);
         }
 
         /// <summary>
@@ -803,8 +761,7 @@ namespace UnityEngineProxy
                 GCHandledObjects.FreeRetainedGCHandledObject(typeExceptionGCHandleId);
                 throw typeException;
             }
-            object returnValue = WinRTBridge.GCHandledObjects.GCHandleToObject(returnValueWinRTId);
-            return returnValue;
+            return WinRTBridge.GCHandledObjects.GCHandleToObject(returnValueWinRTId);
         }
     }
 }

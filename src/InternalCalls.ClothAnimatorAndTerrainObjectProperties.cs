@@ -39,8 +39,7 @@ namespace UnityEngineProxy {
 
     // Array-valued properties must be converted with GCHandleToPinnedArrayObject. Swapping in
     // GCHandleToObject, or the reverse, would interpret the returned handle the wrong way.
-    object returnManagedValue = GCHandledObjects.GCHandleToPinnedArrayObject(returnValue);
-    return returnManagedValue;
+    return GCHandledObjects.GCHandleToPinnedArrayObject(returnValue);
 }
 /// <summary>
 /// A single-reference getter. Unlike the array getters, its result is converted with
@@ -62,8 +61,7 @@ public static object Joint2D_Get_Custom_PropAttachedRigidbody (object self)
 
     // A reference-typed property is converted with GCHandleToObject. The method does not release
     // the result handle, so whatever retention the bridge applies to it is left unchanged.
-    object returnManagedValue = GCHandledObjects.GCHandleToObject(returnValue);
-    return returnManagedValue;
+    return GCHandledObjects.GCHandleToObject(returnValue);
 }
 /// <summary>
 /// The same shape as the attached-body getter above. Only the native entry point differs.
@@ -79,8 +77,7 @@ public static object Joint2D_Get_Custom_PropConnectedBody (object self)
         throw exception;
     }
 
-    object returnManagedValue = GCHandledObjects.GCHandleToObject(returnValue);
-    return returnManagedValue;
+    return GCHandledObjects.GCHandleToObject(returnValue);
 }
 /// <summary>
 /// The first of several Cloth array getters. Each one returns its array through the pinned-array
@@ -98,8 +95,7 @@ public static object Cloth_Get_Custom_PropVertices (object self)
     }
 
     // Vertex data is array-valued, so it goes through the pinned-array path.
-    object returnManagedValue = GCHandledObjects.GCHandleToPinnedArrayObject(returnValue);
-    return returnManagedValue;
+    return GCHandledObjects.GCHandleToPinnedArrayObject(returnValue);
 }
 /// <summary>
 /// Identical to the vertices getter apart from the native entry point.
@@ -115,8 +111,7 @@ public static object Cloth_Get_Custom_PropNormals (object self)
         throw exception;
     }
 
-    object returnManagedValue = GCHandledObjects.GCHandleToPinnedArrayObject(returnValue);
-    return returnManagedValue;
+    return GCHandledObjects.GCHandleToPinnedArrayObject(returnValue);
 }
 /// <summary>
 /// Coefficients are returned as an array and so use the pinned conversion.
@@ -132,8 +127,7 @@ public static object Cloth_Get_Custom_PropCoefficients (object self)
         throw exception;
     }
 
-    object returnManagedValue = GCHandledObjects.GCHandleToPinnedArrayObject(returnValue);
-    return returnManagedValue;
+    return GCHandledObjects.GCHandleToPinnedArrayObject(returnValue);
 }
 /// <summary>
 /// Collider lists are arrays, so this getter uses the pinned-array path even though the elements
@@ -152,8 +146,7 @@ public static object Cloth_Get_Custom_PropCapsuleColliders (object self)
 
     // Even object-element arrays use GCHandleToPinnedArrayObject here. The choice of conversion
     // follows the property's array shape, not its element type.
-    object returnManagedValue = GCHandledObjects.GCHandleToPinnedArrayObject(returnValue);
-    return returnManagedValue;
+    return GCHandledObjects.GCHandleToPinnedArrayObject(returnValue);
 }
 /// <summary>
 /// This mirrors the capsule collider getter.
@@ -169,8 +162,7 @@ public static object Cloth_Get_Custom_PropSphereColliders (object self)
         throw exception;
     }
 
-    object returnManagedValue = GCHandledObjects.GCHandleToPinnedArrayObject(returnValue);
-    return returnManagedValue;
+    return GCHandledObjects.GCHandleToPinnedArrayObject(returnValue);
 }
 /// <summary>
 /// A plain object getter for an audio clip reference.
@@ -186,8 +178,7 @@ public static object AudioSource_Get_Custom_PropClip (object self)
         throw exception;
     }
 
-    object returnManagedValue = GCHandledObjects.GCHandleToObject(returnValue);
-    return returnManagedValue;
+    return GCHandledObjects.GCHandleToObject(returnValue);
 }
 /// <summary>
 /// The mixer group is a single reference, so GCHandleToObject applies.
@@ -203,8 +194,7 @@ public static object AudioSource_Get_Custom_PropOutputAudioMixerGroup (object se
         throw exception;
     }
 
-    object returnManagedValue = GCHandledObjects.GCHandleToObject(returnValue);
-    return returnManagedValue;
+    return GCHandledObjects.GCHandleToObject(returnValue);
 }
 /// <summary>
 /// A curve is a single object rather than an array, so this uses the non-pinned conversion.
@@ -220,8 +210,7 @@ public static object AudioLowPassFilter_Get_Custom_PropCustomCutoffCurve (object
         throw exception;
     }
 
-    object returnManagedValue = GCHandledObjects.GCHandleToObject(returnValue);
-    return returnManagedValue;
+    return GCHandledObjects.GCHandleToObject(returnValue);
 }
 /// <summary>
 /// The same shape as the AudioSource clip getter, but the call is made on a texture pointer.
@@ -237,8 +226,7 @@ public static object MovieTexture_Get_Custom_PropAudioClip (object self)
         throw exception;
     }
 
-    object returnManagedValue = GCHandledObjects.GCHandleToObject(returnValue);
-    return returnManagedValue;
+    return GCHandledObjects.GCHandleToObject(returnValue);
 }
 /// <summary>
 /// A CUSTOM method rather than a property getter. Its event list is array-valued and so takes the
@@ -256,8 +244,7 @@ public static object AnimationClip_CUSTOM_GetEventsInternal (object self)
     }
 
     // The events arrive as an array through the pinned-array conversion.
-    object returnManagedValue = GCHandledObjects.GCHandleToPinnedArrayObject(returnValue);
-    return returnManagedValue;
+    return GCHandledObjects.GCHandleToPinnedArrayObject(returnValue);
 }
 /// <summary>
 /// A single clip reference.
@@ -273,8 +260,7 @@ public static object Animation_Get_Custom_PropClip (object self)
         throw exception;
     }
 
-    object returnManagedValue = GCHandledObjects.GCHandleToObject(returnValue);
-    return returnManagedValue;
+    return GCHandledObjects.GCHandleToObject(returnValue);
 }
 /// <summary>
 /// Parameters are returned as an array.
@@ -291,8 +277,7 @@ public static object Animator_Get_Custom_PropParameters (object self)
     }
 
     // Array result, so the pinned-array conversion is used.
-    object returnManagedValue = GCHandledObjects.GCHandleToPinnedArrayObject(returnValue);
-    return returnManagedValue;
+    return GCHandledObjects.GCHandleToPinnedArrayObject(returnValue);
 }
 /// <summary>
 /// A single transform-style reference via GCHandleToObject.
@@ -308,8 +293,7 @@ public static object Animator_Get_Custom_PropAvatarRoot (object self)
         throw exception;
     }
 
-    object returnManagedValue = GCHandledObjects.GCHandleToObject(returnValue);
-    return returnManagedValue;
+    return GCHandledObjects.GCHandleToObject(returnValue);
 }
 /// <summary>
 /// The controller is a single reference.
@@ -325,8 +309,7 @@ public static object Animator_Get_Custom_PropRuntimeAnimatorController (object s
         throw exception;
     }
 
-    object returnManagedValue = GCHandledObjects.GCHandleToObject(returnValue);
-    return returnManagedValue;
+    return GCHandledObjects.GCHandleToObject(returnValue);
 }
 /// <summary>
 /// The avatar is a single reference.
@@ -342,8 +325,7 @@ public static object Animator_Get_Custom_PropAvatar (object self)
         throw exception;
     }
 
-    object returnManagedValue = GCHandledObjects.GCHandleToObject(returnValue);
-    return returnManagedValue;
+    return GCHandledObjects.GCHandleToObject(returnValue);
 }
 /// <summary>
 /// The same property name as on Animator, but it uses a separate native entry point for the
@@ -360,8 +342,7 @@ public static object AnimatorOverrideController_Get_Custom_PropRuntimeAnimatorCo
         throw exception;
     }
 
-    object returnManagedValue = GCHandledObjects.GCHandleToObject(returnValue);
-    return returnManagedValue;
+    return GCHandledObjects.GCHandleToObject(returnValue);
 }
 /// <summary>
 /// Clips are returned as an array.
@@ -378,8 +359,7 @@ public static object RuntimeAnimatorController_Get_Custom_PropAnimationClips (ob
     }
 
     // Pinned-array conversion for the clip list.
-    object returnManagedValue = GCHandledObjects.GCHandleToPinnedArrayObject(returnValue);
-    return returnManagedValue;
+    return GCHandledObjects.GCHandleToPinnedArrayObject(returnValue);
 }
 /// <summary>
 /// The first of four TerrainData array getters, all using the pinned path.
@@ -396,8 +376,7 @@ public static object TerrainData_Get_Custom_PropDetailPrototypes (object self)
     }
 
     // Prototype lists are arrays.
-    object returnManagedValue = GCHandledObjects.GCHandleToPinnedArrayObject(returnValue);
-    return returnManagedValue;
+    return GCHandledObjects.GCHandleToPinnedArrayObject(returnValue);
 }
 /// <summary>
 /// Tree instances are returned as an array.
@@ -413,8 +392,7 @@ public static object TerrainData_Get_Custom_PropTreeInstances (object self)
         throw exception;
     }
 
-    object returnManagedValue = GCHandledObjects.GCHandleToPinnedArrayObject(returnValue);
-    return returnManagedValue;
+    return GCHandledObjects.GCHandleToPinnedArrayObject(returnValue);
 }
 /// <summary>
 /// Tree prototypes are an array.
@@ -430,8 +408,7 @@ public static object TerrainData_Get_Custom_PropTreePrototypes (object self)
         throw exception;
     }
 
-    object returnManagedValue = GCHandledObjects.GCHandleToPinnedArrayObject(returnValue);
-    return returnManagedValue;
+    return GCHandledObjects.GCHandleToPinnedArrayObject(returnValue);
 }
 /// <summary>
 /// Splat prototypes are an array.
@@ -447,8 +424,7 @@ public static object TerrainData_Get_Custom_PropSplatPrototypes (object self)
         throw exception;
     }
 
-    object returnManagedValue = GCHandledObjects.GCHandleToPinnedArrayObject(returnValue);
-    return returnManagedValue;
+    return GCHandledObjects.GCHandleToPinnedArrayObject(returnValue);
 }
 /// <summary>
 /// A CUSTOM accessor that returns a single TerrainData reference.
@@ -464,8 +440,7 @@ public static object Terrain_CUSTOM_GetTerrainDataInternal (object self)
         throw exception;
     }
 
-    object returnManagedValue = GCHandledObjects.GCHandleToObject(returnValue);
-    return returnManagedValue;
+    return GCHandledObjects.GCHandleToObject(returnValue);
 }
 /// <summary>
 /// A property form of the terrain data accessor, with its own native entry point.
@@ -481,8 +456,7 @@ public static object Terrain_Get_Custom_PropTerrainData (object self)
         throw exception;
     }
 
-    object returnManagedValue = GCHandledObjects.GCHandleToObject(returnValue);
-    return returnManagedValue;
+    return GCHandledObjects.GCHandleToObject(returnValue);
 }
 /// <summary>
 /// A single material reference.
@@ -498,8 +472,7 @@ public static object Terrain_Get_Custom_PropMaterialTemplate (object self)
         throw exception;
     }
 
-    object returnManagedValue = GCHandledObjects.GCHandleToObject(returnValue);
-    return returnManagedValue;
+    return GCHandledObjects.GCHandleToObject(returnValue);
 }
 /// <summary>
 /// The parameter is named assignTerrain rather than self, but the handling is the same. A null
@@ -518,8 +491,7 @@ public static object Terrain_CUSTOM_CreateTerrainGameObject (object assignTerrai
     }
 
     // The created object is handed back as object. Callers must cast it themselves.
-    object returnManagedValue = GCHandledObjects.GCHandleToObject(returnValue);
-    return returnManagedValue;
+    return GCHandledObjects.GCHandleToObject(returnValue);
 }
 /// <summary>
 /// A single data reference.
@@ -535,8 +507,7 @@ public static object Tree_Get_Custom_PropData (object self)
         throw exception;
     }
 
-    object returnManagedValue = GCHandledObjects.GCHandleToObject(returnValue);
-    return returnManagedValue;
+    return GCHandledObjects.GCHandleToObject(returnValue);
 }
 /// <summary>
 /// A material reference read from a GUIText.
@@ -552,8 +523,7 @@ public static object GUIText_Get_Custom_PropMaterial (object self)
         throw exception;
     }
 
-    object returnManagedValue = GCHandledObjects.GCHandleToObject(returnValue);
-    return returnManagedValue;
+    return GCHandledObjects.GCHandleToObject(returnValue);
 }
 /// <summary>
 /// A font reference.
@@ -569,8 +539,7 @@ public static object GUIText_Get_Custom_PropFont (object self)
         throw exception;
     }
 
-    object returnManagedValue = GCHandledObjects.GCHandleToObject(returnValue);
-    return returnManagedValue;
+    return GCHandledObjects.GCHandleToObject(returnValue);
 }
 /// <summary>
 /// The same font getter shape, called on a TextMesh pointer.
@@ -586,8 +555,7 @@ public static object TextMesh_Get_Custom_PropFont (object self)
         throw exception;
     }
 
-    object returnManagedValue = GCHandledObjects.GCHandleToObject(returnValue);
-    return returnManagedValue;
+    return GCHandledObjects.GCHandleToObject(returnValue);
 }
 /// <summary>
 /// The font's material, as a single reference.
@@ -603,8 +571,7 @@ public static object Font_Get_Custom_PropMaterial (object self)
         throw exception;
     }
 
-    object returnManagedValue = GCHandledObjects.GCHandleToObject(returnValue);
-    return returnManagedValue;
+    return GCHandledObjects.GCHandleToObject(returnValue);
 }
 /// <summary>
 /// Font names are an array, so this uses the pinned-array conversion.
@@ -620,8 +587,7 @@ public static object Font_Get_Custom_PropFontNames (object self)
         throw exception;
     }
 
-    object returnManagedValue = GCHandledObjects.GCHandleToPinnedArrayObject(returnValue);
-    return returnManagedValue;
+    return GCHandledObjects.GCHandleToPinnedArrayObject(returnValue);
 }
 /// <summary>
 /// Character info is an array.
@@ -637,8 +603,7 @@ public static object Font_Get_Custom_PropCharacterInfo (object self)
         throw exception;
     }
 
-    object returnManagedValue = GCHandledObjects.GCHandleToPinnedArrayObject(returnValue);
-    return returnManagedValue;
+    return GCHandledObjects.GCHandleToPinnedArrayObject(returnValue);
 }
 /// <summary>
 /// The camera is a single reference.
@@ -654,8 +619,7 @@ public static object Canvas_Get_Custom_PropWorldCamera (object self)
         throw exception;
     }
 
-    object returnManagedValue = GCHandledObjects.GCHandleToObject(returnValue);
-    return returnManagedValue;
+    return GCHandledObjects.GCHandleToObject(returnValue);
 }
 /// <summary>
 /// The root canvas is a single reference.
@@ -671,8 +635,7 @@ public static object Canvas_Get_Custom_PropRootCanvas (object self)
         throw exception;
     }
 
-    object returnManagedValue = GCHandledObjects.GCHandleToObject(returnValue);
-    return returnManagedValue;
+    return GCHandledObjects.GCHandleToObject(returnValue);
 }
 /// <summary>
 /// The same property as on Terrain, reached through a separate collider entry point.
@@ -688,8 +651,7 @@ public static object TerrainCollider_Get_Custom_PropTerrainData (object self)
         throw exception;
     }
 
-    object returnManagedValue = GCHandledObjects.GCHandleToObject(returnValue);
-    return returnManagedValue;
+    return GCHandledObjects.GCHandleToObject(returnValue);
 }
 /// <summary>
 /// The parameter is named tex. The encoded bytes come back as an array, so the pinned path applies.
@@ -706,8 +668,7 @@ public static object ImageConversion_CUSTOM_EncodeToPNG (object tex)
     }
 
     // The PNG data is returned through the pinned-array conversion.
-    object returnManagedValue = GCHandledObjects.GCHandleToPinnedArrayObject(returnValue);
-    return returnManagedValue;
+    return GCHandledObjects.GCHandleToPinnedArrayObject(returnValue);
 }
 /// <summary>
 /// Particles are returned as an array.
@@ -723,8 +684,7 @@ public static object ParticleEmitter_Get_Custom_PropParticles (object self)
         throw exception;
     }
 
-    object returnManagedValue = GCHandledObjects.GCHandleToPinnedArrayObject(returnValue);
-    return returnManagedValue;
+    return GCHandledObjects.GCHandleToPinnedArrayObject(returnValue);
 }
 /// <summary>
 /// The color animation is an array.
@@ -740,8 +700,7 @@ public static object ParticleAnimator_Get_Custom_PropColorAnimation (object self
         throw exception;
     }
 
-    object returnManagedValue = GCHandledObjects.GCHandleToPinnedArrayObject(returnValue);
-    return returnManagedValue;
+    return GCHandledObjects.GCHandleToPinnedArrayObject(returnValue);
 }
 /// <summary>
 /// UV tiles are an array.
@@ -757,8 +716,7 @@ public static object ParticleRenderer_Get_Custom_PropUvTiles (object self)
         throw exception;
     }
 
-    object returnManagedValue = GCHandledObjects.GCHandleToPinnedArrayObject(returnValue);
-    return returnManagedValue;
+    return GCHandledObjects.GCHandleToPinnedArrayObject(returnValue);
 }
 /// <summary>
 /// The sprite is a single reference.
@@ -774,8 +732,7 @@ public static object SpriteMask_Get_Custom_PropSprite (object self)
         throw exception;
     }
 
-    object returnManagedValue = GCHandledObjects.GCHandleToObject(returnValue);
-    return returnManagedValue;
+    return GCHandledObjects.GCHandleToObject(returnValue);
 }
 /// <summary>
 /// The video clip is a single reference.
@@ -791,8 +748,7 @@ public static object VideoPlayer_Get_Custom_PropClip (object self)
         throw exception;
     }
 
-    object returnManagedValue = GCHandledObjects.GCHandleToObject(returnValue);
-    return returnManagedValue;
+    return GCHandledObjects.GCHandleToObject(returnValue);
 }
 /// <summary>
 /// The target camera is a single reference.
@@ -808,8 +764,7 @@ public static object VideoPlayer_Get_Custom_PropTargetCamera (object self)
         throw exception;
     }
 
-    object returnManagedValue = GCHandledObjects.GCHandleToObject(returnValue);
-    return returnManagedValue;
+    return GCHandledObjects.GCHandleToObject(returnValue);
 }
 /// <summary>
 /// The target texture is a single reference.
@@ -825,8 +780,7 @@ public static object VideoPlayer_Get_Custom_PropTargetTexture (object self)
         throw exception;
     }
 
-    object returnManagedValue = GCHandledObjects.GCHandleToObject(returnValue);
-    return returnManagedValue;
+    return GCHandledObjects.GCHandleToObject(returnValue);
 }
 /// <summary>
 /// The target renderer is a single reference. Like every getter here, it rethrows any native error
@@ -843,8 +797,7 @@ public static object VideoPlayer_Get_Custom_PropTargetMaterialRenderer (object s
         throw exception;
     }
 
-    object returnManagedValue = GCHandledObjects.GCHandleToObject(returnValue);
-    return returnManagedValue;
+    return GCHandledObjects.GCHandleToObject(returnValue);
 }
     }
 }

@@ -320,8 +320,7 @@ namespace UnityEngineProxy
             }
             // Resolves the returned handle to its managed object. No free of this handle appears
             // here.
-            var marshaledReturnValue = GCHandledObjects.GCHandleToObject(result);
-            return marshaledReturnValue;
+            return GCHandledObjects.GCHandleToObject(result);
         }
         public static System.Object Camera_CUSTOM_INTERNAL_CALL_RaycastTry2D(System.Object self, IntPtr ray, Single distance, Int32 layerMask)
         {
@@ -334,8 +333,7 @@ namespace UnityEngineProxy
                 throw exceptionObject;
             }
             // Same return handling as the 3D raycast: the handle is resolved only on success.
-            var marshaledReturnValue = GCHandledObjects.GCHandleToObject(result);
-            return marshaledReturnValue;
+            return GCHandledObjects.GCHandleToObject(result);
         }
         /// <summary>
         /// The result comes back as a handle to a pinned array and is resolved with
@@ -352,8 +350,7 @@ namespace UnityEngineProxy
                 throw exceptionObject;
             }
             // Converts the returned pinned array handle into the managed array of hits.
-            var marshaledReturnValue = GCHandledObjects.GCHandleToPinnedArrayObject(result);
-            return marshaledReturnValue;
+            return GCHandledObjects.GCHandleToPinnedArrayObject(result);
         }
         /// <summary>
         /// The method name is pinned for the call. The parameter may be any managed object and

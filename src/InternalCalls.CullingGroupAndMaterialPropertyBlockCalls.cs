@@ -22,9 +22,7 @@ namespace UnityEngineProxy
                 throw capturedException;
             }
 
-            object marshaledInstance = GCHandledObjects.GCHandleToObject(instanceGCHandle);
-
-            return marshaledInstance;
+            return GCHandledObjects.GCHandleToObject(instanceGCHandle);
 		}
 
         public static object RemoteSettings_CUSTOM_GetKeys()
@@ -39,9 +37,7 @@ namespace UnityEngineProxy
                 throw capturedException;
             }
 
-            object marshaledInstance = GCHandledObjects.GCHandleToPinnedArrayObject(instanceGCHandle);
-
-            return marshaledInstance;
+            return GCHandledObjects.GCHandleToPinnedArrayObject(instanceGCHandle);
 		}
 
         public static object InputTracking_CUSTOM_GetNodeStatesInternalWinRT()
@@ -56,9 +52,7 @@ namespace UnityEngineProxy
                 throw capturedException;
             }
 
-            object marshaledInstance = GCHandledObjects.GCHandleToPinnedArrayObject(instanceGCHandle);
-
-            return marshaledInstance;
+            return GCHandledObjects.GCHandleToPinnedArrayObject(instanceGCHandle);
 		}
 
         public static object VRSettings_Get_Custom_PropSupportedDevices()
@@ -73,9 +67,7 @@ namespace UnityEngineProxy
                 throw capturedException;
             }
 
-            object marshaledInstance = GCHandledObjects.GCHandleToPinnedArrayObject(instanceGCHandle);
-
-            return marshaledInstance;
+            return GCHandledObjects.GCHandleToPinnedArrayObject(instanceGCHandle);
 		}
 
         public static object VideoCapture_CUSTOM_GetSupportedResolutions_Internal()
@@ -90,9 +82,7 @@ namespace UnityEngineProxy
                 throw capturedException;
             }
 
-            object marshaledInstance = GCHandledObjects.GCHandleToPinnedArrayObject(instanceGCHandle);
-
-            return marshaledInstance;
+            return GCHandledObjects.GCHandleToPinnedArrayObject(instanceGCHandle);
 		}
 
         public static object PhotoCapture_CUSTOM_GetSupportedResolutions_Internal()
@@ -107,9 +97,7 @@ namespace UnityEngineProxy
                 throw capturedException;
             }
 
-            object marshaledInstance = GCHandledObjects.GCHandleToPinnedArrayObject(instanceGCHandle);
-
-            return marshaledInstance;
+            return GCHandledObjects.GCHandleToPinnedArrayObject(instanceGCHandle);
 		}
 
         public static object NavMesh_CUSTOM_TriangulateInternal()
@@ -124,9 +112,7 @@ namespace UnityEngineProxy
                 throw capturedException;
             }
 
-            object marshaledInstance = GCHandledObjects.GCHandleToObject(instanceGCHandle);
-
-            return marshaledInstance;
+            return GCHandledObjects.GCHandleToObject(instanceGCHandle);
 		}
 
         public static object Sampler_CUSTOM_GetSamplerNamesInternalWinRT()
@@ -141,9 +127,7 @@ namespace UnityEngineProxy
                 throw capturedException;
             }
 
-            object marshaledInstance = GCHandledObjects.GCHandleToPinnedArrayObject(instanceGCHandle);
-
-            return marshaledInstance;
+            return GCHandledObjects.GCHandleToPinnedArrayObject(instanceGCHandle);
 		}
 
         public static object Tile_CUSTOM_GetAllSecondaryTiles()
@@ -158,9 +142,7 @@ namespace UnityEngineProxy
                 throw capturedException;
             }
 
-            object marshaledInstance = GCHandledObjects.GCHandleToPinnedArrayObject(instanceGCHandle);
-
-            return marshaledInstance;
+            return GCHandledObjects.GCHandleToPinnedArrayObject(instanceGCHandle);
 		}
 
         public static object GraphicsSettings_Get_Custom_PropINTERNAL_renderPipelineAsset()
@@ -175,9 +157,7 @@ namespace UnityEngineProxy
                 throw capturedException;
             }
 
-            object marshaledInstance = GCHandledObjects.GCHandleToObject(instanceGCHandle);
-
-            return marshaledInstance;
+            return GCHandledObjects.GCHandleToObject(instanceGCHandle);
 		}
 
         public static object GraphicsSettings_CUSTOM_GetGraphicsSettings()
@@ -192,9 +172,7 @@ namespace UnityEngineProxy
                 throw capturedException;
             }
 
-            object marshaledInstance = GCHandledObjects.GCHandleToObject(instanceGCHandle);
-
-            return marshaledInstance;
+            return GCHandledObjects.GCHandleToObject(instanceGCHandle);
 		}
 
         public static void Application_CUSTOM_SetBuildTags(object buildTags)

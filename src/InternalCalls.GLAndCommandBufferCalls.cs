@@ -789,8 +789,7 @@ namespace UnityEngineProxy
 			}
 			// The handle is passed to GCHandleToPinnedArrayObject, and no free call for it is made
 			// in this method.
-			object result = WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(outputSetupGCHandle);
-			return result;
+			return WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(outputSetupGCHandle);
 		}
 	}
 }

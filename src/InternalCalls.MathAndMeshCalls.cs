@@ -21,8 +21,7 @@ namespace UnityEngineProxy
 			}
 			// The result comes back as a handle to a pinned array rather than as a plain object,
 			// so it goes through the array conversion.
-			var ret_obj = GCHandledObjects.GCHandleToPinnedArrayObject (ret);
-			return ret_obj;
+			return GCHandledObjects.GCHandleToPinnedArrayObject (ret);
 		}
 
 		public static object LineUtility_CUSTOM_GeneratePointsToKeepArray3D (object points, float tolerance) {
@@ -35,8 +34,7 @@ namespace UnityEngineProxy
 				GCHandledObjects.FreeRetainedGCHandledObject (exception);
 				throw ex;
 			}
-			var ret_obj = GCHandledObjects.GCHandleToPinnedArrayObject (ret);
-			return ret_obj;
+			return GCHandledObjects.GCHandleToPinnedArrayObject (ret);
 		}
 
 		/// <summary>
@@ -50,8 +48,7 @@ namespace UnityEngineProxy
 				GCHandledObjects.FreeRetainedGCHandledObject (exception);
 				throw ex;
 			}
-			var ret_obj = GCHandledObjects.GCHandleToPinnedArrayObject (ret);
-			return ret_obj;
+			return GCHandledObjects.GCHandleToPinnedArrayObject (ret);
 		}
 
 		/// <summary>
@@ -483,8 +480,7 @@ namespace UnityEngineProxy
 				}
 				// Unlike the array-returning wrappers, this result is converted with
 				// GCHandleToObject rather than the pinned-array conversion.
-				var ret_obj = GCHandledObjects.GCHandleToObject (ret);
-				return ret_obj;
+				return GCHandledObjects.GCHandleToObject (ret);
 			}
 		}
 
@@ -515,8 +511,7 @@ namespace UnityEngineProxy
 				GCHandledObjects.FreeRetainedGCHandledObject (exception);
 				throw ex;
 			}
-			var ret_obj = GCHandledObjects.GCHandleToPinnedArrayObject (ret);
-			return ret_obj;
+			return GCHandledObjects.GCHandleToPinnedArrayObject (ret);
 		}
 
 		/// <summary>
@@ -531,8 +526,7 @@ namespace UnityEngineProxy
 				GCHandledObjects.FreeRetainedGCHandledObject (exception);
 				throw ex;
 			}
-			var ret_obj = GCHandledObjects.GCHandleToPinnedArrayObject (ret);
-			return ret_obj;
+			return GCHandledObjects.GCHandleToPinnedArrayObject (ret);
 		}
 
 		public static object CubemapArray_CUSTOM_GetPixels32 (object self, int face, int arrayElement, int miplevel) {
@@ -543,8 +537,7 @@ namespace UnityEngineProxy
 				GCHandledObjects.FreeRetainedGCHandledObject (exception);
 				throw ex;
 			}
-			var ret_obj = GCHandledObjects.GCHandleToPinnedArrayObject (ret);
-			return ret_obj;
+			return GCHandledObjects.GCHandleToPinnedArrayObject (ret);
 		}
 
 		/// <summary>
@@ -558,8 +551,7 @@ namespace UnityEngineProxy
 				GCHandledObjects.FreeRetainedGCHandledObject (exception);
 				throw ex;
 			}
-			var ret_obj = GCHandledObjects.GCHandleToPinnedArrayObject (ret);
-			return ret_obj;
+			return GCHandledObjects.GCHandleToPinnedArrayObject (ret);
 		}
 
 		/// <summary>

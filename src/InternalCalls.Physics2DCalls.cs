@@ -76,8 +76,7 @@ namespace UnityEngineProxy
       }
       // The All variants return a handle to a new array built on the native side; it is only
       // converted after the exception check, so a failed call never touches it.
-      object __result = GCHandleToPinnedArrayObject(__ret);
-        return __result;
+      return GCHandleToPinnedArrayObject(__ret);
     }
     public static int Physics2D_CUSTOM_INTERNAL_CALL_Internal_CircleCastNonAlloc(IntPtr origin,float radius,IntPtr direction,float distance,IntPtr contactFilter,object results)
     {
@@ -112,8 +111,7 @@ namespace UnityEngineProxy
           FreeRetainedGCHandledObject(exceptionHandle);
         throw e;
       }
-      object __result = GCHandleToPinnedArrayObject(__ret);
-        return __result;
+      return GCHandleToPinnedArrayObject(__ret);
     }
     public static int Physics2D_CUSTOM_INTERNAL_CALL_Internal_BoxCastNonAlloc(IntPtr origin,IntPtr size,float angle,IntPtr direction,float distance,IntPtr contactFilter,object results)
     {
@@ -148,8 +146,7 @@ namespace UnityEngineProxy
           FreeRetainedGCHandledObject(exceptionHandle);
         throw e;
       }
-      object __result = GCHandleToPinnedArrayObject(__ret);
-        return __result;
+      return GCHandleToPinnedArrayObject(__ret);
     }
     public static int Physics2D_CUSTOM_INTERNAL_CALL_Internal_CapsuleCastNonAlloc(IntPtr origin,IntPtr size,int capsuleDirection,float angle,IntPtr direction,float distance,IntPtr contactFilter,object results)
     {
@@ -184,8 +181,7 @@ namespace UnityEngineProxy
           FreeRetainedGCHandledObject(exceptionHandle);
         throw e;
       }
-      object __result = GCHandleToPinnedArrayObject(__ret);
-        return __result;
+      return GCHandleToPinnedArrayObject(__ret);
     }
     public static int Physics2D_CUSTOM_INTERNAL_CALL_GetRayIntersectionNonAlloc(IntPtr ray,object results,float distance,int layerMask)
     {
@@ -211,8 +207,7 @@ namespace UnityEngineProxy
       }
       // OverlapCircle returns a single object through a plain handle rather than an array, unlike
       // the All and NonAlloc variants.
-      object __result = GCHandleToObject(__ret);
-        return __result;
+      return GCHandleToObject(__ret);
     }
     public static object Physics2D_CUSTOM_INTERNAL_CALL_Internal_OverlapCircleAll(IntPtr point,float radius,IntPtr contactFilter)
     {
@@ -224,8 +219,7 @@ namespace UnityEngineProxy
           FreeRetainedGCHandledObject(exceptionHandle);
         throw e;
       }
-      object __result = GCHandleToPinnedArrayObject(__ret);
-        return __result;
+      return GCHandleToPinnedArrayObject(__ret);
     }
     public static int Physics2D_CUSTOM_INTERNAL_CALL_Internal_OverlapCircleNonAlloc(IntPtr point,float radius,IntPtr contactFilter,object results)
     {
@@ -249,8 +243,7 @@ namespace UnityEngineProxy
           FreeRetainedGCHandledObject(exceptionHandle);
         throw e;
       }
-      object __result = GCHandleToObject(__ret);
-        return __result;
+      return GCHandleToObject(__ret);
     }
     public static object Physics2D_CUSTOM_INTERNAL_CALL_Internal_OverlapCapsuleAll(IntPtr point,IntPtr size,int direction,float angle,IntPtr contactFilter)
     {
@@ -262,8 +255,7 @@ namespace UnityEngineProxy
           FreeRetainedGCHandledObject(exceptionHandle);
         throw e;
       }
-      object __result = GCHandleToPinnedArrayObject(__ret);
-        return __result;
+      return GCHandleToPinnedArrayObject(__ret);
     }
     public static int Physics2D_CUSTOM_INTERNAL_CALL_Internal_OverlapCapsuleNonAlloc(IntPtr point,IntPtr size,int direction,float angle,IntPtr contactFilter,object results)
     {

@@ -36,8 +36,7 @@ namespace UnityEngineProxy
             }
             // Only the exception handle is freed in this method. The result handle ret_ is
             // converted but not released here, so whatever retains it is outside this method.
-            object __result = GCHandledObjects.GCHandleToObject(ret_);
-            return __result;
+            return GCHandledObjects.GCHandleToObject(ret_);
         }
 
         /// <summary>
@@ -55,8 +54,7 @@ namespace UnityEngineProxy
                 GCHandledObjects.FreeRetainedGCHandledObject(ex__);
                 throw ex_;
             }
-            object __result = GCHandledObjects.GCHandleToObject(ret_);
-            return __result;
+            return GCHandledObjects.GCHandleToObject(ret_);
         }
 
         /// <summary>
@@ -74,8 +72,7 @@ namespace UnityEngineProxy
                 GCHandledObjects.FreeRetainedGCHandledObject(ex__);
                 throw ex_;
             }
-            object __result = GCHandledObjects.GCHandleToObject(ret_);
-            return __result;
+            return GCHandledObjects.GCHandleToObject(ret_);
         }
 
         /// <summary>
@@ -93,8 +90,7 @@ namespace UnityEngineProxy
                 GCHandledObjects.FreeRetainedGCHandledObject(ex__);
                 throw ex_;
             }
-            object __result = GCHandledObjects.GCHandleToObject(ret_);
-            return __result;
+            return GCHandledObjects.GCHandleToObject(ret_);
         }
 
         /// <summary>
@@ -115,8 +111,7 @@ namespace UnityEngineProxy
             // This property comes back as an array, so the handle goes through the pinned-array
             // conversion rather than the plain object one. Swapping the two conversions would
             // mismatch how the handle was created.
-            object __result = GCHandledObjects.GCHandleToPinnedArrayObject(ret_);
-            return __result;
+            return GCHandledObjects.GCHandleToPinnedArrayObject(ret_);
         }
 
         /// <summary>
@@ -135,8 +130,7 @@ namespace UnityEngineProxy
                 GCHandledObjects.FreeRetainedGCHandledObject(ex__);
                 throw ex_;
             }
-            object __result = GCHandledObjects.GCHandleToPinnedArrayObject(ret_);
-            return __result;
+            return GCHandledObjects.GCHandleToPinnedArrayObject(ret_);
         }
 
         /// <summary>
@@ -153,8 +147,7 @@ namespace UnityEngineProxy
                 GCHandledObjects.FreeRetainedGCHandledObject(ex__);
                 throw ex_;
             }
-            object __result = GCHandledObjects.GCHandleToPinnedArrayObject(ret_);
-            return __result;
+            return GCHandledObjects.GCHandleToPinnedArrayObject(ret_);
         }
 
         /// <summary>
@@ -172,8 +165,7 @@ namespace UnityEngineProxy
                 GCHandledObjects.FreeRetainedGCHandledObject(ex__);
                 throw ex_;
             }
-            object __result = GCHandledObjects.GCHandleToPinnedArrayObject(ret_);
-            return __result;
+            return GCHandledObjects.GCHandleToPinnedArrayObject(ret_);
         }
 
         /// <summary>
@@ -190,8 +182,7 @@ namespace UnityEngineProxy
                 GCHandledObjects.FreeRetainedGCHandledObject(ex__);
                 throw ex_;
             }
-            object __result = GCHandledObjects.GCHandleToObject(ret_);
-            return __result;
+            return GCHandledObjects.GCHandleToObject(ret_);
         }
 
         /// <summary>
@@ -208,8 +199,7 @@ namespace UnityEngineProxy
                 GCHandledObjects.FreeRetainedGCHandledObject(ex__);
                 throw ex_;
             }
-            object __result = GCHandledObjects.GCHandleToObject(ret_);
-            return __result;
+            return GCHandledObjects.GCHandleToObject(ret_);
         }
 
         /// <summary>
@@ -226,8 +216,7 @@ namespace UnityEngineProxy
                 GCHandledObjects.FreeRetainedGCHandledObject(ex__);
                 throw ex_;
             }
-            object __result = GCHandledObjects.GCHandleToObject(ret_);
-            return __result;
+            return GCHandledObjects.GCHandleToObject(ret_);
         }
 
         /// <summary>
@@ -257,8 +246,7 @@ namespace UnityEngineProxy
                 GCHandledObjects.FreeRetainedGCHandledObject(ex__);
                 throw ex_;
             }
-            object __result = GCHandledObjects.GCHandleToObject(ret_);
-            return __result;
+            return GCHandledObjects.GCHandleToObject(ret_);
         }
 
         /// <summary>
@@ -280,8 +268,7 @@ namespace UnityEngineProxy
                 GCHandledObjects.FreeRetainedGCHandledObject(ex__);
                 throw ex_;
             }
-            object __result = GCHandledObjects.GCHandleToObject(ret_);
-            return __result;
+            return GCHandledObjects.GCHandleToObject(ret_);
         }
 
         /// <summary>
@@ -298,8 +285,7 @@ namespace UnityEngineProxy
                 GCHandledObjects.FreeRetainedGCHandledObject(ex__);
                 throw ex_;
             }
-            object __result = GCHandledObjects.GCHandleToObject(ret_);
-            return __result;
+            return GCHandledObjects.GCHandleToObject(ret_);
         }
 
         /// <summary>
@@ -316,8 +302,7 @@ namespace UnityEngineProxy
                 GCHandledObjects.FreeRetainedGCHandledObject(ex__);
                 throw ex_;
             }
-            object __result = GCHandledObjects.GCHandleToPinnedArrayObject(ret_);
-            return __result;
+            return GCHandledObjects.GCHandleToPinnedArrayObject(ret_);
         }
 
         /// <summary>
@@ -334,8 +319,7 @@ namespace UnityEngineProxy
                 GCHandledObjects.FreeRetainedGCHandledObject(ex__);
                 throw ex_;
             }
-            object __result = GCHandledObjects.GCHandleToObject(ret_);
-            return __result;
+            return GCHandledObjects.GCHandleToObject(ret_);
         }
 
         /// <summary>
@@ -352,8 +336,7 @@ namespace UnityEngineProxy
                 GCHandledObjects.FreeRetainedGCHandledObject(ex__);
                 throw ex_;
             }
-            object __result = GCHandledObjects.GCHandleToObject(ret_);
-            return __result;
+            return GCHandledObjects.GCHandleToObject(ret_);
         }
 
         /// <summary>
@@ -370,8 +353,7 @@ namespace UnityEngineProxy
                 GCHandledObjects.FreeRetainedGCHandledObject(ex__);
                 throw ex_;
             }
-            object __result = GCHandledObjects.GCHandleToPinnedArrayObject(ret_);
-            return __result;
+            return GCHandledObjects.GCHandleToPinnedArrayObject(ret_);
         }
 
         /// <summary>
@@ -388,8 +370,7 @@ namespace UnityEngineProxy
                 GCHandledObjects.FreeRetainedGCHandledObject(ex__);
                 throw ex_;
             }
-            object __result = GCHandledObjects.GCHandleToPinnedArrayObject(ret_);
-            return __result;
+            return GCHandledObjects.GCHandleToPinnedArrayObject(ret_);
         }
 
         /// <summary>
@@ -406,8 +387,7 @@ namespace UnityEngineProxy
                 GCHandledObjects.FreeRetainedGCHandledObject(ex__);
                 throw ex_;
             }
-            object __result = GCHandledObjects.GCHandleToPinnedArrayObject(ret_);
-            return __result;
+            return GCHandledObjects.GCHandleToPinnedArrayObject(ret_);
         }
 
         /// <summary>
@@ -424,8 +404,7 @@ namespace UnityEngineProxy
                 GCHandledObjects.FreeRetainedGCHandledObject(ex__);
                 throw ex_;
             }
-            object __result = GCHandledObjects.GCHandleToObject(ret_);
-            return __result;
+            return GCHandledObjects.GCHandleToObject(ret_);
         }
 
         /// <summary>
@@ -442,8 +421,7 @@ namespace UnityEngineProxy
                 GCHandledObjects.FreeRetainedGCHandledObject(ex__);
                 throw ex_;
             }
-            object __result = GCHandledObjects.GCHandleToPinnedArrayObject(ret_);
-            return __result;
+            return GCHandledObjects.GCHandleToPinnedArrayObject(ret_);
         }
 
         /// <summary>
@@ -460,8 +438,7 @@ namespace UnityEngineProxy
                 GCHandledObjects.FreeRetainedGCHandledObject(ex__);
                 throw ex_;
             }
-            object __result = GCHandledObjects.GCHandleToPinnedArrayObject(ret_);
-            return __result;
+            return GCHandledObjects.GCHandleToPinnedArrayObject(ret_);
         }
 
         /// <summary>
@@ -478,8 +455,7 @@ namespace UnityEngineProxy
                 GCHandledObjects.FreeRetainedGCHandledObject(ex__);
                 throw ex_;
             }
-            object __result = GCHandledObjects.GCHandleToObject(ret_);
-            return __result;
+            return GCHandledObjects.GCHandleToObject(ret_);
         }
 
         /// <summary>
@@ -496,8 +472,7 @@ namespace UnityEngineProxy
                 GCHandledObjects.FreeRetainedGCHandledObject(ex__);
                 throw ex_;
             }
-            object __result = GCHandledObjects.GCHandleToPinnedArrayObject(ret_);
-            return __result;
+            return GCHandledObjects.GCHandleToPinnedArrayObject(ret_);
         }
 
         /// <summary>
@@ -514,8 +489,7 @@ namespace UnityEngineProxy
                 GCHandledObjects.FreeRetainedGCHandledObject(ex__);
                 throw ex_;
             }
-            object __result = GCHandledObjects.GCHandleToPinnedArrayObject(ret_);
-            return __result;
+            return GCHandledObjects.GCHandleToPinnedArrayObject(ret_);
         }
 
         /// <summary>
@@ -534,8 +508,7 @@ namespace UnityEngineProxy
                 GCHandledObjects.FreeRetainedGCHandledObject(ex__);
                 throw ex_;
             }
-            object __result = GCHandledObjects.GCHandleToObject(ret_);
-            return __result;
+            return GCHandledObjects.GCHandleToObject(ret_);
         }
 
         /// <summary>
@@ -552,8 +525,7 @@ namespace UnityEngineProxy
                 GCHandledObjects.FreeRetainedGCHandledObject(ex__);
                 throw ex_;
             }
-            object __result = GCHandledObjects.GCHandleToObject(ret_);
-            return __result;
+            return GCHandledObjects.GCHandleToObject(ret_);
         }
 
         /// <summary>
@@ -570,8 +542,7 @@ namespace UnityEngineProxy
                 GCHandledObjects.FreeRetainedGCHandledObject(ex__);
                 throw ex_;
             }
-            object __result = GCHandledObjects.GCHandleToObject(ret_);
-            return __result;
+            return GCHandledObjects.GCHandleToObject(ret_);
         }
 
         /// <summary>
@@ -588,8 +559,7 @@ namespace UnityEngineProxy
                 GCHandledObjects.FreeRetainedGCHandledObject(ex__);
                 throw ex_;
             }
-            object __result = GCHandledObjects.GCHandleToObject(ret_);
-            return __result;
+            return GCHandledObjects.GCHandleToObject(ret_);
         }
 
         /// <summary>
@@ -606,8 +576,7 @@ namespace UnityEngineProxy
                 GCHandledObjects.FreeRetainedGCHandledObject(ex__);
                 throw ex_;
             }
-            object __result = GCHandledObjects.GCHandleToPinnedArrayObject(ret_);
-            return __result;
+            return GCHandledObjects.GCHandleToPinnedArrayObject(ret_);
         }
 
         /// <summary>
@@ -625,8 +594,7 @@ namespace UnityEngineProxy
                 GCHandledObjects.FreeRetainedGCHandledObject(ex__);
                 throw ex_;
             }
-            object __result = GCHandledObjects.GCHandleToObject(ret_);
-            return __result;
+            return GCHandledObjects.GCHandleToObject(ret_);
         }
 
         /// <summary>
@@ -643,8 +611,7 @@ namespace UnityEngineProxy
                 GCHandledObjects.FreeRetainedGCHandledObject(ex__);
                 throw ex_;
             }
-            object __result = GCHandledObjects.GCHandleToObject(ret_);
-            return __result;
+            return GCHandledObjects.GCHandleToObject(ret_);
         }
 
         /// <summary>
@@ -661,8 +628,7 @@ namespace UnityEngineProxy
                 GCHandledObjects.FreeRetainedGCHandledObject(ex__);
                 throw ex_;
             }
-            object __result = GCHandledObjects.GCHandleToObject(ret_);
-            return __result;
+            return GCHandledObjects.GCHandleToObject(ret_);
         }
 
         /// <summary>
@@ -679,8 +645,7 @@ namespace UnityEngineProxy
                 GCHandledObjects.FreeRetainedGCHandledObject(ex__);
                 throw ex_;
             }
-            object __result = GCHandledObjects.GCHandleToObject(ret_);
-            return __result;
+            return GCHandledObjects.GCHandleToObject(ret_);
         }
 
         /// <summary>
@@ -698,8 +663,7 @@ namespace UnityEngineProxy
                 GCHandledObjects.FreeRetainedGCHandledObject(ex__);
                 throw ex_;
             }
-            object __result = GCHandledObjects.GCHandleToObject(ret_);
-            return __result;
+            return GCHandledObjects.GCHandleToObject(ret_);
         }
 
         /// <summary>
@@ -716,8 +680,7 @@ namespace UnityEngineProxy
                 GCHandledObjects.FreeRetainedGCHandledObject(ex__);
                 throw ex_;
             }
-            object __result = GCHandledObjects.GCHandleToObject(ret_);
-            return __result;
+            return GCHandledObjects.GCHandleToObject(ret_);
         }
 
         /// <summary>
@@ -734,8 +697,7 @@ namespace UnityEngineProxy
                 GCHandledObjects.FreeRetainedGCHandledObject(ex__);
                 throw ex_;
             }
-            object __result = GCHandledObjects.GCHandleToObject(ret_);
-            return __result;
+            return GCHandledObjects.GCHandleToObject(ret_);
         }
 
         /// <summary>
@@ -752,8 +714,7 @@ namespace UnityEngineProxy
                 GCHandledObjects.FreeRetainedGCHandledObject(ex__);
                 throw ex_;
             }
-            object __result = GCHandledObjects.GCHandleToObject(ret_);
-            return __result;
+            return GCHandledObjects.GCHandleToObject(ret_);
         }
 
         /// <summary>
@@ -770,8 +731,7 @@ namespace UnityEngineProxy
                 GCHandledObjects.FreeRetainedGCHandledObject(ex__);
                 throw ex_;
             }
-            object __result = GCHandledObjects.GCHandleToObject(ret_);
-            return __result;
+            return GCHandledObjects.GCHandleToObject(ret_);
         }
 
         /// <summary>
@@ -788,8 +748,7 @@ namespace UnityEngineProxy
                 GCHandledObjects.FreeRetainedGCHandledObject(ex__);
                 throw ex_;
             }
-            object __result = GCHandledObjects.GCHandleToObject(ret_);
-            return __result;
+            return GCHandledObjects.GCHandleToObject(ret_);
         }
 
         /// <summary>
@@ -806,8 +765,7 @@ namespace UnityEngineProxy
                 GCHandledObjects.FreeRetainedGCHandledObject(ex__);
                 throw ex_;
             }
-            object __result = GCHandledObjects.GCHandleToObject(ret_);
-            return __result;
+            return GCHandledObjects.GCHandleToObject(ret_);
         }
 
         /// <summary>
@@ -824,8 +782,7 @@ namespace UnityEngineProxy
                 GCHandledObjects.FreeRetainedGCHandledObject(ex__);
                 throw ex_;
             }
-            object __result = GCHandledObjects.GCHandleToPinnedArrayObject(ret_);
-            return __result;
+            return GCHandledObjects.GCHandleToPinnedArrayObject(ret_);
         }
 
         /// <summary>
@@ -842,8 +799,7 @@ namespace UnityEngineProxy
                 GCHandledObjects.FreeRetainedGCHandledObject(ex__);
                 throw ex_;
             }
-            object __result = GCHandledObjects.GCHandleToObject(ret_);
-            return __result;
+            return GCHandledObjects.GCHandleToObject(ret_);
         }
 
         /// <summary>
@@ -860,8 +816,7 @@ namespace UnityEngineProxy
                 GCHandledObjects.FreeRetainedGCHandledObject(ex__);
                 throw ex_;
             }
-            object __result = GCHandledObjects.GCHandleToObject(ret_);
-            return __result;
+            return GCHandledObjects.GCHandleToObject(ret_);
         }
 
         /// <summary>
@@ -878,8 +833,7 @@ namespace UnityEngineProxy
                 GCHandledObjects.FreeRetainedGCHandledObject(ex__);
                 throw ex_;
             }
-            object __result = GCHandledObjects.GCHandleToObject(ret_);
-            return __result;
+            return GCHandledObjects.GCHandleToObject(ret_);
         }
 
         /// <summary>
@@ -896,8 +850,7 @@ namespace UnityEngineProxy
                 GCHandledObjects.FreeRetainedGCHandledObject(ex__);
                 throw ex_;
             }
-            object __result = GCHandledObjects.GCHandleToPinnedArrayObject(ret_);
-            return __result;
+            return GCHandledObjects.GCHandleToPinnedArrayObject(ret_);
         }
     }
 }

@@ -345,8 +345,7 @@ namespace UnityEngineProxy
 
             // The result is converted from its handle only after the error check. When an error is
             // reported, __retVal is never read.
-            object retVal = GCHandledObjects.GCHandleToObject(__retVal);
-            return retVal;
+            return GCHandledObjects.GCHandleToObject(__retVal);
         }
         
         /// <summary>
@@ -368,8 +367,7 @@ namespace UnityEngineProxy
                 throw managedException;
             }
 
-            object retVal = GCHandledObjects.GCHandleToObject(__retVal);
-            return retVal;
+            return GCHandledObjects.GCHandleToObject(__retVal);
         }
         
         public static object GameObject_CUSTOM_CreatePrimitive(int type)
@@ -387,8 +385,7 @@ namespace UnityEngineProxy
                 throw managedException;
             }
 
-            object retVal = GCHandledObjects.GCHandleToObject(__retVal);
-            return retVal;
+            return GCHandledObjects.GCHandleToObject(__retVal);
         }
         
         public static object CombineInstanceHelper_CUSTOM_GetMesh(int instanceID)
@@ -404,8 +401,7 @@ namespace UnityEngineProxy
                 throw managedException;
             }
 
-            object retVal = GCHandledObjects.GCHandleToObject(__retVal);
-            return retVal;
+            return GCHandledObjects.GCHandleToObject(__retVal);
         }
         
         /// <summary>
@@ -428,8 +424,7 @@ namespace UnityEngineProxy
 
             // Array results use GCHandleToPinnedArrayObject. Single objects in this file go
             // through GCHandleToObject instead.
-            object retVal = GCHandledObjects.GCHandleToPinnedArrayObject(__retVal);
-            return retVal;
+            return GCHandledObjects.GCHandleToPinnedArrayObject(__retVal);
         }
         
         public static object Shader_CUSTOM_GetGlobalTextureImpl(int nameID)
@@ -445,8 +440,7 @@ namespace UnityEngineProxy
                 throw managedException;
             }
 
-            object retVal = GCHandledObjects.GCHandleToObject(__retVal);
-            return retVal;
+            return GCHandledObjects.GCHandleToObject(__retVal);
         }
         
         /// <summary>
@@ -465,8 +459,7 @@ namespace UnityEngineProxy
                 throw managedException;
             }
 
-            object retVal = GCHandledObjects.GCHandleToPinnedArrayObject(__retVal);
-            return retVal;
+            return GCHandledObjects.GCHandleToPinnedArrayObject(__retVal);
         }
         
         public static object Shader_CUSTOM_GetGlobalVectorArrayImpl(int nameID)
@@ -482,8 +475,7 @@ namespace UnityEngineProxy
                 throw managedException;
             }
 
-            object retVal = GCHandledObjects.GCHandleToPinnedArrayObject(__retVal);
-            return retVal;
+            return GCHandledObjects.GCHandleToPinnedArrayObject(__retVal);
         }
         
         public static object Shader_CUSTOM_GetGlobalMatrixArrayImpl(int nameID)
@@ -499,8 +491,7 @@ namespace UnityEngineProxy
                 throw managedException;
             }
 
-            object retVal = GCHandledObjects.GCHandleToPinnedArrayObject(__retVal);
-            return retVal;
+            return GCHandledObjects.GCHandleToPinnedArrayObject(__retVal);
         }
         
         /// <summary>
@@ -520,8 +511,7 @@ namespace UnityEngineProxy
                 throw managedException;
             }
 
-            object retVal = GCHandledObjects.GCHandleToPinnedArrayObject(__retVal);
-            return retVal;
+            return GCHandledObjects.GCHandleToPinnedArrayObject(__retVal);
         }
         
         public static object Object_CUSTOM_FindSceneObjectsOfType(Type type)
@@ -537,8 +527,7 @@ namespace UnityEngineProxy
                 throw managedException;
             }
 
-            object retVal = GCHandledObjects.GCHandleToPinnedArrayObject(__retVal);
-            return retVal;
+            return GCHandledObjects.GCHandleToPinnedArrayObject(__retVal);
         }
         
         public static object Object_CUSTOM_FindObjectsOfTypeIncludingAssets(Type type)
@@ -554,8 +543,7 @@ namespace UnityEngineProxy
                 throw managedException;
             }
 
-            object retVal = GCHandledObjects.GCHandleToPinnedArrayObject(__retVal);
-            return retVal;
+            return GCHandledObjects.GCHandleToPinnedArrayObject(__retVal);
         }
         
         /// <summary>
@@ -576,8 +564,7 @@ namespace UnityEngineProxy
                 throw managedException;
             }
 
-            object retVal = GCHandledObjects.GCHandleToObject(__retVal);
-            return retVal;
+            return GCHandledObjects.GCHandleToObject(__retVal);
         }
         
         public static object ContactPoint_CUSTOM_ColliderFromInstanceId(int instanceID)
@@ -593,8 +580,7 @@ namespace UnityEngineProxy
                 throw managedException;
             }
 
-            object retVal = GCHandledObjects.GCHandleToObject(__retVal);
-            return retVal;
+            return GCHandledObjects.GCHandleToObject(__retVal);
         }
         
         public static object Physics2D_CUSTOM_GetRigidbodyFromInstanceID(int instanceID)
@@ -610,8 +596,7 @@ namespace UnityEngineProxy
                 throw managedException;
             }
 
-            object retVal = GCHandledObjects.GCHandleToObject(__retVal);
-            return retVal;
+            return GCHandledObjects.GCHandleToObject(__retVal);
         }
         
         public static object Physics2D_CUSTOM_GetColliderFromInstanceID(int instanceID)
@@ -627,8 +612,7 @@ namespace UnityEngineProxy
                 throw managedException;
             }
 
-            object retVal = GCHandledObjects.GCHandleToObject(__retVal);
-            return retVal;
+            return GCHandledObjects.GCHandleToObject(__retVal);
         }
         
         public static object ClothSphereColliderPair_CUSTOM_SphereColliderFromInstanceID(int instanceID)
@@ -644,8 +628,7 @@ namespace UnityEngineProxy
                 throw managedException;
             }
 
-            object retVal = GCHandledObjects.GCHandleToObject(__retVal);
-            return retVal;
+            return GCHandledObjects.GCHandleToObject(__retVal);
         }
         
         public static object AnimatorClipInfo_CUSTOM_ClipInstanceToScriptingObject(int instanceID)
@@ -661,8 +644,7 @@ namespace UnityEngineProxy
                 throw managedException;
             }
 
-            object retVal = GCHandledObjects.GCHandleToObject(__retVal);
-            return retVal;
+            return GCHandledObjects.GCHandleToObject(__retVal);
         }
         
         /// <summary>
@@ -681,8 +663,7 @@ namespace UnityEngineProxy
                 throw managedException;
             }
 
-            object retVal = GCHandledObjects.GCHandleToObject(__retVal);
-            return retVal;
+            return GCHandledObjects.GCHandleToObject(__retVal);
         }
         
         public static object GUIUtility_CUSTOM_Internal_GetBuiltinSkin(int skin)
@@ -698,8 +679,7 @@ namespace UnityEngineProxy
                 throw managedException;
             }
 
-            object retVal = GCHandledObjects.GCHandleToObject(__retVal);
-            return retVal;
+            return GCHandledObjects.GCHandleToObject(__retVal);
         }
         
         public static object NavMesh_CUSTOM_InternalGetOwner(int dataID)
@@ -715,8 +695,7 @@ namespace UnityEngineProxy
                 throw managedException;
             }
 
-            object retVal = GCHandledObjects.GCHandleToObject(__retVal);
-            return retVal;
+            return GCHandledObjects.GCHandleToObject(__retVal);
         }
         
         public static object NavMesh_CUSTOM_InternalGetLinkOwner(int linkID)
@@ -732,8 +711,7 @@ namespace UnityEngineProxy
                 throw managedException;
             }
 
-            object retVal = GCHandledObjects.GCHandleToObject(__retVal);
-            return retVal;
+            return GCHandledObjects.GCHandleToObject(__retVal);
         }
         
         public static object VisibleLight_CUSTOM_GetLightObject(int instanceId)
@@ -749,8 +727,7 @@ namespace UnityEngineProxy
                 throw managedException;
             }
 
-            object retVal = GCHandledObjects.GCHandleToObject(__retVal);
-            return retVal;
+            return GCHandledObjects.GCHandleToObject(__retVal);
         }
         
         public static object VisibleReflectionProbe_CUSTOM_GetTextureObject(int textureId)
@@ -766,8 +743,7 @@ namespace UnityEngineProxy
                 throw managedException;
             }
 
-            object retVal = GCHandledObjects.GCHandleToObject(__retVal);
-            return retVal;
+            return GCHandledObjects.GCHandleToObject(__retVal);
         }
         
         public static object VisibleReflectionProbe_CUSTOM_GetReflectionProbeObject(int instanceId)
@@ -783,8 +759,7 @@ namespace UnityEngineProxy
                 throw managedException;
             }
 
-            object retVal = GCHandledObjects.GCHandleToObject(__retVal);
-            return retVal;
+            return GCHandledObjects.GCHandleToObject(__retVal);
         }
         
         /// <summary>
@@ -803,8 +778,7 @@ namespace UnityEngineProxy
                 throw managedException;
             }
 
-            object retVal = GCHandledObjects.GCHandleToObject(__retVal);
-            return retVal;
+            return GCHandledObjects.GCHandleToObject(__retVal);
         }
         
         /// <summary>

@@ -709,8 +709,7 @@ namespace UnityEngineProxy
                 throw __exceptionObject;
             }
             // The hash is returned as an array object.
-            object __retVal = GCHandledObjects.GCHandleToPinnedArrayObject(__result);
-            return __retVal;
+            return GCHandledObjects.GCHandleToPinnedArrayObject(__result);
         }
         /// <summary>
         /// This method follows the same buffer handling as the MD5 wrapper above.
@@ -728,8 +727,7 @@ namespace UnityEngineProxy
                 GCHandledObjects.FreeRetainedGCHandledObject(__exceptionHandle);
                 throw __exceptionObject;
             }
-            object __retVal = GCHandledObjects.GCHandleToPinnedArrayObject(__result);
-            return __retVal;
+            return GCHandledObjects.GCHandleToPinnedArrayObject(__result);
         }
         /// <summary>
         /// The path string is pinned so that native code can read its UTF-16 characters in place.
@@ -761,8 +759,7 @@ namespace UnityEngineProxy
                     }
                     // The result is converted while the path is still pinned. The returned object
                     // itself does not depend on the pin.
-                    object __retVal = GCHandledObjects.GCHandleToObject(__result);
-                    return __retVal;
+                    return GCHandledObjects.GCHandleToObject(__result);
                 }
             }
         }
@@ -789,8 +786,7 @@ namespace UnityEngineProxy
                         GCHandledObjects.FreeRetainedGCHandledObject(__exceptionHandle);
                         throw __exceptionObject;
                     }
-                    object __retVal = GCHandledObjects.GCHandleToObject(__result);
-                    return __retVal;
+                    return GCHandledObjects.GCHandleToObject(__result);
                 }
             }
         }
@@ -812,8 +808,7 @@ namespace UnityEngineProxy
                 GCHandledObjects.FreeRetainedGCHandledObject(__exceptionHandle);
                 throw __exceptionObject;
             }
-            object __retVal = GCHandledObjects.GCHandleToObject(__result);
-            return __retVal;
+            return GCHandledObjects.GCHandleToObject(__result);
         }
         /// <summary>
         /// This is the synchronous counterpart of LoadFromMemoryAsync, with the same crc
@@ -833,8 +828,7 @@ namespace UnityEngineProxy
                 GCHandledObjects.FreeRetainedGCHandledObject(__exceptionHandle);
                 throw __exceptionObject;
             }
-            object __retVal = GCHandledObjects.GCHandleToObject(__result);
-            return __retVal;
+            return GCHandledObjects.GCHandleToObject(__result);
         }
     }
 }
