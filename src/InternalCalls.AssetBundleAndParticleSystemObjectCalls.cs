@@ -18,24 +18,24 @@ namespace UnityEngineProxy
             // pointer rather than an exception.
             fixed (char* nameUnsafe = name)
             {
-                long typeExceptionGCHandleId = 0;
+                long exceptionGCHandleId = 0;
                 // A null self is sent as IntPtr.Zero. A self that is not a UnityEngine.Object
                 // throws InvalidCastException here, before native code runs. The type is sent as
                 // an id, not as a managed reference.
-                long returnValueWinRTId = PInvokeCalls.AssetBundle_CUSTOM_Load(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, new IntPtr(nameUnsafe), TypeInformation.GetTypeIdFromType(type), out typeExceptionGCHandleId);
+                long returnValueWinRTId = PInvokeCalls.AssetBundle_CUSTOM_Load(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, new IntPtr(nameUnsafe), TypeInformation.GetTypeIdFromType(type), out exceptionGCHandleId);
                 // A nonzero id means native code failed and handed back a retained exception. In
                 // that case the return id is not read at all.
-                if (typeExceptionGCHandleId != 0)
+                if (exceptionGCHandleId != 0)
                 {
                     // The exception is fetched before its handle is freed; once the handle is
                     // freed the id no longer resolves to the object.
-                    Exception typeException = (Exception)(GCHandledObjects.GCHandleToObject(typeExceptionGCHandleId));
+                    Exception exception = (Exception)(GCHandledObjects.GCHandleToObject(exceptionGCHandleId));
                     // The retained handle is freed before the throw. Because throw leaves the
                     // method, no later point in this method could free it.
-                    GCHandledObjects.FreeRetainedGCHandledObject(typeExceptionGCHandleId);
+                    GCHandledObjects.FreeRetainedGCHandledObject(exceptionGCHandleId);
                     // The exception object from native code is rethrown as is, so callers see the
                     // native error type and message.
-                    throw typeException;
+                    throw exception;
                 }
                 // The return id becomes a plain object. Array-returning calls elsewhere in this
                 // class use GCHandleToPinnedArrayObject instead, so the two must match what the
@@ -55,13 +55,13 @@ namespace UnityEngineProxy
             // the call returns.
             fixed (char* nameUnsafe = name)
             {
-                long typeExceptionGCHandleId = 0;
-                long returnValueWinRTId = PInvokeCalls.AssetBundle_CUSTOM_LoadAsync(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, new IntPtr(nameUnsafe), TypeInformation.GetTypeIdFromType(type), out typeExceptionGCHandleId);
-                if (typeExceptionGCHandleId != 0)
+                long exceptionGCHandleId = 0;
+                long returnValueWinRTId = PInvokeCalls.AssetBundle_CUSTOM_LoadAsync(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, new IntPtr(nameUnsafe), TypeInformation.GetTypeIdFromType(type), out exceptionGCHandleId);
+                if (exceptionGCHandleId != 0)
                 {
-                    Exception typeException = (Exception)(GCHandledObjects.GCHandleToObject(typeExceptionGCHandleId));
-                    GCHandledObjects.FreeRetainedGCHandledObject(typeExceptionGCHandleId);
-                    throw typeException;
+                    Exception exception = (Exception)(GCHandledObjects.GCHandleToObject(exceptionGCHandleId));
+                    GCHandledObjects.FreeRetainedGCHandledObject(exceptionGCHandleId);
+                    throw exception;
                 }
                 return WinRTBridge.GCHandledObjects.GCHandleToObject(returnValueWinRTId);
             }
@@ -75,13 +75,13 @@ namespace UnityEngineProxy
         {
             fixed (char* nameUnsafe = name)
             {
-                long typeExceptionGCHandleId = 0;
-                long returnValueWinRTId = PInvokeCalls.AssetBundle_CUSTOM_LoadAsset_Internal(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, new IntPtr(nameUnsafe), TypeInformation.GetTypeIdFromType(type), out typeExceptionGCHandleId);
-                if (typeExceptionGCHandleId != 0)
+                long exceptionGCHandleId = 0;
+                long returnValueWinRTId = PInvokeCalls.AssetBundle_CUSTOM_LoadAsset_Internal(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, new IntPtr(nameUnsafe), TypeInformation.GetTypeIdFromType(type), out exceptionGCHandleId);
+                if (exceptionGCHandleId != 0)
                 {
-                    Exception typeException = (Exception)(GCHandledObjects.GCHandleToObject(typeExceptionGCHandleId));
-                    GCHandledObjects.FreeRetainedGCHandledObject(typeExceptionGCHandleId);
-                    throw typeException;
+                    Exception exception = (Exception)(GCHandledObjects.GCHandleToObject(exceptionGCHandleId));
+                    GCHandledObjects.FreeRetainedGCHandledObject(exceptionGCHandleId);
+                    throw exception;
                 }
                 return WinRTBridge.GCHandledObjects.GCHandleToObject(returnValueWinRTId);
             }
@@ -95,13 +95,13 @@ namespace UnityEngineProxy
         {
             fixed (char* nameUnsafe = name)
             {
-                long typeExceptionGCHandleId = 0;
-                long returnValueWinRTId = PInvokeCalls.AssetBundle_CUSTOM_LoadAssetAsync_Internal(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, new IntPtr(nameUnsafe), TypeInformation.GetTypeIdFromType(type), out typeExceptionGCHandleId);
-                if (typeExceptionGCHandleId != 0)
+                long exceptionGCHandleId = 0;
+                long returnValueWinRTId = PInvokeCalls.AssetBundle_CUSTOM_LoadAssetAsync_Internal(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, new IntPtr(nameUnsafe), TypeInformation.GetTypeIdFromType(type), out exceptionGCHandleId);
+                if (exceptionGCHandleId != 0)
                 {
-                    Exception typeException = (Exception)(GCHandledObjects.GCHandleToObject(typeExceptionGCHandleId));
-                    GCHandledObjects.FreeRetainedGCHandledObject(typeExceptionGCHandleId);
-                    throw typeException;
+                    Exception exception = (Exception)(GCHandledObjects.GCHandleToObject(exceptionGCHandleId));
+                    GCHandledObjects.FreeRetainedGCHandledObject(exceptionGCHandleId);
+                    throw exception;
                 }
                 return WinRTBridge.GCHandledObjects.GCHandleToObject(returnValueWinRTId);
             }
@@ -115,13 +115,13 @@ namespace UnityEngineProxy
         {
             fixed (char* nameUnsafe = name)
             {
-                long typeExceptionGCHandleId = 0;
-                long returnValueWinRTId = PInvokeCalls.AssetBundle_CUSTOM_LoadAssetWithSubAssets_Internal(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, new IntPtr(nameUnsafe), TypeInformation.GetTypeIdFromType(type), out typeExceptionGCHandleId);
-                if (typeExceptionGCHandleId != 0)
+                long exceptionGCHandleId = 0;
+                long returnValueWinRTId = PInvokeCalls.AssetBundle_CUSTOM_LoadAssetWithSubAssets_Internal(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, new IntPtr(nameUnsafe), TypeInformation.GetTypeIdFromType(type), out exceptionGCHandleId);
+                if (exceptionGCHandleId != 0)
                 {
-                    Exception typeException = (Exception)(GCHandledObjects.GCHandleToObject(typeExceptionGCHandleId));
-                    GCHandledObjects.FreeRetainedGCHandledObject(typeExceptionGCHandleId);
-                    throw typeException;
+                    Exception exception = (Exception)(GCHandledObjects.GCHandleToObject(exceptionGCHandleId));
+                    GCHandledObjects.FreeRetainedGCHandledObject(exceptionGCHandleId);
+                    throw exception;
                 }
                 // The array mapping differs from the single-object mapping used by the one-asset
                 // loaders; swapping them would misread the id.
@@ -137,13 +137,13 @@ namespace UnityEngineProxy
         {
             fixed (char* nameUnsafe = name)
             {
-                long typeExceptionGCHandleId = 0;
-                long returnValueWinRTId = PInvokeCalls.AssetBundle_CUSTOM_LoadAssetWithSubAssetsAsync_Internal(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, new IntPtr(nameUnsafe), TypeInformation.GetTypeIdFromType(type), out typeExceptionGCHandleId);
-                if (typeExceptionGCHandleId != 0)
+                long exceptionGCHandleId = 0;
+                long returnValueWinRTId = PInvokeCalls.AssetBundle_CUSTOM_LoadAssetWithSubAssetsAsync_Internal(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, new IntPtr(nameUnsafe), TypeInformation.GetTypeIdFromType(type), out exceptionGCHandleId);
+                if (exceptionGCHandleId != 0)
                 {
-                    Exception typeException = (Exception)(GCHandledObjects.GCHandleToObject(typeExceptionGCHandleId));
-                    GCHandledObjects.FreeRetainedGCHandledObject(typeExceptionGCHandleId);
-                    throw typeException;
+                    Exception exception = (Exception)(GCHandledObjects.GCHandleToObject(exceptionGCHandleId));
+                    GCHandledObjects.FreeRetainedGCHandledObject(exceptionGCHandleId);
+                    throw exception;
                 }
                 return WinRTBridge.GCHandledObjects.GCHandleToObject(returnValueWinRTId);
             }
@@ -155,13 +155,13 @@ namespace UnityEngineProxy
         /// </summary>
         public static object AssetBundle_CUSTOM_LoadAll(object self, Type type)
         {
-            long typeExceptionGCHandleId = 0;
-            long returnValueWinRTId = PInvokeCalls.AssetBundle_CUSTOM_LoadAll(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, TypeInformation.GetTypeIdFromType(type), out typeExceptionGCHandleId);
-            if (typeExceptionGCHandleId != 0)
+            long exceptionGCHandleId = 0;
+            long returnValueWinRTId = PInvokeCalls.AssetBundle_CUSTOM_LoadAll(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, TypeInformation.GetTypeIdFromType(type), out exceptionGCHandleId);
+            if (exceptionGCHandleId != 0)
             {
-                Exception typeException = (Exception)(GCHandledObjects.GCHandleToObject(typeExceptionGCHandleId));
-                GCHandledObjects.FreeRetainedGCHandledObject(typeExceptionGCHandleId);
-                throw typeException;
+                Exception exception = (Exception)(GCHandledObjects.GCHandleToObject(exceptionGCHandleId));
+                GCHandledObjects.FreeRetainedGCHandledObject(exceptionGCHandleId);
+                throw exception;
             }
             return WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(returnValueWinRTId);
         }
@@ -172,13 +172,13 @@ namespace UnityEngineProxy
         /// </summary>
         public static object Camera_CUSTOM_GetCommandBuffers(object self, int evt)
         {
-            long typeExceptionGCHandleId = 0;
-            long returnValueWinRTId = PInvokeCalls.Camera_CUSTOM_GetCommandBuffers(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, evt, out typeExceptionGCHandleId);
-            if (typeExceptionGCHandleId != 0)
+            long exceptionGCHandleId = 0;
+            long returnValueWinRTId = PInvokeCalls.Camera_CUSTOM_GetCommandBuffers(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, evt, out exceptionGCHandleId);
+            if (exceptionGCHandleId != 0)
             {
-                Exception typeException = (Exception)(GCHandledObjects.GCHandleToObject(typeExceptionGCHandleId));
-                GCHandledObjects.FreeRetainedGCHandledObject(typeExceptionGCHandleId);
-                throw typeException;
+                Exception exception = (Exception)(GCHandledObjects.GCHandleToObject(exceptionGCHandleId));
+                GCHandledObjects.FreeRetainedGCHandledObject(exceptionGCHandleId);
+                throw exception;
             }
             return WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(returnValueWinRTId);
         }
@@ -189,13 +189,13 @@ namespace UnityEngineProxy
         /// </summary>
         public static object GameObject_CUSTOM_GetComponent(object self, Type type)
         {
-            long typeExceptionGCHandleId = 0;
-            long returnValueWinRTId = PInvokeCalls.GameObject_CUSTOM_GetComponent(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, TypeInformation.GetTypeIdFromType(type), out typeExceptionGCHandleId);
-            if (typeExceptionGCHandleId != 0)
+            long exceptionGCHandleId = 0;
+            long returnValueWinRTId = PInvokeCalls.GameObject_CUSTOM_GetComponent(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, TypeInformation.GetTypeIdFromType(type), out exceptionGCHandleId);
+            if (exceptionGCHandleId != 0)
             {
-                Exception typeException = (Exception)(GCHandledObjects.GCHandleToObject(typeExceptionGCHandleId));
-                GCHandledObjects.FreeRetainedGCHandledObject(typeExceptionGCHandleId);
-                throw typeException;
+                Exception exception = (Exception)(GCHandledObjects.GCHandleToObject(exceptionGCHandleId));
+                GCHandledObjects.FreeRetainedGCHandledObject(exceptionGCHandleId);
+                throw exception;
             }
             return WinRTBridge.GCHandledObjects.GCHandleToObject(returnValueWinRTId);
         }
@@ -206,13 +206,13 @@ namespace UnityEngineProxy
         /// </summary>
         public static object GameObject_CUSTOM_GetComponentInParent(object self, Type type)
         {
-            long typeExceptionGCHandleId = 0;
-            long returnValueWinRTId = PInvokeCalls.GameObject_CUSTOM_GetComponentInParent(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, TypeInformation.GetTypeIdFromType(type), out typeExceptionGCHandleId);
-            if (typeExceptionGCHandleId != 0)
+            long exceptionGCHandleId = 0;
+            long returnValueWinRTId = PInvokeCalls.GameObject_CUSTOM_GetComponentInParent(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, TypeInformation.GetTypeIdFromType(type), out exceptionGCHandleId);
+            if (exceptionGCHandleId != 0)
             {
-                Exception typeException = (Exception)(GCHandledObjects.GCHandleToObject(typeExceptionGCHandleId));
-                GCHandledObjects.FreeRetainedGCHandledObject(typeExceptionGCHandleId);
-                throw typeException;
+                Exception exception = (Exception)(GCHandledObjects.GCHandleToObject(exceptionGCHandleId));
+                GCHandledObjects.FreeRetainedGCHandledObject(exceptionGCHandleId);
+                throw exception;
             }
             return WinRTBridge.GCHandledObjects.GCHandleToObject(returnValueWinRTId);
         }
@@ -223,13 +223,13 @@ namespace UnityEngineProxy
         /// </summary>
         public static object GameObject_CUSTOM_Internal_AddComponentWithType(object self, Type componentType)
         {
-            long typeExceptionGCHandleId = 0;
-            long returnValueWinRTId = PInvokeCalls.GameObject_CUSTOM_Internal_AddComponentWithType(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, TypeInformation.GetTypeIdFromType(componentType), out typeExceptionGCHandleId);
-            if (typeExceptionGCHandleId != 0)
+            long exceptionGCHandleId = 0;
+            long returnValueWinRTId = PInvokeCalls.GameObject_CUSTOM_Internal_AddComponentWithType(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, TypeInformation.GetTypeIdFromType(componentType), out exceptionGCHandleId);
+            if (exceptionGCHandleId != 0)
             {
-                Exception typeException = (Exception)(GCHandledObjects.GCHandleToObject(typeExceptionGCHandleId));
-                GCHandledObjects.FreeRetainedGCHandledObject(typeExceptionGCHandleId);
-                throw typeException;
+                Exception exception = (Exception)(GCHandledObjects.GCHandleToObject(exceptionGCHandleId));
+                GCHandledObjects.FreeRetainedGCHandledObject(exceptionGCHandleId);
+                throw exception;
             }
             return WinRTBridge.GCHandledObjects.GCHandleToObject(returnValueWinRTId);
         }
@@ -239,13 +239,13 @@ namespace UnityEngineProxy
         /// </summary>
         public static object Light_CUSTOM_GetCommandBuffers(object self, int evt)
         {
-            long typeExceptionGCHandleId = 0;
-            long returnValueWinRTId = PInvokeCalls.Light_CUSTOM_GetCommandBuffers(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, evt, out typeExceptionGCHandleId);
-            if (typeExceptionGCHandleId != 0)
+            long exceptionGCHandleId = 0;
+            long returnValueWinRTId = PInvokeCalls.Light_CUSTOM_GetCommandBuffers(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, evt, out exceptionGCHandleId);
+            if (exceptionGCHandleId != 0)
             {
-                Exception typeException = (Exception)(GCHandledObjects.GCHandleToObject(typeExceptionGCHandleId));
-                GCHandledObjects.FreeRetainedGCHandledObject(typeExceptionGCHandleId);
-                throw typeException;
+                Exception exception = (Exception)(GCHandledObjects.GCHandleToObject(exceptionGCHandleId));
+                GCHandledObjects.FreeRetainedGCHandledObject(exceptionGCHandleId);
+                throw exception;
             }
             return WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(returnValueWinRTId);
         }
@@ -256,13 +256,13 @@ namespace UnityEngineProxy
         /// </summary>
         public static object Mesh_CUSTOM_GetTrianglesImpl(object self, int submesh)
         {
-            long typeExceptionGCHandleId = 0;
-            long returnValueWinRTId = PInvokeCalls.Mesh_CUSTOM_GetTrianglesImpl(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, submesh, out typeExceptionGCHandleId);
-            if (typeExceptionGCHandleId != 0)
+            long exceptionGCHandleId = 0;
+            long returnValueWinRTId = PInvokeCalls.Mesh_CUSTOM_GetTrianglesImpl(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, submesh, out exceptionGCHandleId);
+            if (exceptionGCHandleId != 0)
             {
-                Exception typeException = (Exception)(GCHandledObjects.GCHandleToObject(typeExceptionGCHandleId));
-                GCHandledObjects.FreeRetainedGCHandledObject(typeExceptionGCHandleId);
-                throw typeException;
+                Exception exception = (Exception)(GCHandledObjects.GCHandleToObject(exceptionGCHandleId));
+                GCHandledObjects.FreeRetainedGCHandledObject(exceptionGCHandleId);
+                throw exception;
             }
             return WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(returnValueWinRTId);
         }
@@ -273,13 +273,13 @@ namespace UnityEngineProxy
         /// </summary>
         public static object Mesh_CUSTOM_GetIndicesImpl(object self, int submesh)
         {
-            long typeExceptionGCHandleId = 0;
-            long returnValueWinRTId = PInvokeCalls.Mesh_CUSTOM_GetIndicesImpl(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, submesh, out typeExceptionGCHandleId);
-            if (typeExceptionGCHandleId != 0)
+            long exceptionGCHandleId = 0;
+            long returnValueWinRTId = PInvokeCalls.Mesh_CUSTOM_GetIndicesImpl(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, submesh, out exceptionGCHandleId);
+            if (exceptionGCHandleId != 0)
             {
-                Exception typeException = (Exception)(GCHandledObjects.GCHandleToObject(typeExceptionGCHandleId));
-                GCHandledObjects.FreeRetainedGCHandledObject(typeExceptionGCHandleId);
-                throw typeException;
+                Exception exception = (Exception)(GCHandledObjects.GCHandleToObject(exceptionGCHandleId));
+                GCHandledObjects.FreeRetainedGCHandledObject(exceptionGCHandleId);
+                throw exception;
             }
             return WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(returnValueWinRTId);
         }
@@ -293,13 +293,13 @@ namespace UnityEngineProxy
             // A null path pins to a null pointer, which is sent as IntPtr.Zero.
             fixed (char* pathUnsafe = path)
             {
-                long typeExceptionGCHandleId = 0;
-                long returnValueWinRTId = PInvokeCalls.Resources_CUSTOM_Load(new IntPtr(pathUnsafe), TypeInformation.GetTypeIdFromType(systemTypeInstance), out typeExceptionGCHandleId);
-                if (typeExceptionGCHandleId != 0)
+                long exceptionGCHandleId = 0;
+                long returnValueWinRTId = PInvokeCalls.Resources_CUSTOM_Load(new IntPtr(pathUnsafe), TypeInformation.GetTypeIdFromType(systemTypeInstance), out exceptionGCHandleId);
+                if (exceptionGCHandleId != 0)
                 {
-                    Exception typeException = (Exception)(GCHandledObjects.GCHandleToObject(typeExceptionGCHandleId));
-                    GCHandledObjects.FreeRetainedGCHandledObject(typeExceptionGCHandleId);
-                    throw typeException;
+                    Exception exception = (Exception)(GCHandledObjects.GCHandleToObject(exceptionGCHandleId));
+                    GCHandledObjects.FreeRetainedGCHandledObject(exceptionGCHandleId);
+                    throw exception;
                 }
                 return WinRTBridge.GCHandledObjects.GCHandleToObject(returnValueWinRTId);
             }
@@ -312,13 +312,13 @@ namespace UnityEngineProxy
         {
             fixed (char* pathUnsafe = path)
             {
-                long typeExceptionGCHandleId = 0;
-                long returnValueWinRTId = PInvokeCalls.Resources_CUSTOM_LoadAsync(new IntPtr(pathUnsafe), TypeInformation.GetTypeIdFromType(type), out typeExceptionGCHandleId);
-                if (typeExceptionGCHandleId != 0)
+                long exceptionGCHandleId = 0;
+                long returnValueWinRTId = PInvokeCalls.Resources_CUSTOM_LoadAsync(new IntPtr(pathUnsafe), TypeInformation.GetTypeIdFromType(type), out exceptionGCHandleId);
+                if (exceptionGCHandleId != 0)
                 {
-                    Exception typeException = (Exception)(GCHandledObjects.GCHandleToObject(typeExceptionGCHandleId));
-                    GCHandledObjects.FreeRetainedGCHandledObject(typeExceptionGCHandleId);
-                    throw typeException;
+                    Exception exception = (Exception)(GCHandledObjects.GCHandleToObject(exceptionGCHandleId));
+                    GCHandledObjects.FreeRetainedGCHandledObject(exceptionGCHandleId);
+                    throw exception;
                 }
                 return WinRTBridge.GCHandledObjects.GCHandleToObject(returnValueWinRTId);
             }
@@ -331,13 +331,13 @@ namespace UnityEngineProxy
         {
             fixed (char* pathUnsafe = path)
             {
-                long typeExceptionGCHandleId = 0;
-                long returnValueWinRTId = PInvokeCalls.Resources_CUSTOM_LoadAll(new IntPtr(pathUnsafe), TypeInformation.GetTypeIdFromType(systemTypeInstance), out typeExceptionGCHandleId);
-                if (typeExceptionGCHandleId != 0)
+                long exceptionGCHandleId = 0;
+                long returnValueWinRTId = PInvokeCalls.Resources_CUSTOM_LoadAll(new IntPtr(pathUnsafe), TypeInformation.GetTypeIdFromType(systemTypeInstance), out exceptionGCHandleId);
+                if (exceptionGCHandleId != 0)
                 {
-                    Exception typeException = (Exception)(GCHandledObjects.GCHandleToObject(typeExceptionGCHandleId));
-                    GCHandledObjects.FreeRetainedGCHandledObject(typeExceptionGCHandleId);
-                    throw typeException;
+                    Exception exception = (Exception)(GCHandledObjects.GCHandleToObject(exceptionGCHandleId));
+                    GCHandledObjects.FreeRetainedGCHandledObject(exceptionGCHandleId);
+                    throw exception;
                 }
                 return WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(returnValueWinRTId);
             }
@@ -349,13 +349,13 @@ namespace UnityEngineProxy
         /// </summary>
         public static object Material_CUSTOM_GetTextureImpl(object self, int nameID)
         {
-            long typeExceptionGCHandleId = 0;
-            long returnValueWinRTId = PInvokeCalls.Material_CUSTOM_GetTextureImpl(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, nameID, out typeExceptionGCHandleId);
-            if (typeExceptionGCHandleId != 0)
+            long exceptionGCHandleId = 0;
+            long returnValueWinRTId = PInvokeCalls.Material_CUSTOM_GetTextureImpl(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, nameID, out exceptionGCHandleId);
+            if (exceptionGCHandleId != 0)
             {
-                Exception typeException = (Exception)(GCHandledObjects.GCHandleToObject(typeExceptionGCHandleId));
-                GCHandledObjects.FreeRetainedGCHandledObject(typeExceptionGCHandleId);
-                throw typeException;
+                Exception exception = (Exception)(GCHandledObjects.GCHandleToObject(exceptionGCHandleId));
+                GCHandledObjects.FreeRetainedGCHandledObject(exceptionGCHandleId);
+                throw exception;
             }
             return WinRTBridge.GCHandledObjects.GCHandleToObject(returnValueWinRTId);
         }
@@ -365,13 +365,13 @@ namespace UnityEngineProxy
         /// </summary>
         public static object Material_CUSTOM_GetFloatArrayImpl(object self, int nameID)
         {
-            long typeExceptionGCHandleId = 0;
-            long returnValueWinRTId = PInvokeCalls.Material_CUSTOM_GetFloatArrayImpl(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, nameID, out typeExceptionGCHandleId);
-            if (typeExceptionGCHandleId != 0)
+            long exceptionGCHandleId = 0;
+            long returnValueWinRTId = PInvokeCalls.Material_CUSTOM_GetFloatArrayImpl(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, nameID, out exceptionGCHandleId);
+            if (exceptionGCHandleId != 0)
             {
-                Exception typeException = (Exception)(GCHandledObjects.GCHandleToObject(typeExceptionGCHandleId));
-                GCHandledObjects.FreeRetainedGCHandledObject(typeExceptionGCHandleId);
-                throw typeException;
+                Exception exception = (Exception)(GCHandledObjects.GCHandleToObject(exceptionGCHandleId));
+                GCHandledObjects.FreeRetainedGCHandledObject(exceptionGCHandleId);
+                throw exception;
             }
             return WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(returnValueWinRTId);
         }
@@ -381,13 +381,13 @@ namespace UnityEngineProxy
         /// </summary>
         public static object Material_CUSTOM_GetVectorArrayImpl(object self, int nameID)
         {
-            long typeExceptionGCHandleId = 0;
-            long returnValueWinRTId = PInvokeCalls.Material_CUSTOM_GetVectorArrayImpl(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, nameID, out typeExceptionGCHandleId);
-            if (typeExceptionGCHandleId != 0)
+            long exceptionGCHandleId = 0;
+            long returnValueWinRTId = PInvokeCalls.Material_CUSTOM_GetVectorArrayImpl(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, nameID, out exceptionGCHandleId);
+            if (exceptionGCHandleId != 0)
             {
-                Exception typeException = (Exception)(GCHandledObjects.GCHandleToObject(typeExceptionGCHandleId));
-                GCHandledObjects.FreeRetainedGCHandledObject(typeExceptionGCHandleId);
-                throw typeException;
+                Exception exception = (Exception)(GCHandledObjects.GCHandleToObject(exceptionGCHandleId));
+                GCHandledObjects.FreeRetainedGCHandledObject(exceptionGCHandleId);
+                throw exception;
             }
             return WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(returnValueWinRTId);
         }
@@ -397,13 +397,13 @@ namespace UnityEngineProxy
         /// </summary>
         public static object Material_CUSTOM_GetMatrixArrayImpl(object self, int nameID)
         {
-            long typeExceptionGCHandleId = 0;
-            long returnValueWinRTId = PInvokeCalls.Material_CUSTOM_GetMatrixArrayImpl(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, nameID, out typeExceptionGCHandleId);
-            if (typeExceptionGCHandleId != 0)
+            long exceptionGCHandleId = 0;
+            long returnValueWinRTId = PInvokeCalls.Material_CUSTOM_GetMatrixArrayImpl(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, nameID, out exceptionGCHandleId);
+            if (exceptionGCHandleId != 0)
             {
-                Exception typeException = (Exception)(GCHandledObjects.GCHandleToObject(typeExceptionGCHandleId));
-                GCHandledObjects.FreeRetainedGCHandledObject(typeExceptionGCHandleId);
-                throw typeException;
+                Exception exception = (Exception)(GCHandledObjects.GCHandleToObject(exceptionGCHandleId));
+                GCHandledObjects.FreeRetainedGCHandledObject(exceptionGCHandleId);
+                throw exception;
             }
             return WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(returnValueWinRTId);
         }
@@ -413,13 +413,13 @@ namespace UnityEngineProxy
         /// </summary>
         public static object Material_CUSTOM_GetColorArrayImpl(object self, int nameID)
         {
-            long typeExceptionGCHandleId = 0;
-            long returnValueWinRTId = PInvokeCalls.Material_CUSTOM_GetColorArrayImpl(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, nameID, out typeExceptionGCHandleId);
-            if (typeExceptionGCHandleId != 0)
+            long exceptionGCHandleId = 0;
+            long returnValueWinRTId = PInvokeCalls.Material_CUSTOM_GetColorArrayImpl(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, nameID, out exceptionGCHandleId);
+            if (exceptionGCHandleId != 0)
             {
-                Exception typeException = (Exception)(GCHandledObjects.GCHandleToObject(typeExceptionGCHandleId));
-                GCHandledObjects.FreeRetainedGCHandledObject(typeExceptionGCHandleId);
-                throw typeException;
+                Exception exception = (Exception)(GCHandledObjects.GCHandleToObject(exceptionGCHandleId));
+                GCHandledObjects.FreeRetainedGCHandledObject(exceptionGCHandleId);
+                throw exception;
             }
             return WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(returnValueWinRTId);
         }
@@ -429,13 +429,13 @@ namespace UnityEngineProxy
         /// </summary>
         public static object Texture2D_CUSTOM_GetPixels32(object self, int miplevel)
         {
-            long typeExceptionGCHandleId = 0;
-            long returnValueWinRTId = PInvokeCalls.Texture2D_CUSTOM_GetPixels32(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, miplevel, out typeExceptionGCHandleId);
-            if (typeExceptionGCHandleId != 0)
+            long exceptionGCHandleId = 0;
+            long returnValueWinRTId = PInvokeCalls.Texture2D_CUSTOM_GetPixels32(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, miplevel, out exceptionGCHandleId);
+            if (exceptionGCHandleId != 0)
             {
-                Exception typeException = (Exception)(GCHandledObjects.GCHandleToObject(typeExceptionGCHandleId));
-                GCHandledObjects.FreeRetainedGCHandledObject(typeExceptionGCHandleId);
-                throw typeException;
+                Exception exception = (Exception)(GCHandledObjects.GCHandleToObject(exceptionGCHandleId));
+                GCHandledObjects.FreeRetainedGCHandledObject(exceptionGCHandleId);
+                throw exception;
             }
             return WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(returnValueWinRTId);
         }
@@ -445,13 +445,13 @@ namespace UnityEngineProxy
         /// </summary>
         public static object Texture3D_CUSTOM_GetPixels(object self, int miplevel)
         {
-            long typeExceptionGCHandleId = 0;
-            long returnValueWinRTId = PInvokeCalls.Texture3D_CUSTOM_GetPixels(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, miplevel, out typeExceptionGCHandleId);
-            if (typeExceptionGCHandleId != 0)
+            long exceptionGCHandleId = 0;
+            long returnValueWinRTId = PInvokeCalls.Texture3D_CUSTOM_GetPixels(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, miplevel, out exceptionGCHandleId);
+            if (exceptionGCHandleId != 0)
             {
-                Exception typeException = (Exception)(GCHandledObjects.GCHandleToObject(typeExceptionGCHandleId));
-                GCHandledObjects.FreeRetainedGCHandledObject(typeExceptionGCHandleId);
-                throw typeException;
+                Exception exception = (Exception)(GCHandledObjects.GCHandleToObject(exceptionGCHandleId));
+                GCHandledObjects.FreeRetainedGCHandledObject(exceptionGCHandleId);
+                throw exception;
             }
             return WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(returnValueWinRTId);
         }
@@ -461,13 +461,13 @@ namespace UnityEngineProxy
         /// </summary>
         public static object Texture3D_CUSTOM_GetPixels32(object self, int miplevel)
         {
-            long typeExceptionGCHandleId = 0;
-            long returnValueWinRTId = PInvokeCalls.Texture3D_CUSTOM_GetPixels32(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, miplevel, out typeExceptionGCHandleId);
-            if (typeExceptionGCHandleId != 0)
+            long exceptionGCHandleId = 0;
+            long returnValueWinRTId = PInvokeCalls.Texture3D_CUSTOM_GetPixels32(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, miplevel, out exceptionGCHandleId);
+            if (exceptionGCHandleId != 0)
             {
-                Exception typeException = (Exception)(GCHandledObjects.GCHandleToObject(typeExceptionGCHandleId));
-                GCHandledObjects.FreeRetainedGCHandledObject(typeExceptionGCHandleId);
-                throw typeException;
+                Exception exception = (Exception)(GCHandledObjects.GCHandleToObject(exceptionGCHandleId));
+                GCHandledObjects.FreeRetainedGCHandledObject(exceptionGCHandleId);
+                throw exception;
             }
             return WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(returnValueWinRTId);
         }
@@ -478,13 +478,13 @@ namespace UnityEngineProxy
         /// </summary>
         public static object Transform_CUSTOM_GetChild(object self, int index)
         {
-            long typeExceptionGCHandleId = 0;
-            long returnValueWinRTId = PInvokeCalls.Transform_CUSTOM_GetChild(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, index, out typeExceptionGCHandleId);
-            if (typeExceptionGCHandleId != 0)
+            long exceptionGCHandleId = 0;
+            long returnValueWinRTId = PInvokeCalls.Transform_CUSTOM_GetChild(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, index, out exceptionGCHandleId);
+            if (exceptionGCHandleId != 0)
             {
-                Exception typeException = (Exception)(GCHandledObjects.GCHandleToObject(typeExceptionGCHandleId));
-                GCHandledObjects.FreeRetainedGCHandledObject(typeExceptionGCHandleId);
-                throw typeException;
+                Exception exception = (Exception)(GCHandledObjects.GCHandleToObject(exceptionGCHandleId));
+                GCHandledObjects.FreeRetainedGCHandledObject(exceptionGCHandleId);
+                throw exception;
             }
             return WinRTBridge.GCHandledObjects.GCHandleToObject(returnValueWinRTId);
         }
@@ -494,13 +494,13 @@ namespace UnityEngineProxy
         /// </summary>
         public static object ParticleSystem_CUSTOM_GetCustomParticleDataInternalWinRT(object self, int streamIndex)
         {
-            long typeExceptionGCHandleId = 0;
-            long returnValueWinRTId = PInvokeCalls.ParticleSystem_CUSTOM_GetCustomParticleDataInternalWinRT(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, streamIndex, out typeExceptionGCHandleId);
-            if (typeExceptionGCHandleId != 0)
+            long exceptionGCHandleId = 0;
+            long returnValueWinRTId = PInvokeCalls.ParticleSystem_CUSTOM_GetCustomParticleDataInternalWinRT(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, streamIndex, out exceptionGCHandleId);
+            if (exceptionGCHandleId != 0)
             {
-                Exception typeException = (Exception)(GCHandledObjects.GCHandleToObject(typeExceptionGCHandleId));
-                GCHandledObjects.FreeRetainedGCHandledObject(typeExceptionGCHandleId);
-                throw typeException;
+                Exception exception = (Exception)(GCHandledObjects.GCHandleToObject(exceptionGCHandleId));
+                GCHandledObjects.FreeRetainedGCHandledObject(exceptionGCHandleId);
+                throw exception;
             }
             return WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(returnValueWinRTId);
         }
@@ -511,13 +511,13 @@ namespace UnityEngineProxy
         /// </summary>
         public static object ParticleSystem_CollisionModule_CUSTOM_GetPlane(object system, int index)
         {
-            long typeExceptionGCHandleId = 0;
-            long returnValueWinRTId = PInvokeCalls.ParticleSystem_CollisionModule_CUSTOM_GetPlane(system == null ? IntPtr.Zero : ((UnityEngine.Object)system).m_CachedPtr, index, out typeExceptionGCHandleId);
-            if (typeExceptionGCHandleId != 0)
+            long exceptionGCHandleId = 0;
+            long returnValueWinRTId = PInvokeCalls.ParticleSystem_CollisionModule_CUSTOM_GetPlane(system == null ? IntPtr.Zero : ((UnityEngine.Object)system).m_CachedPtr, index, out exceptionGCHandleId);
+            if (exceptionGCHandleId != 0)
             {
-                Exception typeException = (Exception)(GCHandledObjects.GCHandleToObject(typeExceptionGCHandleId));
-                GCHandledObjects.FreeRetainedGCHandledObject(typeExceptionGCHandleId);
-                throw typeException;
+                Exception exception = (Exception)(GCHandledObjects.GCHandleToObject(exceptionGCHandleId));
+                GCHandledObjects.FreeRetainedGCHandledObject(exceptionGCHandleId);
+                throw exception;
             }
             return WinRTBridge.GCHandledObjects.GCHandleToObject(returnValueWinRTId);
         }
@@ -527,13 +527,13 @@ namespace UnityEngineProxy
         /// </summary>
         public static object ParticleSystem_TriggerModule_CUSTOM_GetCollider(object system, int index)
         {
-            long typeExceptionGCHandleId = 0;
-            long returnValueWinRTId = PInvokeCalls.ParticleSystem_TriggerModule_CUSTOM_GetCollider(system == null ? IntPtr.Zero : ((UnityEngine.Object)system).m_CachedPtr, index, out typeExceptionGCHandleId);
-            if (typeExceptionGCHandleId != 0)
+            long exceptionGCHandleId = 0;
+            long returnValueWinRTId = PInvokeCalls.ParticleSystem_TriggerModule_CUSTOM_GetCollider(system == null ? IntPtr.Zero : ((UnityEngine.Object)system).m_CachedPtr, index, out exceptionGCHandleId);
+            if (exceptionGCHandleId != 0)
             {
-                Exception typeException = (Exception)(GCHandledObjects.GCHandleToObject(typeExceptionGCHandleId));
-                GCHandledObjects.FreeRetainedGCHandledObject(typeExceptionGCHandleId);
-                throw typeException;
+                Exception exception = (Exception)(GCHandledObjects.GCHandleToObject(exceptionGCHandleId));
+                GCHandledObjects.FreeRetainedGCHandledObject(exceptionGCHandleId);
+                throw exception;
             }
             return WinRTBridge.GCHandledObjects.GCHandleToObject(returnValueWinRTId);
         }
@@ -543,13 +543,13 @@ namespace UnityEngineProxy
         /// </summary>
         public static object ParticleSystem_SubEmittersModule_CUSTOM_GetBirth(object system, int index)
         {
-            long typeExceptionGCHandleId = 0;
-            long returnValueWinRTId = PInvokeCalls.ParticleSystem_SubEmittersModule_CUSTOM_GetBirth(system == null ? IntPtr.Zero : ((UnityEngine.Object)system).m_CachedPtr, index, out typeExceptionGCHandleId);
-            if (typeExceptionGCHandleId != 0)
+            long exceptionGCHandleId = 0;
+            long returnValueWinRTId = PInvokeCalls.ParticleSystem_SubEmittersModule_CUSTOM_GetBirth(system == null ? IntPtr.Zero : ((UnityEngine.Object)system).m_CachedPtr, index, out exceptionGCHandleId);
+            if (exceptionGCHandleId != 0)
             {
-                Exception typeException = (Exception)(GCHandledObjects.GCHandleToObject(typeExceptionGCHandleId));
-                GCHandledObjects.FreeRetainedGCHandledObject(typeExceptionGCHandleId);
-                throw typeException;
+                Exception exception = (Exception)(GCHandledObjects.GCHandleToObject(exceptionGCHandleId));
+                GCHandledObjects.FreeRetainedGCHandledObject(exceptionGCHandleId);
+                throw exception;
             }
             return WinRTBridge.GCHandledObjects.GCHandleToObject(returnValueWinRTId);
         }
@@ -559,13 +559,13 @@ namespace UnityEngineProxy
         /// </summary>
         public static object ParticleSystem_SubEmittersModule_CUSTOM_GetCollision(object system, int index)
         {
-            long typeExceptionGCHandleId = 0;
-            long returnValueWinRTId = PInvokeCalls.ParticleSystem_SubEmittersModule_CUSTOM_GetCollision(system == null ? IntPtr.Zero : ((UnityEngine.Object)system).m_CachedPtr, index, out typeExceptionGCHandleId);
-            if (typeExceptionGCHandleId != 0)
+            long exceptionGCHandleId = 0;
+            long returnValueWinRTId = PInvokeCalls.ParticleSystem_SubEmittersModule_CUSTOM_GetCollision(system == null ? IntPtr.Zero : ((UnityEngine.Object)system).m_CachedPtr, index, out exceptionGCHandleId);
+            if (exceptionGCHandleId != 0)
             {
-                Exception typeException = (Exception)(GCHandledObjects.GCHandleToObject(typeExceptionGCHandleId));
-                GCHandledObjects.FreeRetainedGCHandledObject(typeExceptionGCHandleId);
-                throw typeException;
+                Exception exception = (Exception)(GCHandledObjects.GCHandleToObject(exceptionGCHandleId));
+                GCHandledObjects.FreeRetainedGCHandledObject(exceptionGCHandleId);
+                throw exception;
             }
             return WinRTBridge.GCHandledObjects.GCHandleToObject(returnValueWinRTId);
         }
@@ -575,13 +575,13 @@ namespace UnityEngineProxy
         /// </summary>
         public static object ParticleSystem_SubEmittersModule_CUSTOM_GetDeath(object system, int index)
         {
-            long typeExceptionGCHandleId = 0;
-            long returnValueWinRTId = PInvokeCalls.ParticleSystem_SubEmittersModule_CUSTOM_GetDeath(system == null ? IntPtr.Zero : ((UnityEngine.Object)system).m_CachedPtr, index, out typeExceptionGCHandleId);
-            if (typeExceptionGCHandleId != 0)
+            long exceptionGCHandleId = 0;
+            long returnValueWinRTId = PInvokeCalls.ParticleSystem_SubEmittersModule_CUSTOM_GetDeath(system == null ? IntPtr.Zero : ((UnityEngine.Object)system).m_CachedPtr, index, out exceptionGCHandleId);
+            if (exceptionGCHandleId != 0)
             {
-                Exception typeException = (Exception)(GCHandledObjects.GCHandleToObject(typeExceptionGCHandleId));
-                GCHandledObjects.FreeRetainedGCHandledObject(typeExceptionGCHandleId);
-                throw typeException;
+                Exception exception = (Exception)(GCHandledObjects.GCHandleToObject(exceptionGCHandleId));
+                GCHandledObjects.FreeRetainedGCHandledObject(exceptionGCHandleId);
+                throw exception;
             }
             return WinRTBridge.GCHandledObjects.GCHandleToObject(returnValueWinRTId);
         }
@@ -591,13 +591,13 @@ namespace UnityEngineProxy
         /// </summary>
         public static object ParticleSystem_SubEmittersModule_CUSTOM_GetSubEmitterSystem(object system, int index)
         {
-            long typeExceptionGCHandleId = 0;
-            long returnValueWinRTId = PInvokeCalls.ParticleSystem_SubEmittersModule_CUSTOM_GetSubEmitterSystem(system == null ? IntPtr.Zero : ((UnityEngine.Object)system).m_CachedPtr, index, out typeExceptionGCHandleId);
-            if (typeExceptionGCHandleId != 0)
+            long exceptionGCHandleId = 0;
+            long returnValueWinRTId = PInvokeCalls.ParticleSystem_SubEmittersModule_CUSTOM_GetSubEmitterSystem(system == null ? IntPtr.Zero : ((UnityEngine.Object)system).m_CachedPtr, index, out exceptionGCHandleId);
+            if (exceptionGCHandleId != 0)
             {
-                Exception typeException = (Exception)(GCHandledObjects.GCHandleToObject(typeExceptionGCHandleId));
-                GCHandledObjects.FreeRetainedGCHandledObject(typeExceptionGCHandleId);
-                throw typeException;
+                Exception exception = (Exception)(GCHandledObjects.GCHandleToObject(exceptionGCHandleId));
+                GCHandledObjects.FreeRetainedGCHandledObject(exceptionGCHandleId);
+                throw exception;
             }
             return WinRTBridge.GCHandledObjects.GCHandleToObject(returnValueWinRTId);
         }
@@ -607,13 +607,13 @@ namespace UnityEngineProxy
         /// </summary>
         public static object ParticleSystem_TextureSheetAnimationModule_CUSTOM_GetSprite(object system, int index)
         {
-            long typeExceptionGCHandleId = 0;
-            long returnValueWinRTId = PInvokeCalls.ParticleSystem_TextureSheetAnimationModule_CUSTOM_GetSprite(system == null ? IntPtr.Zero : ((UnityEngine.Object)system).m_CachedPtr, index, out typeExceptionGCHandleId);
-            if (typeExceptionGCHandleId != 0)
+            long exceptionGCHandleId = 0;
+            long returnValueWinRTId = PInvokeCalls.ParticleSystem_TextureSheetAnimationModule_CUSTOM_GetSprite(system == null ? IntPtr.Zero : ((UnityEngine.Object)system).m_CachedPtr, index, out exceptionGCHandleId);
+            if (exceptionGCHandleId != 0)
             {
-                Exception typeException = (Exception)(GCHandledObjects.GCHandleToObject(typeExceptionGCHandleId));
-                GCHandledObjects.FreeRetainedGCHandledObject(typeExceptionGCHandleId);
-                throw typeException;
+                Exception exception = (Exception)(GCHandledObjects.GCHandleToObject(exceptionGCHandleId));
+                GCHandledObjects.FreeRetainedGCHandledObject(exceptionGCHandleId);
+                throw exception;
             }
             return WinRTBridge.GCHandledObjects.GCHandleToObject(returnValueWinRTId);
         }
@@ -624,13 +624,13 @@ namespace UnityEngineProxy
         /// </summary>
         public static object ParticleSystemExtensionsImpl_CUSTOM_GetTriggerParticlesInternalWinRT(object ps, int type)
         {
-            long typeExceptionGCHandleId = 0;
-            long returnValueWinRTId = PInvokeCalls.ParticleSystemExtensionsImpl_CUSTOM_GetTriggerParticlesInternalWinRT(ps == null ? IntPtr.Zero : ((UnityEngine.Object)ps).m_CachedPtr, type, out typeExceptionGCHandleId);
-            if (typeExceptionGCHandleId != 0)
+            long exceptionGCHandleId = 0;
+            long returnValueWinRTId = PInvokeCalls.ParticleSystemExtensionsImpl_CUSTOM_GetTriggerParticlesInternalWinRT(ps == null ? IntPtr.Zero : ((UnityEngine.Object)ps).m_CachedPtr, type, out exceptionGCHandleId);
+            if (exceptionGCHandleId != 0)
             {
-                Exception typeException = (Exception)(GCHandledObjects.GCHandleToObject(typeExceptionGCHandleId));
-                GCHandledObjects.FreeRetainedGCHandledObject(typeExceptionGCHandleId);
-                throw typeException;
+                Exception exception = (Exception)(GCHandledObjects.GCHandleToObject(exceptionGCHandleId));
+                GCHandledObjects.FreeRetainedGCHandledObject(exceptionGCHandleId);
+                throw exception;
             }
             return WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(returnValueWinRTId);
         }
@@ -640,13 +640,13 @@ namespace UnityEngineProxy
         /// </summary>
         public static object PolygonCollider2D_CUSTOM_GetPath(object self, int index)
         {
-            long typeExceptionGCHandleId = 0;
-            long returnValueWinRTId = PInvokeCalls.PolygonCollider2D_CUSTOM_GetPath(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, index, out typeExceptionGCHandleId);
-            if (typeExceptionGCHandleId != 0)
+            long exceptionGCHandleId = 0;
+            long returnValueWinRTId = PInvokeCalls.PolygonCollider2D_CUSTOM_GetPath(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, index, out exceptionGCHandleId);
+            if (exceptionGCHandleId != 0)
             {
-                Exception typeException = (Exception)(GCHandledObjects.GCHandleToObject(typeExceptionGCHandleId));
-                GCHandledObjects.FreeRetainedGCHandledObject(typeExceptionGCHandleId);
-                throw typeException;
+                Exception exception = (Exception)(GCHandledObjects.GCHandleToObject(exceptionGCHandleId));
+                GCHandledObjects.FreeRetainedGCHandledObject(exceptionGCHandleId);
+                throw exception;
             }
             return WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(returnValueWinRTId);
         }
@@ -656,13 +656,13 @@ namespace UnityEngineProxy
         /// </summary>
         public static object AudioSource_CUSTOM_GetCustomCurve(object self, int type)
         {
-            long typeExceptionGCHandleId = 0;
-            long returnValueWinRTId = PInvokeCalls.AudioSource_CUSTOM_GetCustomCurve(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, type, out typeExceptionGCHandleId);
-            if (typeExceptionGCHandleId != 0)
+            long exceptionGCHandleId = 0;
+            long returnValueWinRTId = PInvokeCalls.AudioSource_CUSTOM_GetCustomCurve(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, type, out exceptionGCHandleId);
+            if (exceptionGCHandleId != 0)
             {
-                Exception typeException = (Exception)(GCHandledObjects.GCHandleToObject(typeExceptionGCHandleId));
-                GCHandledObjects.FreeRetainedGCHandledObject(typeExceptionGCHandleId);
-                throw typeException;
+                Exception exception = (Exception)(GCHandledObjects.GCHandleToObject(exceptionGCHandleId));
+                GCHandledObjects.FreeRetainedGCHandledObject(exceptionGCHandleId);
+                throw exception;
             }
             return WinRTBridge.GCHandledObjects.GCHandleToObject(returnValueWinRTId);
         }
@@ -672,13 +672,13 @@ namespace UnityEngineProxy
         /// </summary>
         public static object Animation_CUSTOM_GetStateAtIndex(object self, int index)
         {
-            long typeExceptionGCHandleId = 0;
-            long returnValueWinRTId = PInvokeCalls.Animation_CUSTOM_GetStateAtIndex(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, index, out typeExceptionGCHandleId);
-            if (typeExceptionGCHandleId != 0)
+            long exceptionGCHandleId = 0;
+            long returnValueWinRTId = PInvokeCalls.Animation_CUSTOM_GetStateAtIndex(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, index, out exceptionGCHandleId);
+            if (exceptionGCHandleId != 0)
             {
-                Exception typeException = (Exception)(GCHandledObjects.GCHandleToObject(typeExceptionGCHandleId));
-                GCHandledObjects.FreeRetainedGCHandledObject(typeExceptionGCHandleId);
-                throw typeException;
+                Exception exception = (Exception)(GCHandledObjects.GCHandleToObject(exceptionGCHandleId));
+                GCHandledObjects.FreeRetainedGCHandledObject(exceptionGCHandleId);
+                throw exception;
             }
             return WinRTBridge.GCHandledObjects.GCHandleToObject(returnValueWinRTId);
         }
@@ -689,13 +689,13 @@ namespace UnityEngineProxy
         /// </summary>
         public static object Animator_CUSTOM_GetBehaviour(object self, Type type)
         {
-            long typeExceptionGCHandleId = 0;
-            long returnValueWinRTId = PInvokeCalls.Animator_CUSTOM_GetBehaviour(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, TypeInformation.GetTypeIdFromType(type), out typeExceptionGCHandleId);
-            if (typeExceptionGCHandleId != 0)
+            long exceptionGCHandleId = 0;
+            long returnValueWinRTId = PInvokeCalls.Animator_CUSTOM_GetBehaviour(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, TypeInformation.GetTypeIdFromType(type), out exceptionGCHandleId);
+            if (exceptionGCHandleId != 0)
             {
-                Exception typeException = (Exception)(GCHandledObjects.GCHandleToObject(typeExceptionGCHandleId));
-                GCHandledObjects.FreeRetainedGCHandledObject(typeExceptionGCHandleId);
-                throw typeException;
+                Exception exception = (Exception)(GCHandledObjects.GCHandleToObject(exceptionGCHandleId));
+                GCHandledObjects.FreeRetainedGCHandledObject(exceptionGCHandleId);
+                throw exception;
             }
             return WinRTBridge.GCHandledObjects.GCHandleToObject(returnValueWinRTId);
         }
@@ -705,13 +705,13 @@ namespace UnityEngineProxy
         /// </summary>
         public static object Animator_CUSTOM_InternalGetBehaviours(object self, Type type)
         {
-            long typeExceptionGCHandleId = 0;
-            long returnValueWinRTId = PInvokeCalls.Animator_CUSTOM_InternalGetBehaviours(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, TypeInformation.GetTypeIdFromType(type), out typeExceptionGCHandleId);
-            if (typeExceptionGCHandleId != 0)
+            long exceptionGCHandleId = 0;
+            long returnValueWinRTId = PInvokeCalls.Animator_CUSTOM_InternalGetBehaviours(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, TypeInformation.GetTypeIdFromType(type), out exceptionGCHandleId);
+            if (exceptionGCHandleId != 0)
             {
-                Exception typeException = (Exception)(GCHandledObjects.GCHandleToObject(typeExceptionGCHandleId));
-                GCHandledObjects.FreeRetainedGCHandledObject(typeExceptionGCHandleId);
-                throw typeException;
+                Exception exception = (Exception)(GCHandledObjects.GCHandleToObject(exceptionGCHandleId));
+                GCHandledObjects.FreeRetainedGCHandledObject(exceptionGCHandleId);
+                throw exception;
             }
             return WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(returnValueWinRTId);
         }
@@ -721,13 +721,13 @@ namespace UnityEngineProxy
         /// </summary>
         public static object Animator_CUSTOM_GetCurrentAnimatorClipInfo(object self, int layerIndex)
         {
-            long typeExceptionGCHandleId = 0;
-            long returnValueWinRTId = PInvokeCalls.Animator_CUSTOM_GetCurrentAnimatorClipInfo(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, layerIndex, out typeExceptionGCHandleId);
-            if (typeExceptionGCHandleId != 0)
+            long exceptionGCHandleId = 0;
+            long returnValueWinRTId = PInvokeCalls.Animator_CUSTOM_GetCurrentAnimatorClipInfo(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, layerIndex, out exceptionGCHandleId);
+            if (exceptionGCHandleId != 0)
             {
-                Exception typeException = (Exception)(GCHandledObjects.GCHandleToObject(typeExceptionGCHandleId));
-                GCHandledObjects.FreeRetainedGCHandledObject(typeExceptionGCHandleId);
-                throw typeException;
+                Exception exception = (Exception)(GCHandledObjects.GCHandleToObject(exceptionGCHandleId));
+                GCHandledObjects.FreeRetainedGCHandledObject(exceptionGCHandleId);
+                throw exception;
             }
             return WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(returnValueWinRTId);
         }
@@ -737,13 +737,13 @@ namespace UnityEngineProxy
         /// </summary>
         public static object Animator_CUSTOM_GetNextAnimatorClipInfo(object self, int layerIndex)
         {
-            long typeExceptionGCHandleId = 0;
-            long returnValueWinRTId = PInvokeCalls.Animator_CUSTOM_GetNextAnimatorClipInfo(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, layerIndex, out typeExceptionGCHandleId);
-            if (typeExceptionGCHandleId != 0)
+            long exceptionGCHandleId = 0;
+            long returnValueWinRTId = PInvokeCalls.Animator_CUSTOM_GetNextAnimatorClipInfo(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, layerIndex, out exceptionGCHandleId);
+            if (exceptionGCHandleId != 0)
             {
-                Exception typeException = (Exception)(GCHandledObjects.GCHandleToObject(typeExceptionGCHandleId));
-                GCHandledObjects.FreeRetainedGCHandledObject(typeExceptionGCHandleId);
-                throw typeException;
+                Exception exception = (Exception)(GCHandledObjects.GCHandleToObject(exceptionGCHandleId));
+                GCHandledObjects.FreeRetainedGCHandledObject(exceptionGCHandleId);
+                throw exception;
             }
             return WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(returnValueWinRTId);
         }
@@ -753,13 +753,13 @@ namespace UnityEngineProxy
         /// </summary>
         public static object Animator_CUSTOM_GetBoneTransformInternal(object self, int humanBoneId)
         {
-            long typeExceptionGCHandleId = 0;
-            long returnValueWinRTId = PInvokeCalls.Animator_CUSTOM_GetBoneTransformInternal(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, humanBoneId, out typeExceptionGCHandleId);
-            if (typeExceptionGCHandleId != 0)
+            long exceptionGCHandleId = 0;
+            long returnValueWinRTId = PInvokeCalls.Animator_CUSTOM_GetBoneTransformInternal(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, humanBoneId, out exceptionGCHandleId);
+            if (exceptionGCHandleId != 0)
             {
-                Exception typeException = (Exception)(GCHandledObjects.GCHandleToObject(typeExceptionGCHandleId));
-                GCHandledObjects.FreeRetainedGCHandledObject(typeExceptionGCHandleId);
-                throw typeException;
+                Exception exception = (Exception)(GCHandledObjects.GCHandleToObject(exceptionGCHandleId));
+                GCHandledObjects.FreeRetainedGCHandledObject(exceptionGCHandleId);
+                throw exception;
             }
             return WinRTBridge.GCHandledObjects.GCHandleToObject(returnValueWinRTId);
         }

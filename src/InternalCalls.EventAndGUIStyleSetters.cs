@@ -29,7 +29,7 @@ namespace UnityEngineProxy
                 // The exception object is resolved from its handle and cast here, before anything
                 // is freed. Once the next line releases that handle, it can no longer be relied on
                 // to resolve to the object.
-                var _object = (Exception)(WinRTBridge.GCHandledObjects.GCHandleToObject(_exception));
+                var _exceptionObject = (Exception)(WinRTBridge.GCHandledObjects.GCHandleToObject(_exception));
                 // This release must come after the GCHandleToObject call above. If the two were
                 // swapped, the object would be looked up through a handle that had already been
                 // released.
@@ -38,7 +38,7 @@ namespace UnityEngineProxy
                 // and there is no finally block. The success path releases _self separately at the
                 // end of the method.
                 WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(_self);
-                throw _object;
+                throw _exceptionObject;
             }
 
             // On the success path, this is the only release of the handle taken for self.
@@ -58,10 +58,10 @@ namespace UnityEngineProxy
             PInvokeCalls.RectOffset_Set_Custom_PropRight(_self, paramValue, out _exception);
             if (_exception != 0)
             {
-                var _object = (Exception)(WinRTBridge.GCHandledObjects.GCHandleToObject(_exception));
+                var _exceptionObject = (Exception)(WinRTBridge.GCHandledObjects.GCHandleToObject(_exception));
                 WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(_exception);
                 WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(_self);
-                throw _object;
+                throw _exceptionObject;
             }
 
             WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(_self);
@@ -79,10 +79,10 @@ namespace UnityEngineProxy
             PInvokeCalls.RectOffset_Set_Custom_PropTop(_self, paramValue, out _exception);
             if (_exception != 0)
             {
-                var _object = (Exception)(WinRTBridge.GCHandledObjects.GCHandleToObject(_exception));
+                var _exceptionObject = (Exception)(WinRTBridge.GCHandledObjects.GCHandleToObject(_exception));
                 WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(_exception);
                 WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(_self);
-                throw _object;
+                throw _exceptionObject;
             }
 
             WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(_self);
@@ -100,10 +100,10 @@ namespace UnityEngineProxy
             PInvokeCalls.RectOffset_Set_Custom_PropBottom(_self, paramValue, out _exception);
             if (_exception != 0)
             {
-                var _object = (Exception)(WinRTBridge.GCHandledObjects.GCHandleToObject(_exception));
+                var _exceptionObject = (Exception)(WinRTBridge.GCHandledObjects.GCHandleToObject(_exception));
                 WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(_exception);
                 WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(_self);
-                throw _object;
+                throw _exceptionObject;
             }
 
             WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(_self);
@@ -121,10 +121,10 @@ namespace UnityEngineProxy
             PInvokeCalls.TouchScreenKeyboard_Set_Custom_PropTargetDisplay(_self, paramValue, out _exception);
             if (_exception != 0)
             {
-                var _object = (Exception)(WinRTBridge.GCHandledObjects.GCHandleToObject(_exception));
+                var _exceptionObject = (Exception)(WinRTBridge.GCHandledObjects.GCHandleToObject(_exception));
                 WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(_exception);
                 WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(_self);
-                throw _object;
+                throw _exceptionObject;
             }
 
             WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(_self);
@@ -143,10 +143,10 @@ namespace UnityEngineProxy
             PInvokeCalls.AnimationCurve_CUSTOM_RemoveKey(_self, index, out _exception);
             if (_exception != 0)
             {
-                var _object = (Exception)(WinRTBridge.GCHandledObjects.GCHandleToObject(_exception));
+                var _exceptionObject = (Exception)(WinRTBridge.GCHandledObjects.GCHandleToObject(_exception));
                 WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(_exception);
                 WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(_self);
-                throw _object;
+                throw _exceptionObject;
             }
 
             WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(_self);
@@ -165,10 +165,10 @@ namespace UnityEngineProxy
             PInvokeCalls.AnimationCurve_Set_Custom_PropPreWrapMode(_self, paramValue, out _exception);
             if (_exception != 0)
             {
-                var _object = (Exception)(WinRTBridge.GCHandledObjects.GCHandleToObject(_exception));
+                var _exceptionObject = (Exception)(WinRTBridge.GCHandledObjects.GCHandleToObject(_exception));
                 WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(_exception);
                 WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(_self);
-                throw _object;
+                throw _exceptionObject;
             }
 
             WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(_self);
@@ -187,10 +187,10 @@ namespace UnityEngineProxy
             PInvokeCalls.AnimationCurve_Set_Custom_PropPostWrapMode(_self, paramValue, out _exception);
             if (_exception != 0)
             {
-                var _object = (Exception)(WinRTBridge.GCHandledObjects.GCHandleToObject(_exception));
+                var _exceptionObject = (Exception)(WinRTBridge.GCHandledObjects.GCHandleToObject(_exception));
                 WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(_exception);
                 WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(_self);
-                throw _object;
+                throw _exceptionObject;
             }
 
             WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(_self);
@@ -209,13 +209,13 @@ namespace UnityEngineProxy
             PInvokeCalls.AudioListener_CUSTOM_GetOutputDataHelper(WinRTBridge.GCHandledObjects.ArrayToGCHandle(samples), channel, out _exception);
             if (_exception != 0)
             {
-                var _object = (Exception)(WinRTBridge.GCHandledObjects.GCHandleToObject(_exception));
+                var _exceptionObject = (Exception)(WinRTBridge.GCHandledObjects.GCHandleToObject(_exception));
                 // This is the only release in this method. No handle for self is taken, so nothing
                 // else is freed before the throw.
                 WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(_exception);
                 // The resolved exception is thrown after its handle has been freed. The thrown
-                // object stays reachable through _object.
-                throw _object;
+                // object stays reachable through _exceptionObject.
+                throw _exceptionObject;
             }
         }
 
@@ -231,10 +231,10 @@ namespace UnityEngineProxy
             PInvokeCalls.AnimationState_Set_Custom_PropWrapMode(_self, paramValue, out _exception);
             if (_exception != 0)
             {
-                var _object = (Exception)(WinRTBridge.GCHandledObjects.GCHandleToObject(_exception));
+                var _exceptionObject = (Exception)(WinRTBridge.GCHandledObjects.GCHandleToObject(_exception));
                 WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(_exception);
                 WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(_self);
-                throw _object;
+                throw _exceptionObject;
             }
 
             WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(_self);
@@ -252,10 +252,10 @@ namespace UnityEngineProxy
             PInvokeCalls.AnimationState_Set_Custom_PropLayer(_self, paramValue, out _exception);
             if (_exception != 0)
             {
-                var _object = (Exception)(WinRTBridge.GCHandledObjects.GCHandleToObject(_exception));
+                var _exceptionObject = (Exception)(WinRTBridge.GCHandledObjects.GCHandleToObject(_exception));
                 WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(_exception);
                 WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(_self);
-                throw _object;
+                throw _exceptionObject;
             }
 
             WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(_self);
@@ -273,10 +273,10 @@ namespace UnityEngineProxy
             PInvokeCalls.AnimationState_Set_Custom_PropBlendMode(_self, paramValue, out _exception);
             if (_exception != 0)
             {
-                var _object = (Exception)(WinRTBridge.GCHandledObjects.GCHandleToObject(_exception));
+                var _exceptionObject = (Exception)(WinRTBridge.GCHandledObjects.GCHandleToObject(_exception));
                 WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(_exception);
                 WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(_self);
-                throw _object;
+                throw _exceptionObject;
             }
 
             WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(_self);
@@ -296,10 +296,10 @@ namespace UnityEngineProxy
             PInvokeCalls.Event_CUSTOM_Init(_self, displayIndex, out _exception);
             if (_exception != 0)
             {
-                var _object = (Exception)(WinRTBridge.GCHandledObjects.GCHandleToObject(_exception));
+                var _exceptionObject = (Exception)(WinRTBridge.GCHandledObjects.GCHandleToObject(_exception));
                 WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(_exception);
                 WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(_self);
-                throw _object;
+                throw _exceptionObject;
             }
 
             WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(_self);
@@ -317,10 +317,10 @@ namespace UnityEngineProxy
             PInvokeCalls.Event_Set_Custom_PropType(_self, paramValue, out _exception);
             if (_exception != 0)
             {
-                var _object = (Exception)(WinRTBridge.GCHandledObjects.GCHandleToObject(_exception));
+                var _exceptionObject = (Exception)(WinRTBridge.GCHandledObjects.GCHandleToObject(_exception));
                 WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(_exception);
                 WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(_self);
-                throw _object;
+                throw _exceptionObject;
             }
 
             WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(_self);
@@ -338,10 +338,10 @@ namespace UnityEngineProxy
             PInvokeCalls.Event_Set_Custom_PropButton(_self, paramValue, out _exception);
             if (_exception != 0)
             {
-                var _object = (Exception)(WinRTBridge.GCHandledObjects.GCHandleToObject(_exception));
+                var _exceptionObject = (Exception)(WinRTBridge.GCHandledObjects.GCHandleToObject(_exception));
                 WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(_exception);
                 WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(_self);
-                throw _object;
+                throw _exceptionObject;
             }
 
             WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(_self);
@@ -360,10 +360,10 @@ namespace UnityEngineProxy
             PInvokeCalls.Event_Set_Custom_PropModifiers(_self, paramValue, out _exception);
             if (_exception != 0)
             {
-                var _object = (Exception)(WinRTBridge.GCHandledObjects.GCHandleToObject(_exception));
+                var _exceptionObject = (Exception)(WinRTBridge.GCHandledObjects.GCHandleToObject(_exception));
                 WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(_exception);
                 WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(_self);
-                throw _object;
+                throw _exceptionObject;
             }
 
             WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(_self);
@@ -382,10 +382,10 @@ namespace UnityEngineProxy
             PInvokeCalls.Event_Set_Custom_PropClickCount(_self, paramValue, out _exception);
             if (_exception != 0)
             {
-                var _object = (Exception)(WinRTBridge.GCHandledObjects.GCHandleToObject(_exception));
+                var _exceptionObject = (Exception)(WinRTBridge.GCHandledObjects.GCHandleToObject(_exception));
                 WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(_exception);
                 WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(_self);
-                throw _object;
+                throw _exceptionObject;
             }
 
             WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(_self);
@@ -403,10 +403,10 @@ namespace UnityEngineProxy
             PInvokeCalls.Event_Set_Custom_PropKeyCode(_self, paramValue, out _exception);
             if (_exception != 0)
             {
-                var _object = (Exception)(WinRTBridge.GCHandledObjects.GCHandleToObject(_exception));
+                var _exceptionObject = (Exception)(WinRTBridge.GCHandledObjects.GCHandleToObject(_exception));
                 WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(_exception);
                 WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(_self);
-                throw _object;
+                throw _exceptionObject;
             }
 
             WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(_self);
@@ -425,10 +425,10 @@ namespace UnityEngineProxy
             PInvokeCalls.Event_Set_Custom_PropDisplayIndex(_self, paramValue, out _exception);
             if (_exception != 0)
             {
-                var _object = (Exception)(WinRTBridge.GCHandledObjects.GCHandleToObject(_exception));
+                var _exceptionObject = (Exception)(WinRTBridge.GCHandledObjects.GCHandleToObject(_exception));
                 WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(_exception);
                 WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(_self);
-                throw _object;
+                throw _exceptionObject;
             }
 
             WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(_self);
@@ -446,10 +446,10 @@ namespace UnityEngineProxy
             PInvokeCalls.GUIStyle_Set_Custom_PropImagePosition(_self, paramValue, out _exception);
             if (_exception != 0)
             {
-                var _object = (Exception)(WinRTBridge.GCHandledObjects.GCHandleToObject(_exception));
+                var _exceptionObject = (Exception)(WinRTBridge.GCHandledObjects.GCHandleToObject(_exception));
                 WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(_exception);
                 WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(_self);
-                throw _object;
+                throw _exceptionObject;
             }
 
             WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(_self);
@@ -467,10 +467,10 @@ namespace UnityEngineProxy
             PInvokeCalls.GUIStyle_Set_Custom_PropAlignment(_self, paramValue, out _exception);
             if (_exception != 0)
             {
-                var _object = (Exception)(WinRTBridge.GCHandledObjects.GCHandleToObject(_exception));
+                var _exceptionObject = (Exception)(WinRTBridge.GCHandledObjects.GCHandleToObject(_exception));
                 WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(_exception);
                 WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(_self);
-                throw _object;
+                throw _exceptionObject;
             }
 
             WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(_self);
@@ -488,10 +488,10 @@ namespace UnityEngineProxy
             PInvokeCalls.GUIStyle_Set_Custom_PropClipping(_self, paramValue, out _exception);
             if (_exception != 0)
             {
-                var _object = (Exception)(WinRTBridge.GCHandledObjects.GCHandleToObject(_exception));
+                var _exceptionObject = (Exception)(WinRTBridge.GCHandledObjects.GCHandleToObject(_exception));
                 WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(_exception);
                 WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(_self);
-                throw _object;
+                throw _exceptionObject;
             }
 
             WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(_self);
@@ -510,10 +510,10 @@ namespace UnityEngineProxy
             PInvokeCalls.GUIStyle_Set_Custom_PropFontSize(_self, paramValue, out _exception);
             if (_exception != 0)
             {
-                var _object = (Exception)(WinRTBridge.GCHandledObjects.GCHandleToObject(_exception));
+                var _exceptionObject = (Exception)(WinRTBridge.GCHandledObjects.GCHandleToObject(_exception));
                 WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(_exception);
                 WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(_self);
-                throw _object;
+                throw _exceptionObject;
             }
 
             WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(_self);
@@ -531,10 +531,10 @@ namespace UnityEngineProxy
             PInvokeCalls.GUIStyle_Set_Custom_PropFontStyle(_self, paramValue, out _exception);
             if (_exception != 0)
             {
-                var _object = (Exception)(WinRTBridge.GCHandledObjects.GCHandleToObject(_exception));
+                var _exceptionObject = (Exception)(WinRTBridge.GCHandledObjects.GCHandleToObject(_exception));
                 WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(_exception);
                 WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(_self);
-                throw _object;
+                throw _exceptionObject;
             }
 
             WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(_self);
@@ -552,10 +552,10 @@ namespace UnityEngineProxy
             PInvokeCalls.UnityWebRequest_CUSTOM_InternalSetMethod(_self, methodType, out _exception);
             if (_exception != 0)
             {
-                var _object = (Exception)(WinRTBridge.GCHandledObjects.GCHandleToObject(_exception));
+                var _exceptionObject = (Exception)(WinRTBridge.GCHandledObjects.GCHandleToObject(_exception));
                 WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(_exception);
                 WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(_self);
-                throw _object;
+                throw _exceptionObject;
             }
 
             WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(_self);
@@ -574,10 +574,10 @@ namespace UnityEngineProxy
             PInvokeCalls.UnityWebRequest_Set_Custom_PropRedirectLimit(_self, paramValue, out _exception);
             if (_exception != 0)
             {
-                var _object = (Exception)(WinRTBridge.GCHandledObjects.GCHandleToObject(_exception));
+                var _exceptionObject = (Exception)(WinRTBridge.GCHandledObjects.GCHandleToObject(_exception));
                 WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(_exception);
                 WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(_self);
-                throw _object;
+                throw _exceptionObject;
             }
 
             WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(_self);
@@ -596,10 +596,10 @@ namespace UnityEngineProxy
             PInvokeCalls.UnityWebRequest_Set_Custom_PropTimeout(_self, paramValue, out _exception);
             if (_exception != 0)
             {
-                var _object = (Exception)(WinRTBridge.GCHandledObjects.GCHandleToObject(_exception));
+                var _exceptionObject = (Exception)(WinRTBridge.GCHandledObjects.GCHandleToObject(_exception));
                 WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(_exception);
                 WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(_self);
-                throw _object;
+                throw _exceptionObject;
             }
 
             WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(_self);
@@ -618,10 +618,10 @@ namespace UnityEngineProxy
             PInvokeCalls.ConnectionConfigInternal_CUSTOM_InitAcksType(_self, paramValue, out _exception);
             if (_exception != 0)
             {
-                var _object = (Exception)(WinRTBridge.GCHandledObjects.GCHandleToObject(_exception));
+                var _exceptionObject = (Exception)(WinRTBridge.GCHandledObjects.GCHandleToObject(_exception));
                 WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(_exception);
                 WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(_self);
-                throw _object;
+                throw _exceptionObject;
             }
 
             WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(_self);
@@ -642,12 +642,12 @@ namespace UnityEngineProxy
             PInvokeCalls.NavMeshData_CUSTOM_Internal_Create(_mono, agentTypeID, out _exception);
             if (_exception != 0)
             {
-                var _object = (Exception)(WinRTBridge.GCHandledObjects.GCHandleToObject(_exception));
+                var _exceptionObject = (Exception)(WinRTBridge.GCHandledObjects.GCHandleToObject(_exception));
                 WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(_exception);
                 // As in the other methods, the retained handle is freed before throwing because
                 // nothing after the throw runs.
                 WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(_mono);
-                throw _object;
+                throw _exceptionObject;
             }
 
             WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(_mono);
@@ -665,10 +665,10 @@ namespace UnityEngineProxy
             PInvokeCalls.CommandBuffer_CUSTOM_ReleaseTemporaryRT(_self, nameID, out _exception);
             if (_exception != 0)
             {
-                var _object = (Exception)(WinRTBridge.GCHandledObjects.GCHandleToObject(_exception));
+                var _exceptionObject = (Exception)(WinRTBridge.GCHandledObjects.GCHandleToObject(_exception));
                 WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(_exception);
                 WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(_self);
-                throw _object;
+                throw _exceptionObject;
             }
 
             WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(_self);
@@ -686,10 +686,10 @@ namespace UnityEngineProxy
             PInvokeCalls.AsyncOperation_Set_Custom_PropAllowSceneActivation(_self, paramValue, out _exception);
             if (_exception != 0)
             {
-                var _object = (Exception)(WinRTBridge.GCHandledObjects.GCHandleToObject(_exception));
+                var _exceptionObject = (Exception)(WinRTBridge.GCHandledObjects.GCHandleToObject(_exception));
                 WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(_exception);
                 WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(_self);
-                throw _object;
+                throw _exceptionObject;
             }
 
             WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(_self);
@@ -707,10 +707,10 @@ namespace UnityEngineProxy
             PInvokeCalls.CullingGroup_Set_Custom_PropEnabled(_self, paramValue, out _exception);
             if (_exception != 0)
             {
-                var _object = (Exception)(WinRTBridge.GCHandledObjects.GCHandleToObject(_exception));
+                var _exceptionObject = (Exception)(WinRTBridge.GCHandledObjects.GCHandleToObject(_exception));
                 WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(_exception);
                 WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(_self);
-                throw _object;
+                throw _exceptionObject;
             }
 
             WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(_self);
@@ -728,10 +728,10 @@ namespace UnityEngineProxy
             PInvokeCalls.TouchScreenKeyboard_Set_Custom_PropActive(_self, paramValue, out _exception);
             if (_exception != 0)
             {
-                var _object = (Exception)(WinRTBridge.GCHandledObjects.GCHandleToObject(_exception));
+                var _exceptionObject = (Exception)(WinRTBridge.GCHandledObjects.GCHandleToObject(_exception));
                 WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(_exception);
                 WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(_self);
-                throw _object;
+                throw _exceptionObject;
             }
 
             WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(_self);
@@ -749,10 +749,10 @@ namespace UnityEngineProxy
             PInvokeCalls.Compass_Set_Custom_PropEnabled(_self, paramValue, out _exception);
             if (_exception != 0)
             {
-                var _object = (Exception)(WinRTBridge.GCHandledObjects.GCHandleToObject(_exception));
+                var _exceptionObject = (Exception)(WinRTBridge.GCHandledObjects.GCHandleToObject(_exception));
                 WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(_exception);
                 WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(_self);
-                throw _object;
+                throw _exceptionObject;
             }
 
             WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(_self);
@@ -770,10 +770,10 @@ namespace UnityEngineProxy
             PInvokeCalls.Collider_Set_Custom_PropEnabled(_self, paramValue, out _exception);
             if (_exception != 0)
             {
-                var _object = (Exception)(WinRTBridge.GCHandledObjects.GCHandleToObject(_exception));
+                var _exceptionObject = (Exception)(WinRTBridge.GCHandledObjects.GCHandleToObject(_exception));
                 WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(_exception);
                 WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(_self);
-                throw _object;
+                throw _exceptionObject;
             }
 
             WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(_self);
@@ -791,10 +791,10 @@ namespace UnityEngineProxy
             PInvokeCalls.Collider_Set_Custom_PropIsTrigger(_self, paramValue, out _exception);
             if (_exception != 0)
             {
-                var _object = (Exception)(WinRTBridge.GCHandledObjects.GCHandleToObject(_exception));
+                var _exceptionObject = (Exception)(WinRTBridge.GCHandledObjects.GCHandleToObject(_exception));
                 WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(_exception);
                 WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(_self);
-                throw _object;
+                throw _exceptionObject;
             }
 
             WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(_self);
@@ -813,10 +813,10 @@ namespace UnityEngineProxy
             PInvokeCalls.Collider2D_Set_Custom_PropIsTrigger(_self, paramValue, out _exception);
             if (_exception != 0)
             {
-                var _object = (Exception)(WinRTBridge.GCHandledObjects.GCHandleToObject(_exception));
+                var _exceptionObject = (Exception)(WinRTBridge.GCHandledObjects.GCHandleToObject(_exception));
                 WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(_exception);
                 WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(_self);
-                throw _object;
+                throw _exceptionObject;
             }
 
             WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(_self);
@@ -834,10 +834,10 @@ namespace UnityEngineProxy
             PInvokeCalls.Collider2D_Set_Custom_PropUsedByEffector(_self, paramValue, out _exception);
             if (_exception != 0)
             {
-                var _object = (Exception)(WinRTBridge.GCHandledObjects.GCHandleToObject(_exception));
+                var _exceptionObject = (Exception)(WinRTBridge.GCHandledObjects.GCHandleToObject(_exception));
                 WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(_exception);
                 WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(_self);
-                throw _object;
+                throw _exceptionObject;
             }
 
             WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(_self);
@@ -855,10 +855,10 @@ namespace UnityEngineProxy
             PInvokeCalls.Collider2D_Set_Custom_PropUsedByComposite(_self, paramValue, out _exception);
             if (_exception != 0)
             {
-                var _object = (Exception)(WinRTBridge.GCHandledObjects.GCHandleToObject(_exception));
+                var _exceptionObject = (Exception)(WinRTBridge.GCHandledObjects.GCHandleToObject(_exception));
                 WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(_exception);
                 WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(_self);
-                throw _object;
+                throw _exceptionObject;
             }
 
             WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(_self);
@@ -876,10 +876,10 @@ namespace UnityEngineProxy
             PInvokeCalls.AnimationState_Set_Custom_PropEnabled(_self, paramValue, out _exception);
             if (_exception != 0)
             {
-                var _object = (Exception)(WinRTBridge.GCHandledObjects.GCHandleToObject(_exception));
+                var _exceptionObject = (Exception)(WinRTBridge.GCHandledObjects.GCHandleToObject(_exception));
                 WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(_exception);
                 WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(_self);
-                throw _object;
+                throw _exceptionObject;
             }
 
             WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(_self);
@@ -897,10 +897,10 @@ namespace UnityEngineProxy
             PInvokeCalls.GUIStyle_Set_Custom_PropWordWrap(_self, paramValue, out _exception);
             if (_exception != 0)
             {
-                var _object = (Exception)(WinRTBridge.GCHandledObjects.GCHandleToObject(_exception));
+                var _exceptionObject = (Exception)(WinRTBridge.GCHandledObjects.GCHandleToObject(_exception));
                 WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(_exception);
                 WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(_self);
-                throw _object;
+                throw _exceptionObject;
             }
 
             WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(_self);
@@ -918,10 +918,10 @@ namespace UnityEngineProxy
             PInvokeCalls.GUIStyle_Set_Custom_PropStretchWidth(_self, paramValue, out _exception);
             if (_exception != 0)
             {
-                var _object = (Exception)(WinRTBridge.GCHandledObjects.GCHandleToObject(_exception));
+                var _exceptionObject = (Exception)(WinRTBridge.GCHandledObjects.GCHandleToObject(_exception));
                 WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(_exception);
                 WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(_self);
-                throw _object;
+                throw _exceptionObject;
             }
 
             WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(_self);

@@ -10,7 +10,7 @@ namespace UnityEngineProxy
 		/// <summary>
 		/// Each wrapper follows the same contract. Managed objects go to native code as retained GC
 		/// handles, and native code reports a failure by writing a retained handle to an exception
-		/// object into g_Exception. A value of 0 means success. Every handle retained here must be
+		/// object into exceptionHandle. A value of 0 means success. Every handle retained here must be
 		/// freed exactly once, on both the success path and the throw path.
 		/// </summary>
 		public static void GUIStyle_CUSTOM_INTERNAL_CALL_Internal_DrawCursor(IntPtr target, IntPtr position, [Out] object content, int pos, IntPtr cursorColor)
@@ -20,16 +20,16 @@ namespace UnityEngineProxy
 			long gcHandlecontent = WinRTBridge.GCHandledObjects.ObjectToGCHandleRetain(content);
 			// This must start at 0, because the success check depends on native code leaving it
 			// untouched when nothing was thrown.
-			long g_Exception = 0;
-			PInvokeCalls.GUIStyle_CUSTOM_INTERNAL_CALL_Internal_DrawCursor(target, position, gcHandlecontent, pos, cursorColor, out g_Exception);
-			if (g_Exception != 0)
+			long exceptionHandle = 0;
+			PInvokeCalls.GUIStyle_CUSTOM_INTERNAL_CALL_Internal_DrawCursor(target, position, gcHandlecontent, pos, cursorColor, out exceptionHandle);
+			if (exceptionHandle != 0)
 			{
 				// Read the exception object before freeing its handle. Once the handle is freed,
 				// the long no longer refers to it.
-				Exception ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(g_Exception);
+				Exception ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle);
 				// The exception handle was retained by the native side, so ownership passes to
 				// this method and it must be freed here.
-				WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(g_Exception);
+				WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 				// The content handle must be freed before the throw, because no code after throw
 				// ex runs in this method.
 				WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(gcHandlecontent);
@@ -47,12 +47,12 @@ namespace UnityEngineProxy
 		public static void GUIStyle_CUSTOM_INTERNAL_CALL_Internal_GetCursorPixelPosition(IntPtr target, IntPtr position, [Out] object content, int cursorStringIndex, IntPtr ret)
 		{
 			long gcHandlecontent = WinRTBridge.GCHandledObjects.ObjectToGCHandleRetain(content);
-			long g_Exception = 0;
-			PInvokeCalls.GUIStyle_CUSTOM_INTERNAL_CALL_Internal_GetCursorPixelPosition(target, position, gcHandlecontent, cursorStringIndex, ret, out g_Exception);
-			if (g_Exception != 0)
+			long exceptionHandle = 0;
+			PInvokeCalls.GUIStyle_CUSTOM_INTERNAL_CALL_Internal_GetCursorPixelPosition(target, position, gcHandlecontent, cursorStringIndex, ret, out exceptionHandle);
+			if (exceptionHandle != 0)
 			{
-				Exception ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(g_Exception);
-				WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(g_Exception);
+				Exception ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle);
+				WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 				WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(gcHandlecontent);
 				throw ex;
 			}
@@ -66,12 +66,12 @@ namespace UnityEngineProxy
 		public static int GUIStyle_CUSTOM_INTERNAL_CALL_Internal_GetCursorStringIndex(IntPtr target, IntPtr position, [Out] object content, IntPtr cursorPixelPosition)
 		{
 			long gcHandlecontent = WinRTBridge.GCHandledObjects.ObjectToGCHandleRetain(content);
-			long g_Exception = 0;
-			int retVal = PInvokeCalls.GUIStyle_CUSTOM_INTERNAL_CALL_Internal_GetCursorStringIndex(target, position, gcHandlecontent, cursorPixelPosition, out g_Exception);
-			if (g_Exception != 0)
+			long exceptionHandle = 0;
+			int retVal = PInvokeCalls.GUIStyle_CUSTOM_INTERNAL_CALL_Internal_GetCursorStringIndex(target, position, gcHandlecontent, cursorPixelPosition, out exceptionHandle);
+			if (exceptionHandle != 0)
 			{
-				Exception ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(g_Exception);
-				WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(g_Exception);
+				Exception ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle);
+				WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 				WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(gcHandlecontent);
 				throw ex;
 			}
@@ -91,14 +91,14 @@ namespace UnityEngineProxy
 				// only during the call. If text is null, the pointer passed is null.
 				fixed (char* pinned_text = text)
 				{
-					long g_Exception = 0;
+					long exceptionHandle = 0;
 					// The pointer is taken from pinned memory and must not be kept by native code
 					// after this call returns.
-					int retVal = PInvokeCalls.GUIStyle_CUSTOM_Internal_GetNumCharactersThatFitWithinWidth(target, new IntPtr(pinned_text), width, out g_Exception);
-					if (g_Exception != 0)
+					int retVal = PInvokeCalls.GUIStyle_CUSTOM_Internal_GetNumCharactersThatFitWithinWidth(target, new IntPtr(pinned_text), width, out exceptionHandle);
+					if (exceptionHandle != 0)
 					{
-						Exception ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(g_Exception);
-						WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(g_Exception);
+						Exception ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle);
+						WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 						throw ex;
 					}
 					return retVal;
@@ -112,12 +112,12 @@ namespace UnityEngineProxy
 		public static void GUIStyle_CUSTOM_INTERNAL_CALL_Internal_CalcSizeWithConstraints(IntPtr target, [Out] object content, IntPtr maxSize, IntPtr ret)
 		{
 			long gcHandlecontent = WinRTBridge.GCHandledObjects.ObjectToGCHandleRetain(content);
-			long g_Exception = 0;
-			PInvokeCalls.GUIStyle_CUSTOM_INTERNAL_CALL_Internal_CalcSizeWithConstraints(target, gcHandlecontent, maxSize, ret, out g_Exception);
-			if (g_Exception != 0)
+			long exceptionHandle = 0;
+			PInvokeCalls.GUIStyle_CUSTOM_INTERNAL_CALL_Internal_CalcSizeWithConstraints(target, gcHandlecontent, maxSize, ret, out exceptionHandle);
+			if (exceptionHandle != 0)
 			{
-				Exception ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(g_Exception);
-				WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(g_Exception);
+				Exception ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle);
+				WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 				WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(gcHandlecontent);
 				throw ex;
 			}
@@ -131,12 +131,12 @@ namespace UnityEngineProxy
 		public static void GUIStyle_CUSTOM_Internal_CalcMinMaxWidth(IntPtr target, [Out] object content, IntPtr minWidth, IntPtr maxWidth)
 		{
 			long gcHandlecontent = WinRTBridge.GCHandledObjects.ObjectToGCHandleRetain(content);
-			long g_Exception = 0;
-			PInvokeCalls.GUIStyle_CUSTOM_Internal_CalcMinMaxWidth(target, gcHandlecontent, minWidth, maxWidth, out g_Exception);
-			if (g_Exception != 0)
+			long exceptionHandle = 0;
+			PInvokeCalls.GUIStyle_CUSTOM_Internal_CalcMinMaxWidth(target, gcHandlecontent, minWidth, maxWidth, out exceptionHandle);
+			if (exceptionHandle != 0)
 			{
-				Exception ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(g_Exception);
-				WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(g_Exception);
+				Exception ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle);
+				WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 				WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(gcHandlecontent);
 				throw ex;
 			}
@@ -150,12 +150,12 @@ namespace UnityEngineProxy
 		public static float GUIStyle_CUSTOM_Internal_CalcHeight(IntPtr target, [Out] object content, float width)
 		{
 			long gcHandlecontent = WinRTBridge.GCHandledObjects.ObjectToGCHandleRetain(content);
-			long g_Exception = 0;
-			float retVal = PInvokeCalls.GUIStyle_CUSTOM_Internal_CalcHeight(target, gcHandlecontent, width, out g_Exception);
-			if (g_Exception != 0)
+			long exceptionHandle = 0;
+			float retVal = PInvokeCalls.GUIStyle_CUSTOM_Internal_CalcHeight(target, gcHandlecontent, width, out exceptionHandle);
+			if (exceptionHandle != 0)
 			{
-				Exception ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(g_Exception);
-				WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(g_Exception);
+				Exception ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle);
+				WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 				WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(gcHandlecontent);
 				throw ex;
 			}
@@ -169,12 +169,12 @@ namespace UnityEngineProxy
 		/// </summary>
 		public static int GUIUtility_CUSTOM_INTERNAL_CALL_Internal_GetNextControlID2(int hint, int focusType, IntPtr rect)
 		{
-			long g_Exception = 0;
-			int retVal = PInvokeCalls.GUIUtility_CUSTOM_INTERNAL_CALL_Internal_GetNextControlID2(hint, focusType, rect, out g_Exception);
-			if (g_Exception != 0)
+			long exceptionHandle = 0;
+			int retVal = PInvokeCalls.GUIUtility_CUSTOM_INTERNAL_CALL_Internal_GetNextControlID2(hint, focusType, rect, out exceptionHandle);
+			if (exceptionHandle != 0)
 			{
-				Exception ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(g_Exception);
-				WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(g_Exception);
+				Exception ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle);
+				WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 				throw ex;
 			}
 			return retVal;
@@ -183,16 +183,16 @@ namespace UnityEngineProxy
 		/// <summary>
 		/// All the NetworkTransport statistics wrappers pass only value arguments and the error
 		/// pointer. Native code writes its error through that pointer, while thrown exceptions
-		/// arrive separately through g_Exception.
+		/// arrive separately through exceptionHandle.
 		/// </summary>
 		public static int NetworkTransport_CUSTOM_GetCurrentRTT(int hostId, int connectionId, IntPtr error)
 		{
-			long g_Exception = 0;
-			int retVal = PInvokeCalls.NetworkTransport_CUSTOM_GetCurrentRTT(hostId, connectionId, error, out g_Exception);
-			if (g_Exception != 0)
+			long exceptionHandle = 0;
+			int retVal = PInvokeCalls.NetworkTransport_CUSTOM_GetCurrentRTT(hostId, connectionId, error, out exceptionHandle);
+			if (exceptionHandle != 0)
 			{
-				Exception ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(g_Exception);
-				WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(g_Exception);
+				Exception ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle);
+				WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 				throw ex;
 			}
 			return retVal;
@@ -203,12 +203,12 @@ namespace UnityEngineProxy
 		/// </summary>
 		public static int NetworkTransport_CUSTOM_GetCurrentRtt(int hostId, int connectionId, IntPtr error)
 		{
-			long g_Exception = 0;
-			int retVal = PInvokeCalls.NetworkTransport_CUSTOM_GetCurrentRtt(hostId, connectionId, error, out g_Exception);
-			if (g_Exception != 0)
+			long exceptionHandle = 0;
+			int retVal = PInvokeCalls.NetworkTransport_CUSTOM_GetCurrentRtt(hostId, connectionId, error, out exceptionHandle);
+			if (exceptionHandle != 0)
 			{
-				Exception ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(g_Exception);
-				WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(g_Exception);
+				Exception ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle);
+				WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 				throw ex;
 			}
 			return retVal;
@@ -216,12 +216,12 @@ namespace UnityEngineProxy
 
 		public static int NetworkTransport_CUSTOM_GetIncomingPacketLossCount(int hostId, int connectionId, IntPtr error)
 		{
-			long g_Exception = 0;
-			int retVal = PInvokeCalls.NetworkTransport_CUSTOM_GetIncomingPacketLossCount(hostId, connectionId, error, out g_Exception);
-			if (g_Exception != 0)
+			long exceptionHandle = 0;
+			int retVal = PInvokeCalls.NetworkTransport_CUSTOM_GetIncomingPacketLossCount(hostId, connectionId, error, out exceptionHandle);
+			if (exceptionHandle != 0)
 			{
-				Exception ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(g_Exception);
-				WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(g_Exception);
+				Exception ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle);
+				WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 				throw ex;
 			}
 			return retVal;
@@ -229,12 +229,12 @@ namespace UnityEngineProxy
 
 		public static int NetworkTransport_CUSTOM_GetNetworkLostPacketNum(int hostId, int connectionId, IntPtr error)
 		{
-			long g_Exception = 0;
-			int retVal = PInvokeCalls.NetworkTransport_CUSTOM_GetNetworkLostPacketNum(hostId, connectionId, error, out g_Exception);
-			if (g_Exception != 0)
+			long exceptionHandle = 0;
+			int retVal = PInvokeCalls.NetworkTransport_CUSTOM_GetNetworkLostPacketNum(hostId, connectionId, error, out exceptionHandle);
+			if (exceptionHandle != 0)
 			{
-				Exception ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(g_Exception);
-				WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(g_Exception);
+				Exception ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle);
+				WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 				throw ex;
 			}
 			return retVal;
@@ -242,12 +242,12 @@ namespace UnityEngineProxy
 
 		public static int NetworkTransport_CUSTOM_GetIncomingPacketCount(int hostId, int connectionId, IntPtr error)
 		{
-			long g_Exception = 0;
-			int retVal = PInvokeCalls.NetworkTransport_CUSTOM_GetIncomingPacketCount(hostId, connectionId, error, out g_Exception);
-			if (g_Exception != 0)
+			long exceptionHandle = 0;
+			int retVal = PInvokeCalls.NetworkTransport_CUSTOM_GetIncomingPacketCount(hostId, connectionId, error, out exceptionHandle);
+			if (exceptionHandle != 0)
 			{
-				Exception ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(g_Exception);
-				WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(g_Exception);
+				Exception ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle);
+				WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 				throw ex;
 			}
 			return retVal;
@@ -255,12 +255,12 @@ namespace UnityEngineProxy
 
 		public static int NetworkTransport_CUSTOM_GetOutgoingPacketNetworkLossPercent(int hostId, int connectionId, IntPtr error)
 		{
-			long g_Exception = 0;
-			int retVal = PInvokeCalls.NetworkTransport_CUSTOM_GetOutgoingPacketNetworkLossPercent(hostId, connectionId, error, out g_Exception);
-			if (g_Exception != 0)
+			long exceptionHandle = 0;
+			int retVal = PInvokeCalls.NetworkTransport_CUSTOM_GetOutgoingPacketNetworkLossPercent(hostId, connectionId, error, out exceptionHandle);
+			if (exceptionHandle != 0)
 			{
-				Exception ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(g_Exception);
-				WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(g_Exception);
+				Exception ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle);
+				WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 				throw ex;
 			}
 			return retVal;
@@ -268,12 +268,12 @@ namespace UnityEngineProxy
 
 		public static int NetworkTransport_CUSTOM_GetOutgoingPacketOverflowLossPercent(int hostId, int connectionId, IntPtr error)
 		{
-			long g_Exception = 0;
-			int retVal = PInvokeCalls.NetworkTransport_CUSTOM_GetOutgoingPacketOverflowLossPercent(hostId, connectionId, error, out g_Exception);
-			if (g_Exception != 0)
+			long exceptionHandle = 0;
+			int retVal = PInvokeCalls.NetworkTransport_CUSTOM_GetOutgoingPacketOverflowLossPercent(hostId, connectionId, error, out exceptionHandle);
+			if (exceptionHandle != 0)
 			{
-				Exception ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(g_Exception);
-				WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(g_Exception);
+				Exception ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle);
+				WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 				throw ex;
 			}
 			return retVal;
@@ -281,12 +281,12 @@ namespace UnityEngineProxy
 
 		public static int NetworkTransport_CUSTOM_GetMaxAllowedBandwidth(int hostId, int connectionId, IntPtr error)
 		{
-			long g_Exception = 0;
-			int retVal = PInvokeCalls.NetworkTransport_CUSTOM_GetMaxAllowedBandwidth(hostId, connectionId, error, out g_Exception);
-			if (g_Exception != 0)
+			long exceptionHandle = 0;
+			int retVal = PInvokeCalls.NetworkTransport_CUSTOM_GetMaxAllowedBandwidth(hostId, connectionId, error, out exceptionHandle);
+			if (exceptionHandle != 0)
 			{
-				Exception ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(g_Exception);
-				WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(g_Exception);
+				Exception ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle);
+				WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 				throw ex;
 			}
 			return retVal;
@@ -294,12 +294,12 @@ namespace UnityEngineProxy
 
 		public static int NetworkTransport_CUSTOM_GetAckBufferCount(int hostId, int connectionId, IntPtr error)
 		{
-			long g_Exception = 0;
-			int retVal = PInvokeCalls.NetworkTransport_CUSTOM_GetAckBufferCount(hostId, connectionId, error, out g_Exception);
-			if (g_Exception != 0)
+			long exceptionHandle = 0;
+			int retVal = PInvokeCalls.NetworkTransport_CUSTOM_GetAckBufferCount(hostId, connectionId, error, out exceptionHandle);
+			if (exceptionHandle != 0)
 			{
-				Exception ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(g_Exception);
-				WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(g_Exception);
+				Exception ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle);
+				WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 				throw ex;
 			}
 			return retVal;
@@ -307,12 +307,12 @@ namespace UnityEngineProxy
 
 		public static int NetworkTransport_CUSTOM_GetOutgoingPacketCountForConnection(int hostId, int connectionId, IntPtr error)
 		{
-			long g_Exception = 0;
-			int retVal = PInvokeCalls.NetworkTransport_CUSTOM_GetOutgoingPacketCountForConnection(hostId, connectionId, error, out g_Exception);
-			if (g_Exception != 0)
+			long exceptionHandle = 0;
+			int retVal = PInvokeCalls.NetworkTransport_CUSTOM_GetOutgoingPacketCountForConnection(hostId, connectionId, error, out exceptionHandle);
+			if (exceptionHandle != 0)
 			{
-				Exception ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(g_Exception);
-				WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(g_Exception);
+				Exception ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle);
+				WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 				throw ex;
 			}
 			return retVal;
@@ -320,12 +320,12 @@ namespace UnityEngineProxy
 
 		public static int NetworkTransport_CUSTOM_GetOutgoingMessageCountForConnection(int hostId, int connectionId, IntPtr error)
 		{
-			long g_Exception = 0;
-			int retVal = PInvokeCalls.NetworkTransport_CUSTOM_GetOutgoingMessageCountForConnection(hostId, connectionId, error, out g_Exception);
-			if (g_Exception != 0)
+			long exceptionHandle = 0;
+			int retVal = PInvokeCalls.NetworkTransport_CUSTOM_GetOutgoingMessageCountForConnection(hostId, connectionId, error, out exceptionHandle);
+			if (exceptionHandle != 0)
 			{
-				Exception ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(g_Exception);
-				WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(g_Exception);
+				Exception ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle);
+				WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 				throw ex;
 			}
 			return retVal;
@@ -333,12 +333,12 @@ namespace UnityEngineProxy
 
 		public static int NetworkTransport_CUSTOM_GetOutgoingUserBytesCountForConnection(int hostId, int connectionId, IntPtr error)
 		{
-			long g_Exception = 0;
-			int retVal = PInvokeCalls.NetworkTransport_CUSTOM_GetOutgoingUserBytesCountForConnection(hostId, connectionId, error, out g_Exception);
-			if (g_Exception != 0)
+			long exceptionHandle = 0;
+			int retVal = PInvokeCalls.NetworkTransport_CUSTOM_GetOutgoingUserBytesCountForConnection(hostId, connectionId, error, out exceptionHandle);
+			if (exceptionHandle != 0)
 			{
-				Exception ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(g_Exception);
-				WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(g_Exception);
+				Exception ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle);
+				WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 				throw ex;
 			}
 			return retVal;
@@ -346,12 +346,12 @@ namespace UnityEngineProxy
 
 		public static int NetworkTransport_CUSTOM_GetOutgoingSystemBytesCountForConnection(int hostId, int connectionId, IntPtr error)
 		{
-			long g_Exception = 0;
-			int retVal = PInvokeCalls.NetworkTransport_CUSTOM_GetOutgoingSystemBytesCountForConnection(hostId, connectionId, error, out g_Exception);
-			if (g_Exception != 0)
+			long exceptionHandle = 0;
+			int retVal = PInvokeCalls.NetworkTransport_CUSTOM_GetOutgoingSystemBytesCountForConnection(hostId, connectionId, error, out exceptionHandle);
+			if (exceptionHandle != 0)
 			{
-				Exception ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(g_Exception);
-				WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(g_Exception);
+				Exception ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle);
+				WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 				throw ex;
 			}
 			return retVal;
@@ -359,12 +359,12 @@ namespace UnityEngineProxy
 
 		public static int NetworkTransport_CUSTOM_GetOutgoingFullBytesCountForConnection(int hostId, int connectionId, IntPtr error)
 		{
-			long g_Exception = 0;
-			int retVal = PInvokeCalls.NetworkTransport_CUSTOM_GetOutgoingFullBytesCountForConnection(hostId, connectionId, error, out g_Exception);
-			if (g_Exception != 0)
+			long exceptionHandle = 0;
+			int retVal = PInvokeCalls.NetworkTransport_CUSTOM_GetOutgoingFullBytesCountForConnection(hostId, connectionId, error, out exceptionHandle);
+			if (exceptionHandle != 0)
 			{
-				Exception ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(g_Exception);
-				WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(g_Exception);
+				Exception ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle);
+				WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 				throw ex;
 			}
 			return retVal;
@@ -372,12 +372,12 @@ namespace UnityEngineProxy
 
 		public static int NetworkTransport_CUSTOM_GetPacketSentRate(int hostId, int connectionId, IntPtr error)
 		{
-			long g_Exception = 0;
-			int retVal = PInvokeCalls.NetworkTransport_CUSTOM_GetPacketSentRate(hostId, connectionId, error, out g_Exception);
-			if (g_Exception != 0)
+			long exceptionHandle = 0;
+			int retVal = PInvokeCalls.NetworkTransport_CUSTOM_GetPacketSentRate(hostId, connectionId, error, out exceptionHandle);
+			if (exceptionHandle != 0)
 			{
-				Exception ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(g_Exception);
-				WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(g_Exception);
+				Exception ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle);
+				WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 				throw ex;
 			}
 			return retVal;
@@ -385,12 +385,12 @@ namespace UnityEngineProxy
 
 		public static int NetworkTransport_CUSTOM_GetPacketReceivedRate(int hostId, int connectionId, IntPtr error)
 		{
-			long g_Exception = 0;
-			int retVal = PInvokeCalls.NetworkTransport_CUSTOM_GetPacketReceivedRate(hostId, connectionId, error, out g_Exception);
-			if (g_Exception != 0)
+			long exceptionHandle = 0;
+			int retVal = PInvokeCalls.NetworkTransport_CUSTOM_GetPacketReceivedRate(hostId, connectionId, error, out exceptionHandle);
+			if (exceptionHandle != 0)
 			{
-				Exception ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(g_Exception);
-				WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(g_Exception);
+				Exception ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle);
+				WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 				throw ex;
 			}
 			return retVal;
@@ -398,12 +398,12 @@ namespace UnityEngineProxy
 
 		public static int NetworkTransport_CUSTOM_GetRemotePacketReceivedRate(int hostId, int connectionId, IntPtr error)
 		{
-			long g_Exception = 0;
-			int retVal = PInvokeCalls.NetworkTransport_CUSTOM_GetRemotePacketReceivedRate(hostId, connectionId, error, out g_Exception);
-			if (g_Exception != 0)
+			long exceptionHandle = 0;
+			int retVal = PInvokeCalls.NetworkTransport_CUSTOM_GetRemotePacketReceivedRate(hostId, connectionId, error, out exceptionHandle);
+			if (exceptionHandle != 0)
 			{
-				Exception ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(g_Exception);
-				WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(g_Exception);
+				Exception ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle);
+				WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 				throw ex;
 			}
 			return retVal;
@@ -416,12 +416,12 @@ namespace UnityEngineProxy
 		public static void StylePainter_CUSTOM_INTERNAL_CALL_DrawRect_Internal(object self, IntPtr screenRect, IntPtr color, float borderWidth, float borderRadius)
 		{
 			long gcHandleself = WinRTBridge.GCHandledObjects.ObjectToGCHandleRetain(self);
-			long g_Exception = 0;
-			PInvokeCalls.StylePainter_CUSTOM_INTERNAL_CALL_DrawRect_Internal(gcHandleself, screenRect, color, borderWidth, borderRadius, out g_Exception);
-			if (g_Exception != 0)
+			long exceptionHandle = 0;
+			PInvokeCalls.StylePainter_CUSTOM_INTERNAL_CALL_DrawRect_Internal(gcHandleself, screenRect, color, borderWidth, borderRadius, out exceptionHandle);
+			if (exceptionHandle != 0)
 			{
-				Exception ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(g_Exception);
-				WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(g_Exception);
+				Exception ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle);
+				WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 				WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(gcHandleself);
 				throw ex;
 			}
@@ -435,14 +435,14 @@ namespace UnityEngineProxy
 		public static void StylePainter_CUSTOM_INTERNAL_CALL_DrawTexture_Internal(object self, IntPtr screenRect, [Out] object texture, IntPtr sourceRect, IntPtr color, float borderWidth, float borderRadius, Int32 leftBorder, Int32 topBorder, Int32 rightBorder, Int32 bottomBorder)
 		{
 			long gcHandleself = WinRTBridge.GCHandledObjects.ObjectToGCHandleRetain(self);
-			long g_Exception = 0;
+			long exceptionHandle = 0;
 			// The cast to UnityEngine.Object throws InvalidCastException for a non-null object of
 			// another type, before any native call is made.
-			PInvokeCalls.StylePainter_CUSTOM_INTERNAL_CALL_DrawTexture_Internal(gcHandleself, screenRect, texture == null ? (IntPtr.Zero) : (((UnityEngine.Object)texture).m_CachedPtr), sourceRect, color, borderWidth, borderRadius, leftBorder, topBorder, rightBorder, bottomBorder, out g_Exception);
-			if (g_Exception != 0)
+			PInvokeCalls.StylePainter_CUSTOM_INTERNAL_CALL_DrawTexture_Internal(gcHandleself, screenRect, texture == null ? (IntPtr.Zero) : (((UnityEngine.Object)texture).m_CachedPtr), sourceRect, color, borderWidth, borderRadius, leftBorder, topBorder, rightBorder, bottomBorder, out exceptionHandle);
+			if (exceptionHandle != 0)
 			{
-				Exception ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(g_Exception);
-				WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(g_Exception);
+				Exception ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle);
+				WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 				WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(gcHandleself);
 				throw ex;
 			}
@@ -463,13 +463,13 @@ namespace UnityEngineProxy
 					// handle cover the native call. The handle is released before the block ends
 					// on both paths.
 					long gcHandleself = WinRTBridge.GCHandledObjects.ObjectToGCHandleRetain(self);
-					long g_Exception = 0;
+					long exceptionHandle = 0;
 					// A null font is passed as IntPtr.Zero.
-					PInvokeCalls.StylePainter_CUSTOM_INTERNAL_CALL_DrawText_Internal(gcHandleself, screenRect, new IntPtr(pinned_text), font == null ? (IntPtr.Zero) : (((UnityEngine.Object)font).m_CachedPtr), fontSize, fontStyle, fontColor, anchor, wordWrap, wordWrapWidth, richText, textClipping, out g_Exception);
-					if (g_Exception != 0)
+					PInvokeCalls.StylePainter_CUSTOM_INTERNAL_CALL_DrawText_Internal(gcHandleself, screenRect, new IntPtr(pinned_text), font == null ? (IntPtr.Zero) : (((UnityEngine.Object)font).m_CachedPtr), fontSize, fontStyle, fontColor, anchor, wordWrap, wordWrapWidth, richText, textClipping, out exceptionHandle);
+					if (exceptionHandle != 0)
 					{
-						Exception ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(g_Exception);
-						WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(g_Exception);
+						Exception ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle);
+						WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 						WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(gcHandleself);
 						throw ex;
 					}
@@ -489,12 +489,12 @@ namespace UnityEngineProxy
 				fixed (char* pinned_text = text)
 				{
 					long gcHandleself = WinRTBridge.GCHandledObjects.ObjectToGCHandleRetain(self);
-					long g_Exception = 0;
-					float retVal = PInvokeCalls.StylePainter_CUSTOM_ComputeTextWidth(gcHandleself, new IntPtr(pinned_text), font == null ? (IntPtr.Zero) : (((UnityEngine.Object)font).m_CachedPtr), fontSize, fontStyle, anchor, richText, out g_Exception);
-					if (g_Exception != 0)
+					long exceptionHandle = 0;
+					float retVal = PInvokeCalls.StylePainter_CUSTOM_ComputeTextWidth(gcHandleself, new IntPtr(pinned_text), font == null ? (IntPtr.Zero) : (((UnityEngine.Object)font).m_CachedPtr), fontSize, fontStyle, anchor, richText, out exceptionHandle);
+					if (exceptionHandle != 0)
 					{
-						Exception ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(g_Exception);
-						WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(g_Exception);
+						Exception ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle);
+						WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 						WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(gcHandleself);
 						throw ex;
 					}
@@ -515,12 +515,12 @@ namespace UnityEngineProxy
 				fixed (char* pinned_text = text)
 				{
 					long gcHandleself = WinRTBridge.GCHandledObjects.ObjectToGCHandleRetain(self);
-					long g_Exception = 0;
-					float retVal = PInvokeCalls.StylePainter_CUSTOM_ComputeTextHeight(gcHandleself, new IntPtr(pinned_text), width, wordWrap, font == null ? (IntPtr.Zero) : (((UnityEngine.Object)font).m_CachedPtr), fontSize, fontStyle, anchor, richText, out g_Exception);
-					if (g_Exception != 0)
+					long exceptionHandle = 0;
+					float retVal = PInvokeCalls.StylePainter_CUSTOM_ComputeTextHeight(gcHandleself, new IntPtr(pinned_text), width, wordWrap, font == null ? (IntPtr.Zero) : (((UnityEngine.Object)font).m_CachedPtr), fontSize, fontStyle, anchor, richText, out exceptionHandle);
+					if (exceptionHandle != 0)
 					{
-						Exception ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(g_Exception);
-						WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(g_Exception);
+						Exception ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle);
+						WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 						WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(gcHandleself);
 						throw ex;
 					}
@@ -537,13 +537,13 @@ namespace UnityEngineProxy
 		public static string JsonUtility_CUSTOM_ToJson(object obj, bool prettyPrint)
 		{
 			long gcHandleobj = WinRTBridge.GCHandledObjects.ObjectToGCHandleRetain(obj);
-			long g_Exception = 0;
-			string retVal = PInvokeCalls.JsonUtility_CUSTOM_ToJson(gcHandleobj, prettyPrint, out g_Exception);
+			long exceptionHandle = 0;
+			string retVal = PInvokeCalls.JsonUtility_CUSTOM_ToJson(gcHandleobj, prettyPrint, out exceptionHandle);
 			WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(gcHandleobj);
-			if (g_Exception != 0)
+			if (exceptionHandle != 0)
 			{
-				Exception ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(g_Exception);
-				WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(g_Exception);
+				Exception ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle);
+				WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 				throw ex;
 			}
 			// A null string from native code is returned as an empty string, so callers never get
@@ -558,12 +558,12 @@ namespace UnityEngineProxy
 		public static bool ImageConversion_CUSTOM_LoadImage([Out] object tex, 
 					[Out] object data, bool markNonReadable)
 		{
-			long g_Exception = 0;
-			bool retVal = PInvokeCalls.ImageConversion_CUSTOM_LoadImage(tex == null ? (IntPtr.Zero) : (((UnityEngine.Object)tex).m_CachedPtr), WinRTBridge.GCHandledObjects.ArrayToGCHandle(data), markNonReadable, out g_Exception);
-			if (g_Exception != 0)
+			long exceptionHandle = 0;
+			bool retVal = PInvokeCalls.ImageConversion_CUSTOM_LoadImage(tex == null ? (IntPtr.Zero) : (((UnityEngine.Object)tex).m_CachedPtr), WinRTBridge.GCHandledObjects.ArrayToGCHandle(data), markNonReadable, out exceptionHandle);
+			if (exceptionHandle != 0)
 			{
-				Exception ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(g_Exception);
-				WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(g_Exception);
+				Exception ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle);
+				WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 				throw ex;
 			}
 			return retVal;
@@ -575,12 +575,12 @@ namespace UnityEngineProxy
 		/// </summary>
 		public static IntPtr UnsafeUtility_CUSTOM_Malloc(Int32 size, Int32 alignment, Int32 label)
 		{
-			long g_Exception = 0;
-			IntPtr retVal = PInvokeCalls.UnsafeUtility_CUSTOM_Malloc(size, alignment, label, out g_Exception);
-			if (g_Exception != 0)
+			long exceptionHandle = 0;
+			IntPtr retVal = PInvokeCalls.UnsafeUtility_CUSTOM_Malloc(size, alignment, label, out exceptionHandle);
+			if (exceptionHandle != 0)
 			{
-				Exception ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(g_Exception);
-				WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(g_Exception);
+				Exception ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle);
+				WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 				throw ex;
 			}
 			return retVal;
@@ -592,12 +592,12 @@ namespace UnityEngineProxy
 		/// </summary>
 		public static IntPtr Native_CUSTOM_CSSNodeNew()
 		{
-			long g_Exception = 0;
-			IntPtr retVal = PInvokeCalls.Native_CUSTOM_CSSNodeNew(out g_Exception);
-			if (g_Exception != 0)
+			long exceptionHandle = 0;
+			IntPtr retVal = PInvokeCalls.Native_CUSTOM_CSSNodeNew(out exceptionHandle);
+			if (exceptionHandle != 0)
 			{
-				Exception ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(g_Exception);
-				WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(g_Exception);
+				Exception ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle);
+				WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 				throw ex;
 			}
 			return retVal;
@@ -608,35 +608,35 @@ namespace UnityEngineProxy
 		/// </summary>
 		public static void Native_CUSTOM_CSSNodeInsertChild(IntPtr node, IntPtr child, UInt32 index)
 		{
-			long g_Exception = 0;
-			PInvokeCalls.Native_CUSTOM_CSSNodeInsertChild(node, child, index, out g_Exception);
-			if (g_Exception != 0)
+			long exceptionHandle = 0;
+			PInvokeCalls.Native_CUSTOM_CSSNodeInsertChild(node, child, index, out exceptionHandle);
+			if (exceptionHandle != 0)
 			{
-				Exception ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(g_Exception);
-				WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(g_Exception);
+				Exception ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle);
+				WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 				throw ex;
 			}
 		}
 		public static IntPtr Native_CUSTOM_CSSNodeGetChild(IntPtr node, UInt32 index)
 		{
-			long g_Exception = 0;
-			IntPtr retVal = PInvokeCalls.Native_CUSTOM_CSSNodeGetChild(node, index, out g_Exception);
-			if (g_Exception != 0)
+			long exceptionHandle = 0;
+			IntPtr retVal = PInvokeCalls.Native_CUSTOM_CSSNodeGetChild(node, index, out exceptionHandle);
+			if (exceptionHandle != 0)
 			{
-				Exception ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(g_Exception);
-				WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(g_Exception);
+				Exception ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle);
+				WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 				throw ex;
 			}
 			return retVal;
 		}
 		public static void Native_CUSTOM_CSSNodeCalculateLayout(IntPtr node, float availableWidth, float availableHeight, int parentDirection)
 		{
-			long g_Exception = 0;
-			PInvokeCalls.Native_CUSTOM_CSSNodeCalculateLayout(node, availableWidth, availableHeight, parentDirection, out g_Exception);
-			if (g_Exception != 0)
+			long exceptionHandle = 0;
+			PInvokeCalls.Native_CUSTOM_CSSNodeCalculateLayout(node, availableWidth, availableHeight, parentDirection, out exceptionHandle);
+			if (exceptionHandle != 0)
 			{
-				Exception ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(g_Exception);
-				WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(g_Exception);
+				Exception ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle);
+				WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 				throw ex;
 			}
 		}
@@ -645,12 +645,12 @@ namespace UnityEngineProxy
 		/// </summary>
 		public static IntPtr Native_CUSTOM_CSSNodeGetContext(IntPtr node)
 		{
-			long g_Exception = 0;
-			IntPtr retVal = PInvokeCalls.Native_CUSTOM_CSSNodeGetContext(node, out g_Exception);
-			if (g_Exception != 0)
+			long exceptionHandle = 0;
+			IntPtr retVal = PInvokeCalls.Native_CUSTOM_CSSNodeGetContext(node, out exceptionHandle);
+			if (exceptionHandle != 0)
 			{
-				Exception ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(g_Exception);
-				WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(g_Exception);
+				Exception ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle);
+				WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 				throw ex;
 			}
 			return retVal;
@@ -662,12 +662,12 @@ namespace UnityEngineProxy
 		/// </summary>
 		public static double VideoPlayer_Get_Custom_PropTime(object self)
 		{
-			long g_Exception = 0;
-			double retVal = PInvokeCalls.VideoPlayer_Get_Custom_PropTime(self == null ? (IntPtr.Zero) : (((UnityEngine.Object)self).m_CachedPtr), out g_Exception);
-			if (g_Exception != 0)
+			long exceptionHandle = 0;
+			double retVal = PInvokeCalls.VideoPlayer_Get_Custom_PropTime(self == null ? (IntPtr.Zero) : (((UnityEngine.Object)self).m_CachedPtr), out exceptionHandle);
+			if (exceptionHandle != 0)
 			{
-				Exception ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(g_Exception);
-				WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(g_Exception);
+				Exception ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle);
+				WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 				throw ex;
 			}
 			return retVal;
@@ -675,12 +675,12 @@ namespace UnityEngineProxy
 
 		public static double VideoPlayer_Get_Custom_PropExternalReferenceTime(object self)
 		{
-			long g_Exception = 0;
-			double retVal = PInvokeCalls.VideoPlayer_Get_Custom_PropExternalReferenceTime(self == null ? (IntPtr.Zero) : (((UnityEngine.Object)self).m_CachedPtr), out g_Exception);
-			if (g_Exception != 0)
+			long exceptionHandle = 0;
+			double retVal = PInvokeCalls.VideoPlayer_Get_Custom_PropExternalReferenceTime(self == null ? (IntPtr.Zero) : (((UnityEngine.Object)self).m_CachedPtr), out exceptionHandle);
+			if (exceptionHandle != 0)
 			{
-				Exception ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(g_Exception);
-				WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(g_Exception);
+				Exception ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle);
+				WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 				throw ex;
 			}
 			return retVal;
@@ -688,12 +688,12 @@ namespace UnityEngineProxy
 
 		public static double VideoClip_Get_Custom_PropFrameRate(object self)
 		{
-			long g_Exception = 0;
-			double retVal = PInvokeCalls.VideoClip_Get_Custom_PropFrameRate(self == null ? (IntPtr.Zero) : (((UnityEngine.Object)self).m_CachedPtr), out g_Exception);
-			if (g_Exception != 0)
+			long exceptionHandle = 0;
+			double retVal = PInvokeCalls.VideoClip_Get_Custom_PropFrameRate(self == null ? (IntPtr.Zero) : (((UnityEngine.Object)self).m_CachedPtr), out exceptionHandle);
+			if (exceptionHandle != 0)
 			{
-				Exception ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(g_Exception);
-				WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(g_Exception);
+				Exception ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle);
+				WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 				throw ex;
 			}
 			return retVal;
@@ -701,12 +701,12 @@ namespace UnityEngineProxy
 
 		public static double VideoClip_Get_Custom_PropLength(object self)
 		{
-			long g_Exception = 0;
-			double retVal = PInvokeCalls.VideoClip_Get_Custom_PropLength(self == null ? (IntPtr.Zero) : (((UnityEngine.Object)self).m_CachedPtr), out g_Exception);
-			if (g_Exception != 0)
+			long exceptionHandle = 0;
+			double retVal = PInvokeCalls.VideoClip_Get_Custom_PropLength(self == null ? (IntPtr.Zero) : (((UnityEngine.Object)self).m_CachedPtr), out exceptionHandle);
+			if (exceptionHandle != 0)
 			{
-				Exception ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(g_Exception);
-				WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(g_Exception);
+				Exception ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle);
+				WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 				throw ex;
 			}
 			return retVal;
@@ -718,12 +718,12 @@ namespace UnityEngineProxy
 		/// </summary>
 		public static double PlayableHandle_CUSTOM_INTERNAL_CALL_GetSpeedInternal(IntPtr playable)
 		{
-			long g_Exception = 0;
-			double retVal = PInvokeCalls.PlayableHandle_CUSTOM_INTERNAL_CALL_GetSpeedInternal(playable, out g_Exception);
-			if (g_Exception != 0)
+			long exceptionHandle = 0;
+			double retVal = PInvokeCalls.PlayableHandle_CUSTOM_INTERNAL_CALL_GetSpeedInternal(playable, out exceptionHandle);
+			if (exceptionHandle != 0)
 			{
-				Exception ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(g_Exception);
-				WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(g_Exception);
+				Exception ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle);
+				WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 				throw ex;
 			}
 			return retVal;
@@ -731,12 +731,12 @@ namespace UnityEngineProxy
 
 		public static double PlayableHandle_CUSTOM_INTERNAL_CALL_GetTimeInternal(IntPtr playable)
 		{
-			long g_Exception = 0;
-			double retVal = PInvokeCalls.PlayableHandle_CUSTOM_INTERNAL_CALL_GetTimeInternal(playable, out g_Exception);
-			if (g_Exception != 0)
+			long exceptionHandle = 0;
+			double retVal = PInvokeCalls.PlayableHandle_CUSTOM_INTERNAL_CALL_GetTimeInternal(playable, out exceptionHandle);
+			if (exceptionHandle != 0)
 			{
-				Exception ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(g_Exception);
-				WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(g_Exception);
+				Exception ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle);
+				WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 				throw ex;
 			}
 			return retVal;
@@ -744,12 +744,12 @@ namespace UnityEngineProxy
 
 		public static double PlayableHandle_CUSTOM_INTERNAL_CALL_GetDurationInternal(IntPtr playable)
 		{
-			long g_Exception = 0;
-			double retVal = PInvokeCalls.PlayableHandle_CUSTOM_INTERNAL_CALL_GetDurationInternal(playable, out g_Exception);
-			if (g_Exception != 0)
+			long exceptionHandle = 0;
+			double retVal = PInvokeCalls.PlayableHandle_CUSTOM_INTERNAL_CALL_GetDurationInternal(playable, out exceptionHandle);
+			if (exceptionHandle != 0)
 			{
-				Exception ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(g_Exception);
-				WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(g_Exception);
+				Exception ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle);
+				WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 				throw ex;
 			}
 			return retVal;
@@ -761,12 +761,12 @@ namespace UnityEngineProxy
 		/// </summary>
 		public static double PlayableDirector_Get_Custom_PropTime(object self)
 		{
-			long g_Exception = 0;
-			double retVal = PInvokeCalls.PlayableDirector_Get_Custom_PropTime(self == null ? (IntPtr.Zero) : (((UnityEngine.Object)self).m_CachedPtr), out g_Exception);
-			if (g_Exception != 0)
+			long exceptionHandle = 0;
+			double retVal = PInvokeCalls.PlayableDirector_Get_Custom_PropTime(self == null ? (IntPtr.Zero) : (((UnityEngine.Object)self).m_CachedPtr), out exceptionHandle);
+			if (exceptionHandle != 0)
 			{
-				Exception ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(g_Exception);
-				WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(g_Exception);
+				Exception ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle);
+				WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 				throw ex;
 			}
 			return retVal;
@@ -774,12 +774,12 @@ namespace UnityEngineProxy
 
 		public static double PlayableDirector_Get_Custom_PropInitialTime(object self)
 		{
-			long g_Exception = 0;
-			double retVal = PInvokeCalls.PlayableDirector_Get_Custom_PropInitialTime(self == null ? (IntPtr.Zero) : (((UnityEngine.Object)self).m_CachedPtr), out g_Exception);
-			if (g_Exception != 0)
+			long exceptionHandle = 0;
+			double retVal = PInvokeCalls.PlayableDirector_Get_Custom_PropInitialTime(self == null ? (IntPtr.Zero) : (((UnityEngine.Object)self).m_CachedPtr), out exceptionHandle);
+			if (exceptionHandle != 0)
 			{
-				Exception ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(g_Exception);
-				WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(g_Exception);
+				Exception ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle);
+				WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 				throw ex;
 			}
 			return retVal;
@@ -787,12 +787,12 @@ namespace UnityEngineProxy
 
 		public static double PlayableDirector_Get_Custom_PropDuration(object self)
 		{
-			long g_Exception = 0;
-			double retVal = PInvokeCalls.PlayableDirector_Get_Custom_PropDuration(self == null ? (IntPtr.Zero) : (((UnityEngine.Object)self).m_CachedPtr), out g_Exception);
-			if (g_Exception != 0)
+			long exceptionHandle = 0;
+			double retVal = PInvokeCalls.PlayableDirector_Get_Custom_PropDuration(self == null ? (IntPtr.Zero) : (((UnityEngine.Object)self).m_CachedPtr), out exceptionHandle);
+			if (exceptionHandle != 0)
 			{
-				Exception ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(g_Exception);
-				WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(g_Exception);
+				Exception ex = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle);
+				WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 				throw ex;
 			}
 			return retVal;

@@ -15,25 +15,25 @@ namespace UnityEngineProxy
         {
             // Starts at 0 so that a call that reports no error leaves the "no exception" value in
             // place.
-            long pp_exception = 0;
+            long exceptionHandle = 0;
             // A null system is passed on as IntPtr.Zero rather than rejected here. Any other
             // object must be a UnityEngine.Object, or the cast throws InvalidCastException before
             // the native call is made. paramValue is not checked on this side, so NaN, infinity or
             // a negative number reaches the engine as given.
-            InternalCalls.PInvokeCalls.ParticleSystem_LimitVelocityOverLifetimeModule_CUSTOM_SetXMultiplier(system == null ? IntPtr.Zero : ((UnityEngine.Object)system).m_CachedPtr, paramValue, out pp_exception);
+            InternalCalls.PInvokeCalls.ParticleSystem_LimitVelocityOverLifetimeModule_CUSTOM_SetXMultiplier(system == null ? IntPtr.Zero : ((UnityEngine.Object)system).m_CachedPtr, paramValue, out exceptionHandle);
             // Any nonzero value is a GC handle to an exception object, not an error code. Its
             // number has no meaning of its own.
-            if (pp_exception != 0)
+            if (exceptionHandle != 0)
             {
-                // The handle is resolved before it is released. After that, the local Exc is what
+                // The handle is resolved before it is released. After that, the local exception is what
                 // keeps the exception object reachable.
-                System.Exception Exc = (System.Exception)GCHandledObjects.GCHandleToObject(pp_exception);
+                System.Exception exception = (System.Exception)GCHandledObjects.GCHandleToObject(exceptionHandle);
                 // Released before the throw because nothing after a throw runs. Moving this below
                 // the throw would leave one retained object behind for every failed call.
-                GCHandledObjects.FreeRetainedGCHandledObject(pp_exception);
+                GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
                 // Throwing an existing exception object sets its stack trace to this method, so
                 // callers see this wrapper as the throw site.
-                throw Exc;
+                throw exception;
             }
         }
         
@@ -43,13 +43,13 @@ namespace UnityEngineProxy
         /// </summary>
         public static void ParticleSystem_LimitVelocityOverLifetimeModule_CUSTOM_SetYMultiplier(object system, float paramValue)
         {
-            long pp_exception = 0;
-            InternalCalls.PInvokeCalls.ParticleSystem_LimitVelocityOverLifetimeModule_CUSTOM_SetYMultiplier(system == null ? IntPtr.Zero : ((UnityEngine.Object)system).m_CachedPtr, paramValue, out pp_exception);
-            if (pp_exception != 0)
+            long exceptionHandle = 0;
+            InternalCalls.PInvokeCalls.ParticleSystem_LimitVelocityOverLifetimeModule_CUSTOM_SetYMultiplier(system == null ? IntPtr.Zero : ((UnityEngine.Object)system).m_CachedPtr, paramValue, out exceptionHandle);
+            if (exceptionHandle != 0)
             {
-                System.Exception Exc = (System.Exception)GCHandledObjects.GCHandleToObject(pp_exception);
-                GCHandledObjects.FreeRetainedGCHandledObject(pp_exception);
-                throw Exc;
+                System.Exception exception = (System.Exception)GCHandledObjects.GCHandleToObject(exceptionHandle);
+                GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
+                throw exception;
             }
         }
         
@@ -59,13 +59,13 @@ namespace UnityEngineProxy
         /// </summary>
         public static void ParticleSystem_LimitVelocityOverLifetimeModule_CUSTOM_SetZMultiplier(object system, float paramValue)
         {
-            long pp_exception = 0;
-            InternalCalls.PInvokeCalls.ParticleSystem_LimitVelocityOverLifetimeModule_CUSTOM_SetZMultiplier(system == null ? IntPtr.Zero : ((UnityEngine.Object)system).m_CachedPtr, paramValue, out pp_exception);
-            if (pp_exception != 0)
+            long exceptionHandle = 0;
+            InternalCalls.PInvokeCalls.ParticleSystem_LimitVelocityOverLifetimeModule_CUSTOM_SetZMultiplier(system == null ? IntPtr.Zero : ((UnityEngine.Object)system).m_CachedPtr, paramValue, out exceptionHandle);
+            if (exceptionHandle != 0)
             {
-                System.Exception Exc = (System.Exception)GCHandledObjects.GCHandleToObject(pp_exception);
-                GCHandledObjects.FreeRetainedGCHandledObject(pp_exception);
-                throw Exc;
+                System.Exception exception = (System.Exception)GCHandledObjects.GCHandleToObject(exceptionHandle);
+                GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
+                throw exception;
             }
         }
         
@@ -75,13 +75,13 @@ namespace UnityEngineProxy
         /// </summary>
         public static void ParticleSystem_LimitVelocityOverLifetimeModule_CUSTOM_SetMagnitudeMultiplier(object system, float paramValue)
         {
-            long pp_exception = 0;
-            InternalCalls.PInvokeCalls.ParticleSystem_LimitVelocityOverLifetimeModule_CUSTOM_SetMagnitudeMultiplier(system == null ? IntPtr.Zero : ((UnityEngine.Object)system).m_CachedPtr, paramValue, out pp_exception);
-            if (pp_exception != 0)
+            long exceptionHandle = 0;
+            InternalCalls.PInvokeCalls.ParticleSystem_LimitVelocityOverLifetimeModule_CUSTOM_SetMagnitudeMultiplier(system == null ? IntPtr.Zero : ((UnityEngine.Object)system).m_CachedPtr, paramValue, out exceptionHandle);
+            if (exceptionHandle != 0)
             {
-                System.Exception Exc = (System.Exception)GCHandledObjects.GCHandleToObject(pp_exception);
-                GCHandledObjects.FreeRetainedGCHandledObject(pp_exception);
-                throw Exc;
+                System.Exception exception = (System.Exception)GCHandledObjects.GCHandleToObject(exceptionHandle);
+                GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
+                throw exception;
             }
         }
         
@@ -90,13 +90,13 @@ namespace UnityEngineProxy
         /// </summary>
         public static void ParticleSystem_LimitVelocityOverLifetimeModule_CUSTOM_SetDampen(object system, float paramValue)
         {
-            long pp_exception = 0;
-            InternalCalls.PInvokeCalls.ParticleSystem_LimitVelocityOverLifetimeModule_CUSTOM_SetDampen(system == null ? IntPtr.Zero : ((UnityEngine.Object)system).m_CachedPtr, paramValue, out pp_exception);
-            if (pp_exception != 0)
+            long exceptionHandle = 0;
+            InternalCalls.PInvokeCalls.ParticleSystem_LimitVelocityOverLifetimeModule_CUSTOM_SetDampen(system == null ? IntPtr.Zero : ((UnityEngine.Object)system).m_CachedPtr, paramValue, out exceptionHandle);
+            if (exceptionHandle != 0)
             {
-                System.Exception Exc = (System.Exception)GCHandledObjects.GCHandleToObject(pp_exception);
-                GCHandledObjects.FreeRetainedGCHandledObject(pp_exception);
-                throw Exc;
+                System.Exception exception = (System.Exception)GCHandledObjects.GCHandleToObject(exceptionHandle);
+                GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
+                throw exception;
             }
         }
         
@@ -106,13 +106,13 @@ namespace UnityEngineProxy
         /// </summary>
         public static void ParticleSystem_InheritVelocityModule_CUSTOM_SetCurveMultiplier(object system, float paramValue)
         {
-            long pp_exception = 0;
-            InternalCalls.PInvokeCalls.ParticleSystem_InheritVelocityModule_CUSTOM_SetCurveMultiplier(system == null ? IntPtr.Zero : ((UnityEngine.Object)system).m_CachedPtr, paramValue, out pp_exception);
-            if (pp_exception != 0)
+            long exceptionHandle = 0;
+            InternalCalls.PInvokeCalls.ParticleSystem_InheritVelocityModule_CUSTOM_SetCurveMultiplier(system == null ? IntPtr.Zero : ((UnityEngine.Object)system).m_CachedPtr, paramValue, out exceptionHandle);
+            if (exceptionHandle != 0)
             {
-                System.Exception Exc = (System.Exception)GCHandledObjects.GCHandleToObject(pp_exception);
-                GCHandledObjects.FreeRetainedGCHandledObject(pp_exception);
-                throw Exc;
+                System.Exception exception = (System.Exception)GCHandledObjects.GCHandleToObject(exceptionHandle);
+                GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
+                throw exception;
             }
         }
         
@@ -122,13 +122,13 @@ namespace UnityEngineProxy
         /// </summary>
         public static void ParticleSystem_ForceOverLifetimeModule_CUSTOM_SetXMultiplier(object system, float paramValue)
         {
-            long pp_exception = 0;
-            InternalCalls.PInvokeCalls.ParticleSystem_ForceOverLifetimeModule_CUSTOM_SetXMultiplier(system == null ? IntPtr.Zero : ((UnityEngine.Object)system).m_CachedPtr, paramValue, out pp_exception);
-            if (pp_exception != 0)
+            long exceptionHandle = 0;
+            InternalCalls.PInvokeCalls.ParticleSystem_ForceOverLifetimeModule_CUSTOM_SetXMultiplier(system == null ? IntPtr.Zero : ((UnityEngine.Object)system).m_CachedPtr, paramValue, out exceptionHandle);
+            if (exceptionHandle != 0)
             {
-                System.Exception Exc = (System.Exception)GCHandledObjects.GCHandleToObject(pp_exception);
-                GCHandledObjects.FreeRetainedGCHandledObject(pp_exception);
-                throw Exc;
+                System.Exception exception = (System.Exception)GCHandledObjects.GCHandleToObject(exceptionHandle);
+                GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
+                throw exception;
             }
         }
         
@@ -137,13 +137,13 @@ namespace UnityEngineProxy
         /// </summary>
         public static void ParticleSystem_ForceOverLifetimeModule_CUSTOM_SetYMultiplier(object system, float paramValue)
         {
-            long pp_exception = 0;
-            InternalCalls.PInvokeCalls.ParticleSystem_ForceOverLifetimeModule_CUSTOM_SetYMultiplier(system == null ? IntPtr.Zero : ((UnityEngine.Object)system).m_CachedPtr, paramValue, out pp_exception);
-            if (pp_exception != 0)
+            long exceptionHandle = 0;
+            InternalCalls.PInvokeCalls.ParticleSystem_ForceOverLifetimeModule_CUSTOM_SetYMultiplier(system == null ? IntPtr.Zero : ((UnityEngine.Object)system).m_CachedPtr, paramValue, out exceptionHandle);
+            if (exceptionHandle != 0)
             {
-                System.Exception Exc = (System.Exception)GCHandledObjects.GCHandleToObject(pp_exception);
-                GCHandledObjects.FreeRetainedGCHandledObject(pp_exception);
-                throw Exc;
+                System.Exception exception = (System.Exception)GCHandledObjects.GCHandleToObject(exceptionHandle);
+                GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
+                throw exception;
             }
         }
         
@@ -153,13 +153,13 @@ namespace UnityEngineProxy
         /// </summary>
         public static void ParticleSystem_ForceOverLifetimeModule_CUSTOM_SetZMultiplier(object system, float paramValue)
         {
-            long pp_exception = 0;
-            InternalCalls.PInvokeCalls.ParticleSystem_ForceOverLifetimeModule_CUSTOM_SetZMultiplier(system == null ? IntPtr.Zero : ((UnityEngine.Object)system).m_CachedPtr, paramValue, out pp_exception);
-            if (pp_exception != 0)
+            long exceptionHandle = 0;
+            InternalCalls.PInvokeCalls.ParticleSystem_ForceOverLifetimeModule_CUSTOM_SetZMultiplier(system == null ? IntPtr.Zero : ((UnityEngine.Object)system).m_CachedPtr, paramValue, out exceptionHandle);
+            if (exceptionHandle != 0)
             {
-                System.Exception Exc = (System.Exception)GCHandledObjects.GCHandleToObject(pp_exception);
-                GCHandledObjects.FreeRetainedGCHandledObject(pp_exception);
-                throw Exc;
+                System.Exception exception = (System.Exception)GCHandledObjects.GCHandleToObject(exceptionHandle);
+                GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
+                throw exception;
             }
         }
         
@@ -169,13 +169,13 @@ namespace UnityEngineProxy
         /// </summary>
         public static void ParticleSystem_SizeOverLifetimeModule_CUSTOM_SetXMultiplier(object system, float paramValue)
         {
-            long pp_exception = 0;
-            InternalCalls.PInvokeCalls.ParticleSystem_SizeOverLifetimeModule_CUSTOM_SetXMultiplier(system == null ? IntPtr.Zero : ((UnityEngine.Object)system).m_CachedPtr, paramValue, out pp_exception);
-            if (pp_exception != 0)
+            long exceptionHandle = 0;
+            InternalCalls.PInvokeCalls.ParticleSystem_SizeOverLifetimeModule_CUSTOM_SetXMultiplier(system == null ? IntPtr.Zero : ((UnityEngine.Object)system).m_CachedPtr, paramValue, out exceptionHandle);
+            if (exceptionHandle != 0)
             {
-                System.Exception Exc = (System.Exception)GCHandledObjects.GCHandleToObject(pp_exception);
-                GCHandledObjects.FreeRetainedGCHandledObject(pp_exception);
-                throw Exc;
+                System.Exception exception = (System.Exception)GCHandledObjects.GCHandleToObject(exceptionHandle);
+                GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
+                throw exception;
             }
         }
         
@@ -184,13 +184,13 @@ namespace UnityEngineProxy
         /// </summary>
         public static void ParticleSystem_SizeOverLifetimeModule_CUSTOM_SetYMultiplier(object system, float paramValue)
         {
-            long pp_exception = 0;
-            InternalCalls.PInvokeCalls.ParticleSystem_SizeOverLifetimeModule_CUSTOM_SetYMultiplier(system == null ? IntPtr.Zero : ((UnityEngine.Object)system).m_CachedPtr, paramValue, out pp_exception);
-            if (pp_exception != 0)
+            long exceptionHandle = 0;
+            InternalCalls.PInvokeCalls.ParticleSystem_SizeOverLifetimeModule_CUSTOM_SetYMultiplier(system == null ? IntPtr.Zero : ((UnityEngine.Object)system).m_CachedPtr, paramValue, out exceptionHandle);
+            if (exceptionHandle != 0)
             {
-                System.Exception Exc = (System.Exception)GCHandledObjects.GCHandleToObject(pp_exception);
-                GCHandledObjects.FreeRetainedGCHandledObject(pp_exception);
-                throw Exc;
+                System.Exception exception = (System.Exception)GCHandledObjects.GCHandleToObject(exceptionHandle);
+                GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
+                throw exception;
             }
         }
         
@@ -199,13 +199,13 @@ namespace UnityEngineProxy
         /// </summary>
         public static void ParticleSystem_SizeOverLifetimeModule_CUSTOM_SetZMultiplier(object system, float paramValue)
         {
-            long pp_exception = 0;
-            InternalCalls.PInvokeCalls.ParticleSystem_SizeOverLifetimeModule_CUSTOM_SetZMultiplier(system == null ? IntPtr.Zero : ((UnityEngine.Object)system).m_CachedPtr, paramValue, out pp_exception);
-            if (pp_exception != 0)
+            long exceptionHandle = 0;
+            InternalCalls.PInvokeCalls.ParticleSystem_SizeOverLifetimeModule_CUSTOM_SetZMultiplier(system == null ? IntPtr.Zero : ((UnityEngine.Object)system).m_CachedPtr, paramValue, out exceptionHandle);
+            if (exceptionHandle != 0)
             {
-                System.Exception Exc = (System.Exception)GCHandledObjects.GCHandleToObject(pp_exception);
-                GCHandledObjects.FreeRetainedGCHandledObject(pp_exception);
-                throw Exc;
+                System.Exception exception = (System.Exception)GCHandledObjects.GCHandleToObject(exceptionHandle);
+                GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
+                throw exception;
             }
         }
         
@@ -215,13 +215,13 @@ namespace UnityEngineProxy
         /// </summary>
         public static void ParticleSystem_SizeBySpeedModule_CUSTOM_SetXMultiplier(object system, float paramValue)
         {
-            long pp_exception = 0;
-            InternalCalls.PInvokeCalls.ParticleSystem_SizeBySpeedModule_CUSTOM_SetXMultiplier(system == null ? IntPtr.Zero : ((UnityEngine.Object)system).m_CachedPtr, paramValue, out pp_exception);
-            if (pp_exception != 0)
+            long exceptionHandle = 0;
+            InternalCalls.PInvokeCalls.ParticleSystem_SizeBySpeedModule_CUSTOM_SetXMultiplier(system == null ? IntPtr.Zero : ((UnityEngine.Object)system).m_CachedPtr, paramValue, out exceptionHandle);
+            if (exceptionHandle != 0)
             {
-                System.Exception Exc = (System.Exception)GCHandledObjects.GCHandleToObject(pp_exception);
-                GCHandledObjects.FreeRetainedGCHandledObject(pp_exception);
-                throw Exc;
+                System.Exception exception = (System.Exception)GCHandledObjects.GCHandleToObject(exceptionHandle);
+                GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
+                throw exception;
             }
         }
         
@@ -230,13 +230,13 @@ namespace UnityEngineProxy
         /// </summary>
         public static void ParticleSystem_SizeBySpeedModule_CUSTOM_SetYMultiplier(object system, float paramValue)
         {
-            long pp_exception = 0;
-            InternalCalls.PInvokeCalls.ParticleSystem_SizeBySpeedModule_CUSTOM_SetYMultiplier(system == null ? IntPtr.Zero : ((UnityEngine.Object)system).m_CachedPtr, paramValue, out pp_exception);
-            if (pp_exception != 0)
+            long exceptionHandle = 0;
+            InternalCalls.PInvokeCalls.ParticleSystem_SizeBySpeedModule_CUSTOM_SetYMultiplier(system == null ? IntPtr.Zero : ((UnityEngine.Object)system).m_CachedPtr, paramValue, out exceptionHandle);
+            if (exceptionHandle != 0)
             {
-                System.Exception Exc = (System.Exception)GCHandledObjects.GCHandleToObject(pp_exception);
-                GCHandledObjects.FreeRetainedGCHandledObject(pp_exception);
-                throw Exc;
+                System.Exception exception = (System.Exception)GCHandledObjects.GCHandleToObject(exceptionHandle);
+                GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
+                throw exception;
             }
         }
         
@@ -245,13 +245,13 @@ namespace UnityEngineProxy
         /// </summary>
         public static void ParticleSystem_SizeBySpeedModule_CUSTOM_SetZMultiplier(object system, float paramValue)
         {
-            long pp_exception = 0;
-            InternalCalls.PInvokeCalls.ParticleSystem_SizeBySpeedModule_CUSTOM_SetZMultiplier(system == null ? IntPtr.Zero : ((UnityEngine.Object)system).m_CachedPtr, paramValue, out pp_exception);
-            if (pp_exception != 0)
+            long exceptionHandle = 0;
+            InternalCalls.PInvokeCalls.ParticleSystem_SizeBySpeedModule_CUSTOM_SetZMultiplier(system == null ? IntPtr.Zero : ((UnityEngine.Object)system).m_CachedPtr, paramValue, out exceptionHandle);
+            if (exceptionHandle != 0)
             {
-                System.Exception Exc = (System.Exception)GCHandledObjects.GCHandleToObject(pp_exception);
-                GCHandledObjects.FreeRetainedGCHandledObject(pp_exception);
-                throw Exc;
+                System.Exception exception = (System.Exception)GCHandledObjects.GCHandleToObject(exceptionHandle);
+                GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
+                throw exception;
             }
         }
         
@@ -260,13 +260,13 @@ namespace UnityEngineProxy
         /// </summary>
         public static void ParticleSystem_RotationOverLifetimeModule_CUSTOM_SetXMultiplier(object system, float paramValue)
         {
-            long pp_exception = 0;
-            InternalCalls.PInvokeCalls.ParticleSystem_RotationOverLifetimeModule_CUSTOM_SetXMultiplier(system == null ? IntPtr.Zero : ((UnityEngine.Object)system).m_CachedPtr, paramValue, out pp_exception);
-            if (pp_exception != 0)
+            long exceptionHandle = 0;
+            InternalCalls.PInvokeCalls.ParticleSystem_RotationOverLifetimeModule_CUSTOM_SetXMultiplier(system == null ? IntPtr.Zero : ((UnityEngine.Object)system).m_CachedPtr, paramValue, out exceptionHandle);
+            if (exceptionHandle != 0)
             {
-                System.Exception Exc = (System.Exception)GCHandledObjects.GCHandleToObject(pp_exception);
-                GCHandledObjects.FreeRetainedGCHandledObject(pp_exception);
-                throw Exc;
+                System.Exception exception = (System.Exception)GCHandledObjects.GCHandleToObject(exceptionHandle);
+                GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
+                throw exception;
             }
         }
         
@@ -275,13 +275,13 @@ namespace UnityEngineProxy
         /// </summary>
         public static void ParticleSystem_RotationOverLifetimeModule_CUSTOM_SetYMultiplier(object system, float paramValue)
         {
-            long pp_exception = 0;
-            InternalCalls.PInvokeCalls.ParticleSystem_RotationOverLifetimeModule_CUSTOM_SetYMultiplier(system == null ? IntPtr.Zero : ((UnityEngine.Object)system).m_CachedPtr, paramValue, out pp_exception);
-            if (pp_exception != 0)
+            long exceptionHandle = 0;
+            InternalCalls.PInvokeCalls.ParticleSystem_RotationOverLifetimeModule_CUSTOM_SetYMultiplier(system == null ? IntPtr.Zero : ((UnityEngine.Object)system).m_CachedPtr, paramValue, out exceptionHandle);
+            if (exceptionHandle != 0)
             {
-                System.Exception Exc = (System.Exception)GCHandledObjects.GCHandleToObject(pp_exception);
-                GCHandledObjects.FreeRetainedGCHandledObject(pp_exception);
-                throw Exc;
+                System.Exception exception = (System.Exception)GCHandledObjects.GCHandleToObject(exceptionHandle);
+                GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
+                throw exception;
             }
         }
         
@@ -290,13 +290,13 @@ namespace UnityEngineProxy
         /// </summary>
         public static void ParticleSystem_RotationOverLifetimeModule_CUSTOM_SetZMultiplier(object system, float paramValue)
         {
-            long pp_exception = 0;
-            InternalCalls.PInvokeCalls.ParticleSystem_RotationOverLifetimeModule_CUSTOM_SetZMultiplier(system == null ? IntPtr.Zero : ((UnityEngine.Object)system).m_CachedPtr, paramValue, out pp_exception);
-            if (pp_exception != 0)
+            long exceptionHandle = 0;
+            InternalCalls.PInvokeCalls.ParticleSystem_RotationOverLifetimeModule_CUSTOM_SetZMultiplier(system == null ? IntPtr.Zero : ((UnityEngine.Object)system).m_CachedPtr, paramValue, out exceptionHandle);
+            if (exceptionHandle != 0)
             {
-                System.Exception Exc = (System.Exception)GCHandledObjects.GCHandleToObject(pp_exception);
-                GCHandledObjects.FreeRetainedGCHandledObject(pp_exception);
-                throw Exc;
+                System.Exception exception = (System.Exception)GCHandledObjects.GCHandleToObject(exceptionHandle);
+                GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
+                throw exception;
             }
         }
         
@@ -306,13 +306,13 @@ namespace UnityEngineProxy
         /// </summary>
         public static void ParticleSystem_RotationBySpeedModule_CUSTOM_SetXMultiplier(object system, float paramValue)
         {
-            long pp_exception = 0;
-            InternalCalls.PInvokeCalls.ParticleSystem_RotationBySpeedModule_CUSTOM_SetXMultiplier(system == null ? IntPtr.Zero : ((UnityEngine.Object)system).m_CachedPtr, paramValue, out pp_exception);
-            if (pp_exception != 0)
+            long exceptionHandle = 0;
+            InternalCalls.PInvokeCalls.ParticleSystem_RotationBySpeedModule_CUSTOM_SetXMultiplier(system == null ? IntPtr.Zero : ((UnityEngine.Object)system).m_CachedPtr, paramValue, out exceptionHandle);
+            if (exceptionHandle != 0)
             {
-                System.Exception Exc = (System.Exception)GCHandledObjects.GCHandleToObject(pp_exception);
-                GCHandledObjects.FreeRetainedGCHandledObject(pp_exception);
-                throw Exc;
+                System.Exception exception = (System.Exception)GCHandledObjects.GCHandleToObject(exceptionHandle);
+                GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
+                throw exception;
             }
         }
         
@@ -321,13 +321,13 @@ namespace UnityEngineProxy
         /// </summary>
         public static void ParticleSystem_RotationBySpeedModule_CUSTOM_SetYMultiplier(object system, float paramValue)
         {
-            long pp_exception = 0;
-            InternalCalls.PInvokeCalls.ParticleSystem_RotationBySpeedModule_CUSTOM_SetYMultiplier(system == null ? IntPtr.Zero : ((UnityEngine.Object)system).m_CachedPtr, paramValue, out pp_exception);
-            if (pp_exception != 0)
+            long exceptionHandle = 0;
+            InternalCalls.PInvokeCalls.ParticleSystem_RotationBySpeedModule_CUSTOM_SetYMultiplier(system == null ? IntPtr.Zero : ((UnityEngine.Object)system).m_CachedPtr, paramValue, out exceptionHandle);
+            if (exceptionHandle != 0)
             {
-                System.Exception Exc = (System.Exception)GCHandledObjects.GCHandleToObject(pp_exception);
-                GCHandledObjects.FreeRetainedGCHandledObject(pp_exception);
-                throw Exc;
+                System.Exception exception = (System.Exception)GCHandledObjects.GCHandleToObject(exceptionHandle);
+                GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
+                throw exception;
             }
         }
         
@@ -336,13 +336,13 @@ namespace UnityEngineProxy
         /// </summary>
         public static void ParticleSystem_RotationBySpeedModule_CUSTOM_SetZMultiplier(object system, float paramValue)
         {
-            long pp_exception = 0;
-            InternalCalls.PInvokeCalls.ParticleSystem_RotationBySpeedModule_CUSTOM_SetZMultiplier(system == null ? IntPtr.Zero : ((UnityEngine.Object)system).m_CachedPtr, paramValue, out pp_exception);
-            if (pp_exception != 0)
+            long exceptionHandle = 0;
+            InternalCalls.PInvokeCalls.ParticleSystem_RotationBySpeedModule_CUSTOM_SetZMultiplier(system == null ? IntPtr.Zero : ((UnityEngine.Object)system).m_CachedPtr, paramValue, out exceptionHandle);
+            if (exceptionHandle != 0)
             {
-                System.Exception Exc = (System.Exception)GCHandledObjects.GCHandleToObject(pp_exception);
-                GCHandledObjects.FreeRetainedGCHandledObject(pp_exception);
-                throw Exc;
+                System.Exception exception = (System.Exception)GCHandledObjects.GCHandleToObject(exceptionHandle);
+                GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
+                throw exception;
             }
         }
         
@@ -352,13 +352,13 @@ namespace UnityEngineProxy
         /// </summary>
         public static void ParticleSystem_ExternalForcesModule_CUSTOM_SetMultiplier(object system, float paramValue)
         {
-            long pp_exception = 0;
-            InternalCalls.PInvokeCalls.ParticleSystem_ExternalForcesModule_CUSTOM_SetMultiplier(system == null ? IntPtr.Zero : ((UnityEngine.Object)system).m_CachedPtr, paramValue, out pp_exception);
-            if (pp_exception != 0)
+            long exceptionHandle = 0;
+            InternalCalls.PInvokeCalls.ParticleSystem_ExternalForcesModule_CUSTOM_SetMultiplier(system == null ? IntPtr.Zero : ((UnityEngine.Object)system).m_CachedPtr, paramValue, out exceptionHandle);
+            if (exceptionHandle != 0)
             {
-                System.Exception Exc = (System.Exception)GCHandledObjects.GCHandleToObject(pp_exception);
-                GCHandledObjects.FreeRetainedGCHandledObject(pp_exception);
-                throw Exc;
+                System.Exception exception = (System.Exception)GCHandledObjects.GCHandleToObject(exceptionHandle);
+                GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
+                throw exception;
             }
         }
         
@@ -368,13 +368,13 @@ namespace UnityEngineProxy
         /// </summary>
         public static void ParticleSystem_NoiseModule_CUSTOM_SetStrengthXMultiplier(object system, float paramValue)
         {
-            long pp_exception = 0;
-            InternalCalls.PInvokeCalls.ParticleSystem_NoiseModule_CUSTOM_SetStrengthXMultiplier(system == null ? IntPtr.Zero : ((UnityEngine.Object)system).m_CachedPtr, paramValue, out pp_exception);
-            if (pp_exception != 0)
+            long exceptionHandle = 0;
+            InternalCalls.PInvokeCalls.ParticleSystem_NoiseModule_CUSTOM_SetStrengthXMultiplier(system == null ? IntPtr.Zero : ((UnityEngine.Object)system).m_CachedPtr, paramValue, out exceptionHandle);
+            if (exceptionHandle != 0)
             {
-                System.Exception Exc = (System.Exception)GCHandledObjects.GCHandleToObject(pp_exception);
-                GCHandledObjects.FreeRetainedGCHandledObject(pp_exception);
-                throw Exc;
+                System.Exception exception = (System.Exception)GCHandledObjects.GCHandleToObject(exceptionHandle);
+                GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
+                throw exception;
             }
         }
         
@@ -383,13 +383,13 @@ namespace UnityEngineProxy
         /// </summary>
         public static void ParticleSystem_NoiseModule_CUSTOM_SetStrengthYMultiplier(object system, float paramValue)
         {
-            long pp_exception = 0;
-            InternalCalls.PInvokeCalls.ParticleSystem_NoiseModule_CUSTOM_SetStrengthYMultiplier(system == null ? IntPtr.Zero : ((UnityEngine.Object)system).m_CachedPtr, paramValue, out pp_exception);
-            if (pp_exception != 0)
+            long exceptionHandle = 0;
+            InternalCalls.PInvokeCalls.ParticleSystem_NoiseModule_CUSTOM_SetStrengthYMultiplier(system == null ? IntPtr.Zero : ((UnityEngine.Object)system).m_CachedPtr, paramValue, out exceptionHandle);
+            if (exceptionHandle != 0)
             {
-                System.Exception Exc = (System.Exception)GCHandledObjects.GCHandleToObject(pp_exception);
-                GCHandledObjects.FreeRetainedGCHandledObject(pp_exception);
-                throw Exc;
+                System.Exception exception = (System.Exception)GCHandledObjects.GCHandleToObject(exceptionHandle);
+                GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
+                throw exception;
             }
         }
         
@@ -398,13 +398,13 @@ namespace UnityEngineProxy
         /// </summary>
         public static void ParticleSystem_NoiseModule_CUSTOM_SetStrengthZMultiplier(object system, float paramValue)
         {
-            long pp_exception = 0;
-            InternalCalls.PInvokeCalls.ParticleSystem_NoiseModule_CUSTOM_SetStrengthZMultiplier(system == null ? IntPtr.Zero : ((UnityEngine.Object)system).m_CachedPtr, paramValue, out pp_exception);
-            if (pp_exception != 0)
+            long exceptionHandle = 0;
+            InternalCalls.PInvokeCalls.ParticleSystem_NoiseModule_CUSTOM_SetStrengthZMultiplier(system == null ? IntPtr.Zero : ((UnityEngine.Object)system).m_CachedPtr, paramValue, out exceptionHandle);
+            if (exceptionHandle != 0)
             {
-                System.Exception Exc = (System.Exception)GCHandledObjects.GCHandleToObject(pp_exception);
-                GCHandledObjects.FreeRetainedGCHandledObject(pp_exception);
-                throw Exc;
+                System.Exception exception = (System.Exception)GCHandledObjects.GCHandleToObject(exceptionHandle);
+                GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
+                throw exception;
             }
         }
         
@@ -414,13 +414,13 @@ namespace UnityEngineProxy
         /// </summary>
         public static void ParticleSystem_NoiseModule_CUSTOM_SetFrequency(object system, float paramValue)
         {
-            long pp_exception = 0;
-            InternalCalls.PInvokeCalls.ParticleSystem_NoiseModule_CUSTOM_SetFrequency(system == null ? IntPtr.Zero : ((UnityEngine.Object)system).m_CachedPtr, paramValue, out pp_exception);
-            if (pp_exception != 0)
+            long exceptionHandle = 0;
+            InternalCalls.PInvokeCalls.ParticleSystem_NoiseModule_CUSTOM_SetFrequency(system == null ? IntPtr.Zero : ((UnityEngine.Object)system).m_CachedPtr, paramValue, out exceptionHandle);
+            if (exceptionHandle != 0)
             {
-                System.Exception Exc = (System.Exception)GCHandledObjects.GCHandleToObject(pp_exception);
-                GCHandledObjects.FreeRetainedGCHandledObject(pp_exception);
-                throw Exc;
+                System.Exception exception = (System.Exception)GCHandledObjects.GCHandleToObject(exceptionHandle);
+                GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
+                throw exception;
             }
         }
         
@@ -429,13 +429,13 @@ namespace UnityEngineProxy
         /// </summary>
         public static void ParticleSystem_NoiseModule_CUSTOM_SetOctaveMultiplier(object system, float paramValue)
         {
-            long pp_exception = 0;
-            InternalCalls.PInvokeCalls.ParticleSystem_NoiseModule_CUSTOM_SetOctaveMultiplier(system == null ? IntPtr.Zero : ((UnityEngine.Object)system).m_CachedPtr, paramValue, out pp_exception);
-            if (pp_exception != 0)
+            long exceptionHandle = 0;
+            InternalCalls.PInvokeCalls.ParticleSystem_NoiseModule_CUSTOM_SetOctaveMultiplier(system == null ? IntPtr.Zero : ((UnityEngine.Object)system).m_CachedPtr, paramValue, out exceptionHandle);
+            if (exceptionHandle != 0)
             {
-                System.Exception Exc = (System.Exception)GCHandledObjects.GCHandleToObject(pp_exception);
-                GCHandledObjects.FreeRetainedGCHandledObject(pp_exception);
-                throw Exc;
+                System.Exception exception = (System.Exception)GCHandledObjects.GCHandleToObject(exceptionHandle);
+                GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
+                throw exception;
             }
         }
         
@@ -445,13 +445,13 @@ namespace UnityEngineProxy
         /// </summary>
         public static void ParticleSystem_NoiseModule_CUSTOM_SetOctaveScale(object system, float paramValue)
         {
-            long pp_exception = 0;
-            InternalCalls.PInvokeCalls.ParticleSystem_NoiseModule_CUSTOM_SetOctaveScale(system == null ? IntPtr.Zero : ((UnityEngine.Object)system).m_CachedPtr, paramValue, out pp_exception);
-            if (pp_exception != 0)
+            long exceptionHandle = 0;
+            InternalCalls.PInvokeCalls.ParticleSystem_NoiseModule_CUSTOM_SetOctaveScale(system == null ? IntPtr.Zero : ((UnityEngine.Object)system).m_CachedPtr, paramValue, out exceptionHandle);
+            if (exceptionHandle != 0)
             {
-                System.Exception Exc = (System.Exception)GCHandledObjects.GCHandleToObject(pp_exception);
-                GCHandledObjects.FreeRetainedGCHandledObject(pp_exception);
-                throw Exc;
+                System.Exception exception = (System.Exception)GCHandledObjects.GCHandleToObject(exceptionHandle);
+                GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
+                throw exception;
             }
         }
         
@@ -460,13 +460,13 @@ namespace UnityEngineProxy
         /// </summary>
         public static void ParticleSystem_NoiseModule_CUSTOM_SetScrollSpeedMultiplier(object system, float paramValue)
         {
-            long pp_exception = 0;
-            InternalCalls.PInvokeCalls.ParticleSystem_NoiseModule_CUSTOM_SetScrollSpeedMultiplier(system == null ? IntPtr.Zero : ((UnityEngine.Object)system).m_CachedPtr, paramValue, out pp_exception);
-            if (pp_exception != 0)
+            long exceptionHandle = 0;
+            InternalCalls.PInvokeCalls.ParticleSystem_NoiseModule_CUSTOM_SetScrollSpeedMultiplier(system == null ? IntPtr.Zero : ((UnityEngine.Object)system).m_CachedPtr, paramValue, out exceptionHandle);
+            if (exceptionHandle != 0)
             {
-                System.Exception Exc = (System.Exception)GCHandledObjects.GCHandleToObject(pp_exception);
-                GCHandledObjects.FreeRetainedGCHandledObject(pp_exception);
-                throw Exc;
+                System.Exception exception = (System.Exception)GCHandledObjects.GCHandleToObject(exceptionHandle);
+                GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
+                throw exception;
             }
         }
         
@@ -476,13 +476,13 @@ namespace UnityEngineProxy
         /// </summary>
         public static void ParticleSystem_NoiseModule_CUSTOM_SetRemapXMultiplier(object system, float paramValue)
         {
-            long pp_exception = 0;
-            InternalCalls.PInvokeCalls.ParticleSystem_NoiseModule_CUSTOM_SetRemapXMultiplier(system == null ? IntPtr.Zero : ((UnityEngine.Object)system).m_CachedPtr, paramValue, out pp_exception);
-            if (pp_exception != 0)
+            long exceptionHandle = 0;
+            InternalCalls.PInvokeCalls.ParticleSystem_NoiseModule_CUSTOM_SetRemapXMultiplier(system == null ? IntPtr.Zero : ((UnityEngine.Object)system).m_CachedPtr, paramValue, out exceptionHandle);
+            if (exceptionHandle != 0)
             {
-                System.Exception Exc = (System.Exception)GCHandledObjects.GCHandleToObject(pp_exception);
-                GCHandledObjects.FreeRetainedGCHandledObject(pp_exception);
-                throw Exc;
+                System.Exception exception = (System.Exception)GCHandledObjects.GCHandleToObject(exceptionHandle);
+                GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
+                throw exception;
             }
         }
         
@@ -491,13 +491,13 @@ namespace UnityEngineProxy
         /// </summary>
         public static void ParticleSystem_NoiseModule_CUSTOM_SetRemapYMultiplier(object system, float paramValue)
         {
-            long pp_exception = 0;
-            InternalCalls.PInvokeCalls.ParticleSystem_NoiseModule_CUSTOM_SetRemapYMultiplier(system == null ? IntPtr.Zero : ((UnityEngine.Object)system).m_CachedPtr, paramValue, out pp_exception);
-            if (pp_exception != 0)
+            long exceptionHandle = 0;
+            InternalCalls.PInvokeCalls.ParticleSystem_NoiseModule_CUSTOM_SetRemapYMultiplier(system == null ? IntPtr.Zero : ((UnityEngine.Object)system).m_CachedPtr, paramValue, out exceptionHandle);
+            if (exceptionHandle != 0)
             {
-                System.Exception Exc = (System.Exception)GCHandledObjects.GCHandleToObject(pp_exception);
-                GCHandledObjects.FreeRetainedGCHandledObject(pp_exception);
-                throw Exc;
+                System.Exception exception = (System.Exception)GCHandledObjects.GCHandleToObject(exceptionHandle);
+                GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
+                throw exception;
             }
         }
         
@@ -506,13 +506,13 @@ namespace UnityEngineProxy
         /// </summary>
         public static void ParticleSystem_NoiseModule_CUSTOM_SetRemapZMultiplier(object system, float paramValue)
         {
-            long pp_exception = 0;
-            InternalCalls.PInvokeCalls.ParticleSystem_NoiseModule_CUSTOM_SetRemapZMultiplier(system == null ? IntPtr.Zero : ((UnityEngine.Object)system).m_CachedPtr, paramValue, out pp_exception);
-            if (pp_exception != 0)
+            long exceptionHandle = 0;
+            InternalCalls.PInvokeCalls.ParticleSystem_NoiseModule_CUSTOM_SetRemapZMultiplier(system == null ? IntPtr.Zero : ((UnityEngine.Object)system).m_CachedPtr, paramValue, out exceptionHandle);
+            if (exceptionHandle != 0)
             {
-                System.Exception Exc = (System.Exception)GCHandledObjects.GCHandleToObject(pp_exception);
-                GCHandledObjects.FreeRetainedGCHandledObject(pp_exception);
-                throw Exc;
+                System.Exception exception = (System.Exception)GCHandledObjects.GCHandleToObject(exceptionHandle);
+                GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
+                throw exception;
             }
         }
         
@@ -522,13 +522,13 @@ namespace UnityEngineProxy
         /// </summary>
         public static void ParticleSystem_CollisionModule_CUSTOM_SetDampenMultiplier(object system, float paramValue)
         {
-            long pp_exception = 0;
-            InternalCalls.PInvokeCalls.ParticleSystem_CollisionModule_CUSTOM_SetDampenMultiplier(system == null ? IntPtr.Zero : ((UnityEngine.Object)system).m_CachedPtr, paramValue, out pp_exception);
-            if (pp_exception != 0)
+            long exceptionHandle = 0;
+            InternalCalls.PInvokeCalls.ParticleSystem_CollisionModule_CUSTOM_SetDampenMultiplier(system == null ? IntPtr.Zero : ((UnityEngine.Object)system).m_CachedPtr, paramValue, out exceptionHandle);
+            if (exceptionHandle != 0)
             {
-                System.Exception Exc = (System.Exception)GCHandledObjects.GCHandleToObject(pp_exception);
-                GCHandledObjects.FreeRetainedGCHandledObject(pp_exception);
-                throw Exc;
+                System.Exception exception = (System.Exception)GCHandledObjects.GCHandleToObject(exceptionHandle);
+                GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
+                throw exception;
             }
         }
         
@@ -537,13 +537,13 @@ namespace UnityEngineProxy
         /// </summary>
         public static void ParticleSystem_CollisionModule_CUSTOM_SetBounceMultiplier(object system, float paramValue)
         {
-            long pp_exception = 0;
-            InternalCalls.PInvokeCalls.ParticleSystem_CollisionModule_CUSTOM_SetBounceMultiplier(system == null ? IntPtr.Zero : ((UnityEngine.Object)system).m_CachedPtr, paramValue, out pp_exception);
-            if (pp_exception != 0)
+            long exceptionHandle = 0;
+            InternalCalls.PInvokeCalls.ParticleSystem_CollisionModule_CUSTOM_SetBounceMultiplier(system == null ? IntPtr.Zero : ((UnityEngine.Object)system).m_CachedPtr, paramValue, out exceptionHandle);
+            if (exceptionHandle != 0)
             {
-                System.Exception Exc = (System.Exception)GCHandledObjects.GCHandleToObject(pp_exception);
-                GCHandledObjects.FreeRetainedGCHandledObject(pp_exception);
-                throw Exc;
+                System.Exception exception = (System.Exception)GCHandledObjects.GCHandleToObject(exceptionHandle);
+                GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
+                throw exception;
             }
         }
         
@@ -552,13 +552,13 @@ namespace UnityEngineProxy
         /// </summary>
         public static void ParticleSystem_CollisionModule_CUSTOM_SetLifetimeLossMultiplier(object system, float paramValue)
         {
-            long pp_exception = 0;
-            InternalCalls.PInvokeCalls.ParticleSystem_CollisionModule_CUSTOM_SetLifetimeLossMultiplier(system == null ? IntPtr.Zero : ((UnityEngine.Object)system).m_CachedPtr, paramValue, out pp_exception);
-            if (pp_exception != 0)
+            long exceptionHandle = 0;
+            InternalCalls.PInvokeCalls.ParticleSystem_CollisionModule_CUSTOM_SetLifetimeLossMultiplier(system == null ? IntPtr.Zero : ((UnityEngine.Object)system).m_CachedPtr, paramValue, out exceptionHandle);
+            if (exceptionHandle != 0)
             {
-                System.Exception Exc = (System.Exception)GCHandledObjects.GCHandleToObject(pp_exception);
-                GCHandledObjects.FreeRetainedGCHandledObject(pp_exception);
-                throw Exc;
+                System.Exception exception = (System.Exception)GCHandledObjects.GCHandleToObject(exceptionHandle);
+                GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
+                throw exception;
             }
         }
         
@@ -567,13 +567,13 @@ namespace UnityEngineProxy
         /// </summary>
         public static void ParticleSystem_CollisionModule_CUSTOM_SetMinKillSpeed(object system, float paramValue)
         {
-            long pp_exception = 0;
-            InternalCalls.PInvokeCalls.ParticleSystem_CollisionModule_CUSTOM_SetMinKillSpeed(system == null ? IntPtr.Zero : ((UnityEngine.Object)system).m_CachedPtr, paramValue, out pp_exception);
-            if (pp_exception != 0)
+            long exceptionHandle = 0;
+            InternalCalls.PInvokeCalls.ParticleSystem_CollisionModule_CUSTOM_SetMinKillSpeed(system == null ? IntPtr.Zero : ((UnityEngine.Object)system).m_CachedPtr, paramValue, out exceptionHandle);
+            if (exceptionHandle != 0)
             {
-                System.Exception Exc = (System.Exception)GCHandledObjects.GCHandleToObject(pp_exception);
-                GCHandledObjects.FreeRetainedGCHandledObject(pp_exception);
-                throw Exc;
+                System.Exception exception = (System.Exception)GCHandledObjects.GCHandleToObject(exceptionHandle);
+                GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
+                throw exception;
             }
         }
         
@@ -582,13 +582,13 @@ namespace UnityEngineProxy
         /// </summary>
         public static void ParticleSystem_CollisionModule_CUSTOM_SetMaxKillSpeed(object system, float paramValue)
         {
-            long pp_exception = 0;
-            InternalCalls.PInvokeCalls.ParticleSystem_CollisionModule_CUSTOM_SetMaxKillSpeed(system == null ? IntPtr.Zero : ((UnityEngine.Object)system).m_CachedPtr, paramValue, out pp_exception);
-            if (pp_exception != 0)
+            long exceptionHandle = 0;
+            InternalCalls.PInvokeCalls.ParticleSystem_CollisionModule_CUSTOM_SetMaxKillSpeed(system == null ? IntPtr.Zero : ((UnityEngine.Object)system).m_CachedPtr, paramValue, out exceptionHandle);
+            if (exceptionHandle != 0)
             {
-                System.Exception Exc = (System.Exception)GCHandledObjects.GCHandleToObject(pp_exception);
-                GCHandledObjects.FreeRetainedGCHandledObject(pp_exception);
-                throw Exc;
+                System.Exception exception = (System.Exception)GCHandledObjects.GCHandleToObject(exceptionHandle);
+                GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
+                throw exception;
             }
         }
         
@@ -597,13 +597,13 @@ namespace UnityEngineProxy
         /// </summary>
         public static void ParticleSystem_CollisionModule_CUSTOM_SetVoxelSize(object system, float paramValue)
         {
-            long pp_exception = 0;
-            InternalCalls.PInvokeCalls.ParticleSystem_CollisionModule_CUSTOM_SetVoxelSize(system == null ? IntPtr.Zero : ((UnityEngine.Object)system).m_CachedPtr, paramValue, out pp_exception);
-            if (pp_exception != 0)
+            long exceptionHandle = 0;
+            InternalCalls.PInvokeCalls.ParticleSystem_CollisionModule_CUSTOM_SetVoxelSize(system == null ? IntPtr.Zero : ((UnityEngine.Object)system).m_CachedPtr, paramValue, out exceptionHandle);
+            if (exceptionHandle != 0)
             {
-                System.Exception Exc = (System.Exception)GCHandledObjects.GCHandleToObject(pp_exception);
-                GCHandledObjects.FreeRetainedGCHandledObject(pp_exception);
-                throw Exc;
+                System.Exception exception = (System.Exception)GCHandledObjects.GCHandleToObject(exceptionHandle);
+                GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
+                throw exception;
             }
         }
         
@@ -613,13 +613,13 @@ namespace UnityEngineProxy
         /// </summary>
         public static void ParticleSystem_CollisionModule_CUSTOM_SetRadiusScale(object system, float paramValue)
         {
-            long pp_exception = 0;
-            InternalCalls.PInvokeCalls.ParticleSystem_CollisionModule_CUSTOM_SetRadiusScale(system == null ? IntPtr.Zero : ((UnityEngine.Object)system).m_CachedPtr, paramValue, out pp_exception);
-            if (pp_exception != 0)
+            long exceptionHandle = 0;
+            InternalCalls.PInvokeCalls.ParticleSystem_CollisionModule_CUSTOM_SetRadiusScale(system == null ? IntPtr.Zero : ((UnityEngine.Object)system).m_CachedPtr, paramValue, out exceptionHandle);
+            if (exceptionHandle != 0)
             {
-                System.Exception Exc = (System.Exception)GCHandledObjects.GCHandleToObject(pp_exception);
-                GCHandledObjects.FreeRetainedGCHandledObject(pp_exception);
-                throw Exc;
+                System.Exception exception = (System.Exception)GCHandledObjects.GCHandleToObject(exceptionHandle);
+                GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
+                throw exception;
             }
         }
         
@@ -628,13 +628,13 @@ namespace UnityEngineProxy
         /// </summary>
         public static void ParticleSystem_CollisionModule_CUSTOM_SetColliderForce(object system, float paramValue)
         {
-            long pp_exception = 0;
-            InternalCalls.PInvokeCalls.ParticleSystem_CollisionModule_CUSTOM_SetColliderForce(system == null ? IntPtr.Zero : ((UnityEngine.Object)system).m_CachedPtr, paramValue, out pp_exception);
-            if (pp_exception != 0)
+            long exceptionHandle = 0;
+            InternalCalls.PInvokeCalls.ParticleSystem_CollisionModule_CUSTOM_SetColliderForce(system == null ? IntPtr.Zero : ((UnityEngine.Object)system).m_CachedPtr, paramValue, out exceptionHandle);
+            if (exceptionHandle != 0)
             {
-                System.Exception Exc = (System.Exception)GCHandledObjects.GCHandleToObject(pp_exception);
-                GCHandledObjects.FreeRetainedGCHandledObject(pp_exception);
-                throw Exc;
+                System.Exception exception = (System.Exception)GCHandledObjects.GCHandleToObject(exceptionHandle);
+                GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
+                throw exception;
             }
         }
         
@@ -644,13 +644,13 @@ namespace UnityEngineProxy
         /// </summary>
         public static void ParticleSystem_TriggerModule_CUSTOM_SetRadiusScale(object system, float paramValue)
         {
-            long pp_exception = 0;
-            InternalCalls.PInvokeCalls.ParticleSystem_TriggerModule_CUSTOM_SetRadiusScale(system == null ? IntPtr.Zero : ((UnityEngine.Object)system).m_CachedPtr, paramValue, out pp_exception);
-            if (pp_exception != 0)
+            long exceptionHandle = 0;
+            InternalCalls.PInvokeCalls.ParticleSystem_TriggerModule_CUSTOM_SetRadiusScale(system == null ? IntPtr.Zero : ((UnityEngine.Object)system).m_CachedPtr, paramValue, out exceptionHandle);
+            if (exceptionHandle != 0)
             {
-                System.Exception Exc = (System.Exception)GCHandledObjects.GCHandleToObject(pp_exception);
-                GCHandledObjects.FreeRetainedGCHandledObject(pp_exception);
-                throw Exc;
+                System.Exception exception = (System.Exception)GCHandledObjects.GCHandleToObject(exceptionHandle);
+                GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
+                throw exception;
             }
         }
         
@@ -659,13 +659,13 @@ namespace UnityEngineProxy
         /// </summary>
         public static void ParticleSystem_TextureSheetAnimationModule_CUSTOM_SetFrameOverTimeMultiplier(object system, float paramValue)
         {
-            long pp_exception = 0;
-            InternalCalls.PInvokeCalls.ParticleSystem_TextureSheetAnimationModule_CUSTOM_SetFrameOverTimeMultiplier(system == null ? IntPtr.Zero : ((UnityEngine.Object)system).m_CachedPtr, paramValue, out pp_exception);
-            if (pp_exception != 0)
+            long exceptionHandle = 0;
+            InternalCalls.PInvokeCalls.ParticleSystem_TextureSheetAnimationModule_CUSTOM_SetFrameOverTimeMultiplier(system == null ? IntPtr.Zero : ((UnityEngine.Object)system).m_CachedPtr, paramValue, out exceptionHandle);
+            if (exceptionHandle != 0)
             {
-                System.Exception Exc = (System.Exception)GCHandledObjects.GCHandleToObject(pp_exception);
-                GCHandledObjects.FreeRetainedGCHandledObject(pp_exception);
-                throw Exc;
+                System.Exception exception = (System.Exception)GCHandledObjects.GCHandleToObject(exceptionHandle);
+                GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
+                throw exception;
             }
         }
         
@@ -674,13 +674,13 @@ namespace UnityEngineProxy
         /// </summary>
         public static void ParticleSystem_TextureSheetAnimationModule_CUSTOM_SetStartFrameMultiplier(object system, float paramValue)
         {
-            long pp_exception = 0;
-            InternalCalls.PInvokeCalls.ParticleSystem_TextureSheetAnimationModule_CUSTOM_SetStartFrameMultiplier(system == null ? IntPtr.Zero : ((UnityEngine.Object)system).m_CachedPtr, paramValue, out pp_exception);
-            if (pp_exception != 0)
+            long exceptionHandle = 0;
+            InternalCalls.PInvokeCalls.ParticleSystem_TextureSheetAnimationModule_CUSTOM_SetStartFrameMultiplier(system == null ? IntPtr.Zero : ((UnityEngine.Object)system).m_CachedPtr, paramValue, out exceptionHandle);
+            if (exceptionHandle != 0)
             {
-                System.Exception Exc = (System.Exception)GCHandledObjects.GCHandleToObject(pp_exception);
-                GCHandledObjects.FreeRetainedGCHandledObject(pp_exception);
-                throw Exc;
+                System.Exception exception = (System.Exception)GCHandledObjects.GCHandleToObject(exceptionHandle);
+                GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
+                throw exception;
             }
         }
         
@@ -689,13 +689,13 @@ namespace UnityEngineProxy
         /// </summary>
         public static void ParticleSystem_TextureSheetAnimationModule_CUSTOM_SetFlipU(object system, float paramValue)
         {
-            long pp_exception = 0;
-            InternalCalls.PInvokeCalls.ParticleSystem_TextureSheetAnimationModule_CUSTOM_SetFlipU(system == null ? IntPtr.Zero : ((UnityEngine.Object)system).m_CachedPtr, paramValue, out pp_exception);
-            if (pp_exception != 0)
+            long exceptionHandle = 0;
+            InternalCalls.PInvokeCalls.ParticleSystem_TextureSheetAnimationModule_CUSTOM_SetFlipU(system == null ? IntPtr.Zero : ((UnityEngine.Object)system).m_CachedPtr, paramValue, out exceptionHandle);
+            if (exceptionHandle != 0)
             {
-                System.Exception Exc = (System.Exception)GCHandledObjects.GCHandleToObject(pp_exception);
-                GCHandledObjects.FreeRetainedGCHandledObject(pp_exception);
-                throw Exc;
+                System.Exception exception = (System.Exception)GCHandledObjects.GCHandleToObject(exceptionHandle);
+                GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
+                throw exception;
             }
         }
         
@@ -704,13 +704,13 @@ namespace UnityEngineProxy
         /// </summary>
         public static void ParticleSystem_TextureSheetAnimationModule_CUSTOM_SetFlipV(object system, float paramValue)
         {
-            long pp_exception = 0;
-            InternalCalls.PInvokeCalls.ParticleSystem_TextureSheetAnimationModule_CUSTOM_SetFlipV(system == null ? IntPtr.Zero : ((UnityEngine.Object)system).m_CachedPtr, paramValue, out pp_exception);
-            if (pp_exception != 0)
+            long exceptionHandle = 0;
+            InternalCalls.PInvokeCalls.ParticleSystem_TextureSheetAnimationModule_CUSTOM_SetFlipV(system == null ? IntPtr.Zero : ((UnityEngine.Object)system).m_CachedPtr, paramValue, out exceptionHandle);
+            if (exceptionHandle != 0)
             {
-                System.Exception Exc = (System.Exception)GCHandledObjects.GCHandleToObject(pp_exception);
-                GCHandledObjects.FreeRetainedGCHandledObject(pp_exception);
-                throw Exc;
+                System.Exception exception = (System.Exception)GCHandledObjects.GCHandleToObject(exceptionHandle);
+                GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
+                throw exception;
             }
         }
         
@@ -720,13 +720,13 @@ namespace UnityEngineProxy
         /// </summary>
         public static void ParticleSystem_LightsModule_CUSTOM_SetRatio(object system, float paramValue)
         {
-            long pp_exception = 0;
-            InternalCalls.PInvokeCalls.ParticleSystem_LightsModule_CUSTOM_SetRatio(system == null ? IntPtr.Zero : ((UnityEngine.Object)system).m_CachedPtr, paramValue, out pp_exception);
-            if (pp_exception != 0)
+            long exceptionHandle = 0;
+            InternalCalls.PInvokeCalls.ParticleSystem_LightsModule_CUSTOM_SetRatio(system == null ? IntPtr.Zero : ((UnityEngine.Object)system).m_CachedPtr, paramValue, out exceptionHandle);
+            if (exceptionHandle != 0)
             {
-                System.Exception Exc = (System.Exception)GCHandledObjects.GCHandleToObject(pp_exception);
-                GCHandledObjects.FreeRetainedGCHandledObject(pp_exception);
-                throw Exc;
+                System.Exception exception = (System.Exception)GCHandledObjects.GCHandleToObject(exceptionHandle);
+                GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
+                throw exception;
             }
         }
         
@@ -735,13 +735,13 @@ namespace UnityEngineProxy
         /// </summary>
         public static void ParticleSystem_LightsModule_CUSTOM_SetRangeMultiplier(object system, float paramValue)
         {
-            long pp_exception = 0;
-            InternalCalls.PInvokeCalls.ParticleSystem_LightsModule_CUSTOM_SetRangeMultiplier(system == null ? IntPtr.Zero : ((UnityEngine.Object)system).m_CachedPtr, paramValue, out pp_exception);
-            if (pp_exception != 0)
+            long exceptionHandle = 0;
+            InternalCalls.PInvokeCalls.ParticleSystem_LightsModule_CUSTOM_SetRangeMultiplier(system == null ? IntPtr.Zero : ((UnityEngine.Object)system).m_CachedPtr, paramValue, out exceptionHandle);
+            if (exceptionHandle != 0)
             {
-                System.Exception Exc = (System.Exception)GCHandledObjects.GCHandleToObject(pp_exception);
-                GCHandledObjects.FreeRetainedGCHandledObject(pp_exception);
-                throw Exc;
+                System.Exception exception = (System.Exception)GCHandledObjects.GCHandleToObject(exceptionHandle);
+                GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
+                throw exception;
             }
         }
         
@@ -750,13 +750,13 @@ namespace UnityEngineProxy
         /// </summary>
         public static void ParticleSystem_LightsModule_CUSTOM_SetIntensityMultiplier(object system, float paramValue)
         {
-            long pp_exception = 0;
-            InternalCalls.PInvokeCalls.ParticleSystem_LightsModule_CUSTOM_SetIntensityMultiplier(system == null ? IntPtr.Zero : ((UnityEngine.Object)system).m_CachedPtr, paramValue, out pp_exception);
-            if (pp_exception != 0)
+            long exceptionHandle = 0;
+            InternalCalls.PInvokeCalls.ParticleSystem_LightsModule_CUSTOM_SetIntensityMultiplier(system == null ? IntPtr.Zero : ((UnityEngine.Object)system).m_CachedPtr, paramValue, out exceptionHandle);
+            if (exceptionHandle != 0)
             {
-                System.Exception Exc = (System.Exception)GCHandledObjects.GCHandleToObject(pp_exception);
-                GCHandledObjects.FreeRetainedGCHandledObject(pp_exception);
-                throw Exc;
+                System.Exception exception = (System.Exception)GCHandledObjects.GCHandleToObject(exceptionHandle);
+                GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
+                throw exception;
             }
         }
         
@@ -766,13 +766,13 @@ namespace UnityEngineProxy
         /// </summary>
         public static void ParticleSystem_TrailModule_CUSTOM_SetRatio(object system, float paramValue)
         {
-            long pp_exception = 0;
-            InternalCalls.PInvokeCalls.ParticleSystem_TrailModule_CUSTOM_SetRatio(system == null ? IntPtr.Zero : ((UnityEngine.Object)system).m_CachedPtr, paramValue, out pp_exception);
-            if (pp_exception != 0)
+            long exceptionHandle = 0;
+            InternalCalls.PInvokeCalls.ParticleSystem_TrailModule_CUSTOM_SetRatio(system == null ? IntPtr.Zero : ((UnityEngine.Object)system).m_CachedPtr, paramValue, out exceptionHandle);
+            if (exceptionHandle != 0)
             {
-                System.Exception Exc = (System.Exception)GCHandledObjects.GCHandleToObject(pp_exception);
-                GCHandledObjects.FreeRetainedGCHandledObject(pp_exception);
-                throw Exc;
+                System.Exception exception = (System.Exception)GCHandledObjects.GCHandleToObject(exceptionHandle);
+                GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
+                throw exception;
             }
         }
         
