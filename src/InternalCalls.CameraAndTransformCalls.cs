@@ -96,13 +96,13 @@ namespace UnityEngineProxy
                 // The string stays pinned only inside this block. The native side may read the
                 // pointer during the call but must not keep it, because the characters can move
                 // once the block exits. A null string yields a null pointer, not an empty string.
-                fixed (char *pReplacementTag981 = replacementTag)
+                fixed (char *pReplacementTag = replacementTag)
                 {
                     long exceptionHandle = 0;
                     // Both self and shader are converted the same way: null becomes a zero
                     // pointer, and anything else must be a UnityEngine.Object so the cast does not
                     // throw.
-                    PInvokeCalls.Camera_CUSTOM_RenderWithShader(self != null ? ((UnityEngine.Object)self).m_CachedPtr : default, shader != null ? ((UnityEngine.Object)shader).m_CachedPtr : default, (System.IntPtr)(pReplacementTag981), out exceptionHandle);
+                    PInvokeCalls.Camera_CUSTOM_RenderWithShader(self != null ? ((UnityEngine.Object)self).m_CachedPtr : default, shader != null ? ((UnityEngine.Object)shader).m_CachedPtr : default, (System.IntPtr)(pReplacementTag), out exceptionHandle);
                     if (exceptionHandle != 0)
                     {
                         System.Exception exception = (System.Exception)(GCHandledObjects.GCHandleToObject(exceptionHandle));
@@ -117,10 +117,10 @@ namespace UnityEngineProxy
         {
             unsafe
             {
-                fixed (char *pReplacementTag984 = replacementTag)
+                fixed (char *pReplacementTag = replacementTag)
                 {
                     long exceptionHandle = 0;
-                    PInvokeCalls.Camera_CUSTOM_SetReplacementShader(self != null ? ((UnityEngine.Object)self).m_CachedPtr : default, shader != null ? ((UnityEngine.Object)shader).m_CachedPtr : default, (System.IntPtr)(pReplacementTag984), out exceptionHandle);
+                    PInvokeCalls.Camera_CUSTOM_SetReplacementShader(self != null ? ((UnityEngine.Object)self).m_CachedPtr : default, shader != null ? ((UnityEngine.Object)shader).m_CachedPtr : default, (System.IntPtr)(pReplacementTag), out exceptionHandle);
                     if (exceptionHandle != 0)
                     {
                         System.Exception exception = (System.Exception)(GCHandledObjects.GCHandleToObject(exceptionHandle));
@@ -198,10 +198,10 @@ namespace UnityEngineProxy
             unsafe
             {
                 // The property path stays pinned only for the duration of the native call.
-                fixed (char *pPropertyPath994 = propertyPath)
+                fixed (char *pPropertyPath = propertyPath)
                 {
                     long exceptionHandle = 0;
-                    PInvokeCalls.DrivenPropertyManager_CUSTOM_RegisterPropertyInternal(driver != null ? ((UnityEngine.Object)driver).m_CachedPtr : default, target != null ? ((UnityEngine.Object)target).m_CachedPtr : default, (System.IntPtr)(pPropertyPath994), out exceptionHandle);
+                    PInvokeCalls.DrivenPropertyManager_CUSTOM_RegisterPropertyInternal(driver != null ? ((UnityEngine.Object)driver).m_CachedPtr : default, target != null ? ((UnityEngine.Object)target).m_CachedPtr : default, (System.IntPtr)(pPropertyPath), out exceptionHandle);
                     if (exceptionHandle != 0)
                     {
                         System.Exception exception = (System.Exception)(GCHandledObjects.GCHandleToObject(exceptionHandle));
@@ -220,10 +220,10 @@ namespace UnityEngineProxy
         {
             unsafe
             {
-                fixed (char *pPropertyPath996 = propertyPath)
+                fixed (char *pPropertyPath = propertyPath)
                 {
                     long exceptionHandle = 0;
-                    PInvokeCalls.DrivenPropertyManager_CUSTOM_UnregisterPropertyInternal(driver != null ? ((UnityEngine.Object)driver).m_CachedPtr : default, target != null ? ((UnityEngine.Object)target).m_CachedPtr : default, (System.IntPtr)(pPropertyPath996), out exceptionHandle);
+                    PInvokeCalls.DrivenPropertyManager_CUSTOM_UnregisterPropertyInternal(driver != null ? ((UnityEngine.Object)driver).m_CachedPtr : default, target != null ? ((UnityEngine.Object)target).m_CachedPtr : default, (System.IntPtr)(pPropertyPath), out exceptionHandle);
                     if (exceptionHandle != 0)
                     {
                         System.Exception exception = (System.Exception)(GCHandledObjects.GCHandleToObject(exceptionHandle));
@@ -350,10 +350,10 @@ namespace UnityEngineProxy
         {
             unsafe
             {
-                fixed (char *pname1012 = name)
+                fixed (char *pname = name)
                 {
                     long exceptionHandle = 0;
-                    PInvokeCalls.RuntimeUndo_CUSTOM_SetTransformParent(transform != null ? ((UnityEngine.Object)transform).m_CachedPtr : default, newParent != null ? ((UnityEngine.Object)newParent).m_CachedPtr : default, (System.IntPtr)(pname1012), out exceptionHandle);
+                    PInvokeCalls.RuntimeUndo_CUSTOM_SetTransformParent(transform != null ? ((UnityEngine.Object)transform).m_CachedPtr : default, newParent != null ? ((UnityEngine.Object)newParent).m_CachedPtr : default, (System.IntPtr)(pname), out exceptionHandle);
                     if (exceptionHandle != 0)
                     {
                         System.Exception exception = (System.Exception)(GCHandledObjects.GCHandleToObject(exceptionHandle));
@@ -372,16 +372,16 @@ namespace UnityEngineProxy
         {
             unsafe
             {
-                fixed (char *ptag1014 = tag)
+                fixed (char *ptag = tag)
                 {
                     // The second fixed is nested inside the first so that both strings stay pinned
                     // together for the single native call that follows.
-                    fixed (char *pval1014 = val)
+                    fixed (char *pval = val)
                     {
                         long exceptionHandle = 0;
                         // Either string may be null. Each null string arrives as a null pointer,
                         // independently of the other.
-                        PInvokeCalls.Material_CUSTOM_SetOverrideTag(self != null ? ((UnityEngine.Object)self).m_CachedPtr : default, (System.IntPtr)(ptag1014), (System.IntPtr)(pval1014), out exceptionHandle);
+                        PInvokeCalls.Material_CUSTOM_SetOverrideTag(self != null ? ((UnityEngine.Object)self).m_CachedPtr : default, (System.IntPtr)(ptag), (System.IntPtr)(pval), out exceptionHandle);
                         if (exceptionHandle != 0)
                         {
                             System.Exception exception = (System.Exception)(GCHandledObjects.GCHandleToObject(exceptionHandle));
@@ -401,10 +401,10 @@ namespace UnityEngineProxy
         {
             unsafe
             {
-                fixed (char *pinputName1016 = inputName)
+                fixed (char *pinputName = inputName)
                 {
                     long exceptionHandle = 0;
-                    PInvokeCalls.ProceduralMaterial_CUSTOM_INTERNAL_CALL_GetProceduralVector(self != null ? ((UnityEngine.Object)self).m_CachedPtr : default, (System.IntPtr)(pinputName1016), paramValue, out exceptionHandle);
+                    PInvokeCalls.ProceduralMaterial_CUSTOM_INTERNAL_CALL_GetProceduralVector(self != null ? ((UnityEngine.Object)self).m_CachedPtr : default, (System.IntPtr)(pinputName), paramValue, out exceptionHandle);
                     if (exceptionHandle != 0)
                     {
                         System.Exception exception = (System.Exception)(GCHandledObjects.GCHandleToObject(exceptionHandle));
@@ -419,10 +419,10 @@ namespace UnityEngineProxy
         {
             unsafe
             {
-                fixed (char *pinputName1018 = inputName)
+                fixed (char *pinputName = inputName)
                 {
                     long exceptionHandle = 0;
-                    PInvokeCalls.ProceduralMaterial_CUSTOM_INTERNAL_CALL_SetProceduralVector(self != null ? ((UnityEngine.Object)self).m_CachedPtr : default, (System.IntPtr)(pinputName1018), paramValue, out exceptionHandle);
+                    PInvokeCalls.ProceduralMaterial_CUSTOM_INTERNAL_CALL_SetProceduralVector(self != null ? ((UnityEngine.Object)self).m_CachedPtr : default, (System.IntPtr)(pinputName), paramValue, out exceptionHandle);
                     if (exceptionHandle != 0)
                     {
                         System.Exception exception = (System.Exception)(GCHandledObjects.GCHandleToObject(exceptionHandle));
@@ -437,10 +437,10 @@ namespace UnityEngineProxy
         {
             unsafe
             {
-                fixed (char *pinputName1020 = inputName)
+                fixed (char *pinputName = inputName)
                 {
                     long exceptionHandle = 0;
-                    PInvokeCalls.ProceduralMaterial_CUSTOM_INTERNAL_CALL_GetProceduralColor(self != null ? ((UnityEngine.Object)self).m_CachedPtr : default, (System.IntPtr)(pinputName1020), paramValue, out exceptionHandle);
+                    PInvokeCalls.ProceduralMaterial_CUSTOM_INTERNAL_CALL_GetProceduralColor(self != null ? ((UnityEngine.Object)self).m_CachedPtr : default, (System.IntPtr)(pinputName), paramValue, out exceptionHandle);
                     if (exceptionHandle != 0)
                     {
                         System.Exception exception = (System.Exception)(GCHandledObjects.GCHandleToObject(exceptionHandle));
@@ -455,10 +455,10 @@ namespace UnityEngineProxy
         {
             unsafe
             {
-                fixed (char *pinputName1022 = inputName)
+                fixed (char *pinputName = inputName)
                 {
                     long exceptionHandle = 0;
-                    PInvokeCalls.ProceduralMaterial_CUSTOM_INTERNAL_CALL_SetProceduralColor(self != null ? ((UnityEngine.Object)self).m_CachedPtr : default, (System.IntPtr)(pinputName1022), paramValue, out exceptionHandle);
+                    PInvokeCalls.ProceduralMaterial_CUSTOM_INTERNAL_CALL_SetProceduralColor(self != null ? ((UnityEngine.Object)self).m_CachedPtr : default, (System.IntPtr)(pinputName), paramValue, out exceptionHandle);
                     if (exceptionHandle != 0)
                     {
                         System.Exception exception = (System.Exception)(GCHandledObjects.GCHandleToObject(exceptionHandle));
@@ -477,10 +477,10 @@ namespace UnityEngineProxy
         {
             unsafe
             {
-                fixed (char *pinputName1024 = inputName)
+                fixed (char *pinputName = inputName)
                 {
                     long exceptionHandle = 0;
-                    PInvokeCalls.ProceduralMaterial_CUSTOM_SetProceduralTexture(self != null ? ((UnityEngine.Object)self).m_CachedPtr : default, (System.IntPtr)(pinputName1024), paramValue != null ? ((UnityEngine.Object)paramValue).m_CachedPtr : default, out exceptionHandle);
+                    PInvokeCalls.ProceduralMaterial_CUSTOM_SetProceduralTexture(self != null ? ((UnityEngine.Object)self).m_CachedPtr : default, (System.IntPtr)(pinputName), paramValue != null ? ((UnityEngine.Object)paramValue).m_CachedPtr : default, out exceptionHandle);
                     if (exceptionHandle != 0)
                     {
                         System.Exception exception = (System.Exception)(GCHandledObjects.GCHandleToObject(exceptionHandle));

@@ -273,114 +273,114 @@ namespace UnityEngineProxy
     {
       // Non-engine arguments such as a collider value are wrapped in a retained handle so the
       // object stays reachable while native code holds it.
-      long temp22 = ObjectToGCHandleRetain(collider);
+      long colliderHandle = ObjectToGCHandleRetain(collider);
       long exceptionHandle;
-      int __ret = PInvokeCalls.Physics2D_CUSTOM_INTERNAL_CALL_OverlapCollider(temp22, contactFilter,ArrayToGCHandle(results), out exceptionHandle);
+      int __ret = PInvokeCalls.Physics2D_CUSTOM_INTERNAL_CALL_OverlapCollider(colliderHandle, contactFilter,ArrayToGCHandle(results), out exceptionHandle);
       if (exceptionHandle!=0)
       {
         Exception e = (Exception)GCHandleToObject(exceptionHandle);
         FreeRetainedGCHandledObject(exceptionHandle);
         // Both the exception handle and the argument handle are released on the error path, since
         // the release after the if block is skipped by the throw.
-        FreeRetainedGCHandledObject(temp22);
+        FreeRetainedGCHandledObject(colliderHandle);
         throw e;
       }
       // On success only the argument handle needs releasing, as no exception handle was produced.
-      FreeRetainedGCHandledObject(temp22);
+      FreeRetainedGCHandledObject(colliderHandle);
       return __ret;
     }
     public static int Physics2D_CUSTOM_INTERNAL_CALL_GetColliderContacts(object collider,IntPtr contactFilter,object results)
     {
-      long temp23 = ObjectToGCHandleRetain(collider);
+      long colliderHandle = ObjectToGCHandleRetain(collider);
       long exceptionHandle;
-      int __ret = PInvokeCalls.Physics2D_CUSTOM_INTERNAL_CALL_GetColliderContacts(temp23, contactFilter,ArrayToGCHandle(results), out exceptionHandle);
+      int __ret = PInvokeCalls.Physics2D_CUSTOM_INTERNAL_CALL_GetColliderContacts(colliderHandle, contactFilter,ArrayToGCHandle(results), out exceptionHandle);
       if (exceptionHandle!=0)
       {
         Exception e = (Exception)GCHandleToObject(exceptionHandle);
         FreeRetainedGCHandledObject(exceptionHandle);
-        FreeRetainedGCHandledObject(temp23);
+        FreeRetainedGCHandledObject(colliderHandle);
         throw e;
       }
-      FreeRetainedGCHandledObject(temp23);
+      FreeRetainedGCHandledObject(colliderHandle);
       return __ret;
     }
     public static int Physics2D_CUSTOM_INTERNAL_CALL_GetColliderContactsCollidersOnly(object collider,IntPtr contactFilter,object results)
     {
-      long temp24 = ObjectToGCHandleRetain(collider);
+      long colliderHandle = ObjectToGCHandleRetain(collider);
       long exceptionHandle;
-      int __ret = PInvokeCalls.Physics2D_CUSTOM_INTERNAL_CALL_GetColliderContactsCollidersOnly(temp24, contactFilter,ArrayToGCHandle(results), out exceptionHandle);
+      int __ret = PInvokeCalls.Physics2D_CUSTOM_INTERNAL_CALL_GetColliderContactsCollidersOnly(colliderHandle, contactFilter,ArrayToGCHandle(results), out exceptionHandle);
       if (exceptionHandle!=0)
       {
         Exception e = (Exception)GCHandleToObject(exceptionHandle);
         FreeRetainedGCHandledObject(exceptionHandle);
-        FreeRetainedGCHandledObject(temp24);
+        FreeRetainedGCHandledObject(colliderHandle);
         throw e;
       }
-      FreeRetainedGCHandledObject(temp24);
+      FreeRetainedGCHandledObject(colliderHandle);
       return __ret;
     }
     public static bool Rigidbody2D_CUSTOM_IsTouching(object self,object collider)
     {
-      long temp25 = ObjectToGCHandleRetain(collider);
+      long colliderHandle = ObjectToGCHandleRetain(collider);
       long exceptionHandle;
-      bool __ret = PInvokeCalls.Rigidbody2D_CUSTOM_IsTouching((self!=null?((UnityEngine.Object)self).m_CachedPtr:IntPtr.Zero),temp25, out exceptionHandle);
+      bool __ret = PInvokeCalls.Rigidbody2D_CUSTOM_IsTouching((self!=null?((UnityEngine.Object)self).m_CachedPtr:IntPtr.Zero),colliderHandle, out exceptionHandle);
       if (exceptionHandle!=0)
       {
         Exception e = (Exception)GCHandleToObject(exceptionHandle);
         FreeRetainedGCHandledObject(exceptionHandle);
-        FreeRetainedGCHandledObject(temp25);
+        FreeRetainedGCHandledObject(colliderHandle);
         throw e;
       }
-      FreeRetainedGCHandledObject(temp25);
+      FreeRetainedGCHandledObject(colliderHandle);
       return __ret;
     }
     public static bool NavMeshAgent_CUSTOM_SetPath(object self,object path)
     {
       // The path object is retained for the call in the same way as a collider argument and
       // released on both paths.
-      long temp26 = ObjectToGCHandleRetain(path);
+      long pathHandle = ObjectToGCHandleRetain(path);
       long exceptionHandle;
-      bool __ret = PInvokeCalls.NavMeshAgent_CUSTOM_SetPath((self!=null?((UnityEngine.Object)self).m_CachedPtr:IntPtr.Zero),temp26, out exceptionHandle);
+      bool __ret = PInvokeCalls.NavMeshAgent_CUSTOM_SetPath((self!=null?((UnityEngine.Object)self).m_CachedPtr:IntPtr.Zero),pathHandle, out exceptionHandle);
       if (exceptionHandle!=0)
       {
         Exception e = (Exception)GCHandleToObject(exceptionHandle);
         FreeRetainedGCHandledObject(exceptionHandle);
-        FreeRetainedGCHandledObject(temp26);
+        FreeRetainedGCHandledObject(pathHandle);
         throw e;
       }
-      FreeRetainedGCHandledObject(temp26);
+      FreeRetainedGCHandledObject(pathHandle);
       return __ret;
     }
     public static bool Rigidbody2D_CUSTOM_INTERNAL_CALL_Internal_IsTouching(object self,object collider,IntPtr contactFilter)
     {
-      long temp27 = ObjectToGCHandleRetain(collider);
+      long colliderHandle = ObjectToGCHandleRetain(collider);
       long exceptionHandle;
-      bool __ret = PInvokeCalls.Rigidbody2D_CUSTOM_INTERNAL_CALL_Internal_IsTouching((self!=null?((UnityEngine.Object)self).m_CachedPtr:IntPtr.Zero),temp27, contactFilter, out exceptionHandle);
+      bool __ret = PInvokeCalls.Rigidbody2D_CUSTOM_INTERNAL_CALL_Internal_IsTouching((self!=null?((UnityEngine.Object)self).m_CachedPtr:IntPtr.Zero),colliderHandle, contactFilter, out exceptionHandle);
       if (exceptionHandle!=0)
       {
         Exception e = (Exception)GCHandleToObject(exceptionHandle);
         FreeRetainedGCHandledObject(exceptionHandle);
-        FreeRetainedGCHandledObject(temp27);
+        FreeRetainedGCHandledObject(colliderHandle);
         throw e;
       }
-      FreeRetainedGCHandledObject(temp27);
+      FreeRetainedGCHandledObject(colliderHandle);
       return __ret;
     }
     public static bool GUI_CUSTOM_INTERNAL_CALL_DoButton(IntPtr position,object content,IntPtr style)
     {
       // The GUI content object is retained for the duration of the button call and released
       // whether or not the call throws.
-      long temp28 = ObjectToGCHandleRetain(content);
+      long contentHandle = ObjectToGCHandleRetain(content);
       long exceptionHandle;
-      bool __ret = PInvokeCalls.GUI_CUSTOM_INTERNAL_CALL_DoButton(position,temp28, style, out exceptionHandle);
+      bool __ret = PInvokeCalls.GUI_CUSTOM_INTERNAL_CALL_DoButton(position,contentHandle, style, out exceptionHandle);
       if (exceptionHandle!=0)
       {
         Exception e = (Exception)GCHandleToObject(exceptionHandle);
         FreeRetainedGCHandledObject(exceptionHandle);
-        FreeRetainedGCHandledObject(temp28);
+        FreeRetainedGCHandledObject(contentHandle);
         throw e;
       }
-      FreeRetainedGCHandledObject(temp28);
+      FreeRetainedGCHandledObject(contentHandle);
       return __ret;
     }
     public static int Rigidbody2D_CUSTOM_INTERNAL_CALL_Cast(object self,IntPtr direction,object results,float distance)
@@ -400,14 +400,14 @@ namespace UnityEngineProxy
       // The result struct lives on this stack frame and native code writes it through the pointer
       // taken below, so it must not be moved off the stack.
       UnityEngine.ColliderDistance2D __unmarshaled__result;
-      long temp30 = ObjectToGCHandleRetain(collider);
+      long colliderHandle = ObjectToGCHandleRetain(collider);
       long exceptionHandle;
       // Taking the address of a local is only allowed in an unsafe block; the local is not movable
       // by the collector, so no fixed statement is needed.
-      unsafe { PInvokeCalls.Rigidbody2D_CUSTOM_Distance(new IntPtr(&__unmarshaled__result),(self!=null?((UnityEngine.Object)self).m_CachedPtr:IntPtr.Zero),temp30, out exceptionHandle); }
+      unsafe { PInvokeCalls.Rigidbody2D_CUSTOM_Distance(new IntPtr(&__unmarshaled__result),(self!=null?((UnityEngine.Object)self).m_CachedPtr:IntPtr.Zero),colliderHandle, out exceptionHandle); }
       // Here the argument handle is released before the exception check, so a single release
       // covers both outcomes and the error path frees only the exception handle.
-      FreeRetainedGCHandledObject(temp30);
+      FreeRetainedGCHandledObject(colliderHandle);
       if (exceptionHandle!=0)
       {
         Exception e = (Exception)GCHandleToObject(exceptionHandle);
@@ -432,32 +432,32 @@ namespace UnityEngineProxy
     {
       // Unlike the Rigidbody2D calls, the collider self is sent as a retained managed handle
       // rather than its cached native pointer, so it must be released on both paths.
-      long temp32 = ObjectToGCHandleRetain(self);
+      long selfHandle = ObjectToGCHandleRetain(self);
       long exceptionHandle;
-      int __ret = PInvokeCalls.Collider2D_CUSTOM_INTERNAL_CALL_Internal_Raycast(temp32,direction, distance, contactFilter,ArrayToGCHandle(results), out exceptionHandle);
+      int __ret = PInvokeCalls.Collider2D_CUSTOM_INTERNAL_CALL_Internal_Raycast(selfHandle,direction, distance, contactFilter,ArrayToGCHandle(results), out exceptionHandle);
       if (exceptionHandle!=0)
       {
         Exception e = (Exception)GCHandleToObject(exceptionHandle);
         FreeRetainedGCHandledObject(exceptionHandle);
-        FreeRetainedGCHandledObject(temp32);
+        FreeRetainedGCHandledObject(selfHandle);
         throw e;
       }
-      FreeRetainedGCHandledObject(temp32);
+      FreeRetainedGCHandledObject(selfHandle);
       return __ret;
     }
     public static int Collider2D_CUSTOM_INTERNAL_CALL_Internal_Cast(object self,IntPtr direction,IntPtr contactFilter,float distance,bool ignoreSiblingColliders,object results)
     {
-      long temp33 = ObjectToGCHandleRetain(self);
+      long selfHandle = ObjectToGCHandleRetain(self);
       long exceptionHandle;
-      int __ret = PInvokeCalls.Collider2D_CUSTOM_INTERNAL_CALL_Internal_Cast(temp33,direction, contactFilter, distance, ignoreSiblingColliders,ArrayToGCHandle(results), out exceptionHandle);
+      int __ret = PInvokeCalls.Collider2D_CUSTOM_INTERNAL_CALL_Internal_Cast(selfHandle,direction, contactFilter, distance, ignoreSiblingColliders,ArrayToGCHandle(results), out exceptionHandle);
       if (exceptionHandle!=0)
       {
         Exception e = (Exception)GCHandleToObject(exceptionHandle);
         FreeRetainedGCHandledObject(exceptionHandle);
-        FreeRetainedGCHandledObject(temp33);
+        FreeRetainedGCHandledObject(selfHandle);
         throw e;
       }
-      FreeRetainedGCHandledObject(temp33);
+      FreeRetainedGCHandledObject(selfHandle);
       return __ret;
     }
     public static int CompositeCollider2D_CUSTOM_Internal_GetPath(object self,int index,object points)
